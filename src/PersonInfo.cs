@@ -1,0 +1,18 @@
+using System.Net.Mail;
+using IS.DaldeNia.Platform.Common.Exceptions;
+namespace IS.DaldeNia.Core.Data
+{
+    /// <summary>
+    /// A person's post and name, set together by the constructor.
+    /// </summary>
+    public class PersonInfo
+    {
+        public PersonInfo(string post, string name)
+        {
+            Post = post;
+            Name = name;
+        }
+        public string Post { get; set; }
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using IS.DaldeNia.Platform.Core.Common;
+using IS.DaldeNia.Platform.Core.Data;
+using IS.DaldeNia.Platform.Common.Exceptions;
+using System.Net.Mail;
+/// <summary>
+/// задачи подсистемы
+/// </summary>
+namespace IS.DaldeNia.Core.Data
+{
+    /// <summary>
+    /// No members.
+    /// </summary>
+    public class PersonInfoHelper
+    {
+    }
+}

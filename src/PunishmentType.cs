@@ -1,0 +1,48 @@
+namespace IS.DaldeNia.Core.Data
+{
+    using IS.DaldeNia.Platform.Common.Attributes;
+    using IS.DaldeNia.Platform.Core.Data;
+    using System;
+    using System.ComponentModel;
+    using System.ComponentModel.DataAnnotations;
+
+    /// <summary>Вид наказания</summary>
+    [Summary("Вид наказания")]
+    [NotToUpperAttribute()]
+    public class PunishmentType : DomainObject
+    {
+        /// <summary>Конструктор.</summary>
+        public PunishmentType()
+        {
+        }
+
+        /// <summary>Конструктор.</summary>
+        public PunishmentType
+        (
+            System.String Name
+        )
+        {
+            this.Name = Name;
+        }
+
+        /// <summary>Наименование</summary>
+        [Description("Наименование")]
+        [Required(ErrorMessage = "Не заполнено поле Наименование")]
+        [StringLength(1000, ErrorMessage = "Превышена длина поля Наименование. Длина поля не должна превышать 1000 символов.")]
+        public System.String Name
+        {
+            get
+            {
+                return _name;
+            }
+            set
+            {
+                // A whitespace-only value becomes null, which makes the Required check fail.
+                _name = System.String.IsNullOrWhiteSpace(value) ? null : value;
+                OnPropertyChanged("Name");
+            }
+        }
+        private System.String _name;
+
+    }
+}

@@ -1,0 +1,13 @@
+namespace IS.DaldeNia.Core.Data {
+    using System.Xml.Serialization;
+    
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.32990")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum ФайлОписПерСведКНД {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("1114009")]
+        Item1114009,
+    }
+}
