@@ -13,7 +13,7 @@ namespace IS.DaldeNia.Core.Data
     /// further down.
     /// </summary>
     [Summary("Временное разрешение")]
-    public class EPGUTimeResolutionIssueStatement : DomainObject, IInspectorateIntDomainObject, IEPGUStatementForGISGMP
+    public class EPGUTimeResolutionIssueStatement : DomainObject, IInspectorateIntDomainObject, IEPGUStatementForGISGMP, IEPGUStatement
     {
         /// <summary>
         /// The parameterless constructor leaves every field at null. It is used for deserialization

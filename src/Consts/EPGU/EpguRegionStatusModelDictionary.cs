@@ -42,9 +42,9 @@ namespace IS.DaldeNia.Core.Data.Consts.EPGU
             // channels.
             StatusModelDictionary = new Dictionary<byte, Tuple<string, string>>()
                 {
-                    { 2, new Tuple<string, string>("СтатусыРПГУ02", null) },
+                    { 2, new Tuple<string, string>("СтатусыРПГУ02.png", null) },
                     { 18, new Tuple<string, string>(RpguStandart, ManualStatusStandart) },
-                    { 24, new Tuple<string, string>("СтатусыРПГУ24", ManualStatusStandart) },
+                    { 24, new Tuple<string, string>("СтатусыРПГУ24.png", ManualStatusStandart) },
                     { 25, new Tuple<string, string>(EpguInviteStandart, ManualStatusStandart) },
                     { 26, new Tuple<string, string>(EpguStandart, ManualStatusStandart) },
                     { 28, new Tuple<string, string>(EpguStandart, ManualStatusStandart) },
