@@ -6,11 +6,9 @@ namespace IS.DaldeNia.Core.Data
     using IS.DaldeNia.Core.Data;
     using IS.DaldeNia.Platform.Common.Attributes;
     using IS.DaldeNia.Platform.Core;
-    using IS.DaldeNia.Platform.Core.Cache;
     using IS.DaldeNia.Platform.Core.Data.Domain;
     using IS.DaldeNia.Platform.Encryption;
     using IS.DaldeNia.Platform.Core.Data;
-    using IS.DaldeNia.Platform.Core.Data.Security;
 
 
     /// <summary>

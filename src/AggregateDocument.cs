@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel;
 using IS.DaldeNia.Platform.Core.Data;
-using IS.DaldeNia.Platform.Core.Data.Validation;
 using Newtonsoft.Json;
 
 namespace IS.DaldeNia.Core.Data

@@ -1,7 +1,6 @@
 namespace IS.DaldeNia.Core.Data
 {
     using IS.DaldeNia.Platform.Core.Data;
-    using IS.DaldeNia.Platform.Core.DataSource;
     using System;
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel;

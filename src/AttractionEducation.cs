@@ -1,7 +1,6 @@
 namespace IS.DaldeNia.Core.Data
 {
     using IS.DaldeNia.Platform.Core.Data;
-    using IS.DaldeNia.Platform.Core.DataSource;
     using IS.DaldeNia.Platform.Common.Attributes;
     using System;
     using System.ComponentModel.DataAnnotations;

@@ -926,7 +926,7 @@ namespace IS.DaldeNia.Core.Data
                 // type, which is the registration certificate issue. With an empty
                 // OperationSpecialDocument this check fails and the error is reported against that
                 // member.
-                if (OperationSpecialDocument.Where(x => x.SpecialDocumentType_Id == Consts.PlatformSpecialDocumentTypeConsts.Drat).Any() == false)
+                if (OperationSpecialDocument.Where(x => x.SpecialDocumentType_Id == Platform.Core.Data.Consts.PlatformSpecialDocumentTypeConsts.Drat).Any() == false)
         {
             yield return new ValidationResult("В операции регистрации отсутствует выдача документа о регистрации АТ.", new[] { "OperationSpecialDocument" });
         }

@@ -143,7 +143,7 @@ namespace IS.DaldeNia.Core.Data {
         }
 
         /// <summary> Флаг снятия ограничения </summary>
-        [Domain.DoNotMap]
+        [Platform.Core.Data.Domain.DoNotMap]
         public bool HasRemoval {
             // A constraint counts as lifted if any removal record exists, or else if every link
             // row has IsRemoved set. An empty link collection also yields true, because no
@@ -152,11 +152,11 @@ namespace IS.DaldeNia.Core.Data {
         }
 
         /// <summary> Инспекция текущего пользователя </summary>
-        [Domain.DoNotMap]
+        [Platform.Core.Data.Domain.DoNotMap]
         public long CurrentInspectorate_Id { private get; set; }
 
         /// <summary> Снятие ограничения инспекцией текущего пользователя, иначе первое снятие </summary>
-        [Domain.DoNotMap]
+        [Platform.Core.Data.Domain.DoNotMap]
         public CarConstraintRemoval CurrentRemoval {
             get {
                 // CurrentInspectorate_Id defaults to 0 until it is assigned, so an unset value
@@ -168,7 +168,7 @@ namespace IS.DaldeNia.Core.Data {
         }
 
         /// <summary> Текстовое представление типов ограничений </summary>
-        [Domain.DoNotMap]
+        [Platform.Core.Data.Domain.DoNotMap]
         public string NameConstraintType {
             get {
                 // Link rows take priority. The single CarConstraintType reference is only used
@@ -189,7 +189,7 @@ namespace IS.DaldeNia.Core.Data {
         }
 
         /// <summary> У выбранного ТС больше одного ограничения </summary>
-        [Domain.DoNotMap]
+        [Platform.Core.Data.Domain.DoNotMap]
         public bool IsManyConstraintsOnCar { get; set; }
 	}
 }

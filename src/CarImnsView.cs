@@ -1,6 +1,7 @@
 using System;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Core.Data.Consts;
+using IS.DaldeNia.Platform.Core.Data.Consts;
 using IS.DaldeNia.Platform.Core.Data.Domain.Registration;
 
 namespace IS.DaldeNia.Core.Data

@@ -1010,8 +1010,8 @@ namespace IS.DaldeNia.Core.Data
 
         public static bool IsNotAggregateNumber(string number)
         {
-            // Delegates to CarValidate so checks on aggregate numbers share one rule.
-            return CarValidate.IsNotAggregateNumber(number);
+            // Delegates to Car so checks on aggregate numbers share one rule.
+            return Car.IsNotAggregateNumber(number);
         }
 
         /// <summary>

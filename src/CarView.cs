@@ -2873,12 +2873,12 @@ namespace IS.DaldeNia.Core.Data
         /// main number alone. A null main number concatenates as empty, so the text can begin with
         /// "/".
         /// </summary>
-        public virtual string AllAxleNumbers { get { return MainAxleNumber + (!CarValidate.IsNotAggregateNumber(OtherAxleNumbers)?"/" + CarValidate.CheckAggregateNumber(OtherAxleNumbers):string.Empty); } }
+        public virtual string AllAxleNumbers { get { return MainAxleNumber + (!Car.IsNotAggregateNumber(OtherAxleNumbers)?"/" + CarValidate.CheckAggregateNumber(OtherAxleNumbers):string.Empty); } }
         /// <summary>
         /// This matches AllAxleNumbers except that the main axle number also passes through
         /// CheckAggregateNumber. The two properties differ only in that first part.
         /// </summary>
-        public virtual string AllAxleNumbersText { get { return CarValidate.CheckAggregateNumber(MainAxleNumber) + (!CarValidate.IsNotAggregateNumber(OtherAxleNumbers) ? "/" + CarValidate.CheckAggregateNumber(OtherAxleNumbers) : string.Empty); } }
+        public virtual string AllAxleNumbersText { get { return CarValidate.CheckAggregateNumber(MainAxleNumber) + (!Car.IsNotAggregateNumber(OtherAxleNumbers) ? "/" + CarValidate.CheckAggregateNumber(OtherAxleNumbers) : string.Empty); } }
         /// <summary>
         /// This is the same call as the main-axle part of AllAxleNumbersText, without the extra
         /// axles.

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using IS.DaldeNia.Platform.Common;
-using IS.DaldeNia.Platform.Common.Exceptions;
 
 namespace IS.DaldeNia.Core.Data
 {

@@ -4,8 +4,6 @@ namespace IS.DaldeNia.Core.Data
     using System.ComponentModel;
     using System.Linq.Expressions;
     using IS.DaldeNia.Platform.Core.Data;
-    using IS.DaldeNia.Platform.Core.PresentationServices;
-    using IS.DaldeNia.Platform.Core.PresentationServices.Automation;
     using System.ComponentModel.DataAnnotations;
     using IS.DaldeNia.Platform.Common;
     using Newtonsoft.Json;

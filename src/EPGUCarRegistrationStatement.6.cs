@@ -8,12 +8,7 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
-using IS.DaldeNia.Platform.Core.Data.ValidationAttributes;
-using IS.DaldeNia.Platform.Core.Data.Runtime.Validation;
-using IS.DaldeNia.Core.Data.Domain.Reference;
-using IS.DaldeNia.Core.Data.Domain.TechicViolation;
 using IS.DaldeNia.Platform.Encryption;
-using IS.DaldeNia.Core.Data.Domain.TechnicCustomizing;
 
 namespace IS.DaldeNia.Core.Data
 {

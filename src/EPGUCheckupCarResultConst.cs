@@ -1,9 +1,6 @@
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.Platform.Core.Data.Access;
 using IS.DaldeNia.Platform.Common;
-using IS.DaldeNia.Platform.Common.Exceptions;
-using IS.DaldeNia.Platform.Core.BSO;
 namespace IS.DaldeNia.Core.Data
 {
     /// <summary>

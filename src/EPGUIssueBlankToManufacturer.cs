@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.AddressParser.KLADR;
-using IS.DaldeNia.Platform.Common.Utils;
 using IS.DaldeNia.Core.Data.Domain.EPGU;
 using IS.DaldeNia.Platform.Common.Attributes;
 

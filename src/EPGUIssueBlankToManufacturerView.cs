@@ -2,7 +2,6 @@ using System;
 using IS.DaldeNia.Core.Data.Domain.EPGU;
 using IS.DaldeNia.Platform.Common.Attributes;
 using IS.DaldeNia.Platform.Core.Data;
-using IS.DaldeNia.Platform.Core.Data.Common;
 using Newtonsoft.Json;
 
 namespace IS.DaldeNia.Core.Data

@@ -1,6 +1,5 @@
 using System;
 using IS.DaldeNia.Platform.Core.Data;
-using IS.DaldeNia.Platform.Core.Data.Access;
 namespace IS.DaldeNia.Core.Data
 {
     /// <summary>

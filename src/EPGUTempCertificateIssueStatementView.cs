@@ -1,9 +1,6 @@
 using System;
-using IS.DaldeNia.Core.Data.Common;
-using IS.DaldeNia.Core.Data.Domain.ClaimRnip;
 using IS.DaldeNia.Core.Data.Domain.EPGU;
 using IS.DaldeNia.Platform.Common.Attributes;
-using IS.DaldeNia.Platform.Common.Helpers;
 using IS.DaldeNia.Platform.Core.Data;
 using Newtonsoft.Json;
 

@@ -4,9 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using ICSharpCode.SharpZipLib.Zip;
 using IS.DaldeNia.Platform.Common.Attributes;
 using IS.DaldeNia.Platform.Core.Data;
-using IS.DaldeNia.Platform.Core.Data.Access;
-using IS.DaldeNia.SMEVServiceLicense;
-using IS.DaldeNia.SMEVServiceLicense.Entities;
 namespace IS.DaldeNia.Core.Data
 {
     /// <summary>

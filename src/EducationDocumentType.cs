@@ -1,4 +1,3 @@
-using IS.DaldeNia.Platform.Core.Data.Security;
 using IS.DaldeNia.Platform.Core.Data;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;

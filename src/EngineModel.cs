@@ -1,5 +1,4 @@
 using System;
-using IS.DaldeNia.Platform.Core.Data.Security;
 using IS.DaldeNia.Platform.Core.Data;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;

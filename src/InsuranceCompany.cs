@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using IS.DaldeNia.Platform.Common.Attributes;
-using IS.DaldeNia.Platform.Common.Performance;
 using IS.DaldeNia.Platform.Core.Data;
 using System.ComponentModel.DataAnnotations;
 

@@ -2,15 +2,9 @@ using System;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Domain;
 using IS.DaldeNia.Platform.Core.Data.Enums;
-using IS.DaldeNia.Platform.Common.Validation;
 using IS.DaldeNia.Platform.Common.Attributes;
-using IS.DaldeNia.Platform.Common.Extensions;
 using ComponentModel = System.ComponentModel;
 using Newtonsoft.Json;
-using IS.DaldeNia.Platform.Core.Data.ListFilters.Interfaces;
-using IS.DaldeNia.Platform.Core.Data.ListFilters;
-using IS.DaldeNia.Core.Data.ListFilters;
-using IS.DaldeNia.Platform.Core.Data.ListFilters.Base;
 
 namespace IS.DaldeNia.Core.Data
 {    

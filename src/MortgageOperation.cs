@@ -5,15 +5,9 @@ using IS.DaldeNia.Platform.Core.Data.Enums;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using IS.DaldeNia.Platform.Common.Validation;
 using IS.DaldeNia.Platform.Common.Attributes;
-using IS.DaldeNia.Platform.Common.Extensions;
 using ComponentModel = System.ComponentModel;
 using Newtonsoft.Json;
-using IS.DaldeNia.Platform.Core.Data.ListFilters.Interfaces;
-using IS.DaldeNia.Platform.Core.Data.ListFilters;
-using IS.DaldeNia.Core.Data.ListFilters;
-using IS.DaldeNia.Platform.Core.Data.ListFilters.Base;
 
 namespace IS.DaldeNia.Core.Data
 {    

@@ -1,5 +1,4 @@
 using System.Net.Mail;
-using IS.DaldeNia.Platform.Common.Exceptions;
 namespace IS.DaldeNia.Core.Data
 {
     /// <summary>

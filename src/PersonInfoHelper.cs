@@ -1,6 +1,4 @@
-using IS.DaldeNia.Platform.Core.Common;
 using IS.DaldeNia.Platform.Core.Data;
-using IS.DaldeNia.Platform.Common.Exceptions;
 using System.Net.Mail;
 /// <summary>
 /// задачи подсистемы

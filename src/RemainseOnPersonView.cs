@@ -1,5 +1,4 @@
 using System;
-using IS.DaldeNia.Platform.Core.Audit;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Domain;
 using IS.DaldeNia.Platform.Core.Data.Interface;

@@ -1,6 +1,5 @@
 using IS.DaldeNia.Platform.Common.Attributes;
 using IS.DaldeNia.Platform.Core.Data;
-using IS.DaldeNia.Platform.Core.Common;
 namespace IS.DaldeNia.Core.Data
 {
     /// <summary>

@@ -1,3 +1,5 @@
+using IS.DaldeNia.Platform.Core.Data.Consts;
+
 namespace IS.DaldeNia.Core.Data.Consts
 {
     /// <summary>

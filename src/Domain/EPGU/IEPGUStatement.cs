@@ -1,5 +1,3 @@
-using IS.DaldeNia.Core.Data.Domain.CarRegistration;
-using IS.DaldeNia.Core.Data.Domain.OperatorFormINO;
 using System;
 
 namespace IS.DaldeNia.Core.Data.Domain.EPGU

@@ -1,4 +1,3 @@
-using IS.DaldeNia.Core.Data.Domain.Logistics.Settings;
 using IS.DaldeNia.Platform.Core.Data;
 
 namespace IS.DaldeNia.Core.Data.Domain.EPGU.Arguments

@@ -1,0 +1,9 @@
+namespace IS.DaldeNia.Core.Data
+{
+    /// <summary>
+    /// Marks the views of operations.
+    /// </summary>
+    public interface IOperationView
+    {
+    }
+}
