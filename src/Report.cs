@@ -60,12 +60,12 @@ namespace IS.DaldeNia.Core.Data
                                 Type PrintConstsType = typeof(IS.DaldeNia.Core.Data.Consts.ReportTemplateConsts);
                                 if (PrintConstsType != null)
                                 {
-                                    FieldInfo field = PrintConstsType.GetField(this.Type);
-                                    if (field != null)
+                                    FieldInfo fieldInfo = PrintConstsType.GetField(this.Type);
+                                    if (fieldInfo != null)
                                     {
                                         // GetField finds public fields by exact case-sensitive
                                         // name; a field holding null would throw on ToString here.
-                                        return field.GetValue(null).ToString().Split(new Char[] { '\\' }).Last().ToString();
+                                        return fieldInfo.GetValue(null).ToString().Split(new Char[] { '\\' }).Last().ToString();
                                     }
                                 }
                                 // Used only when ReportTemplateConsts has no field by that name,
@@ -74,10 +74,10 @@ namespace IS.DaldeNia.Core.Data
                                 PrintConstsType = typeof(IS.DaldeNia.Core.Data.Consts.PrintTypeConsts);
                                 if (PrintConstsType != null)
                                 {
-                                    FieldInfo field = PrintConstsType.GetField(this.Type);
-                                    if (field != null)
+                                    FieldInfo fieldInfo = PrintConstsType.GetField(this.Type);
+                                    if (fieldInfo != null)
                                     {
-                                        return field.GetValue(null).ToString().Split(new Char[] { '\\' }).Last().ToString();
+                                        return fieldInfo.GetValue(null).ToString().Split(new Char[] { '\\' }).Last().ToString();
                                     }
                                 }
                                 return "Неизвестный тип";
@@ -90,10 +90,10 @@ namespace IS.DaldeNia.Core.Data
                                 Type PrintConstsType = GetConstsTypeByName(tmp[0]);
                                 if (PrintConstsType != null)
                                 {
-                                    FieldInfo field = PrintConstsType.GetField(tmp[1]);
-                                    if (field != null)
+                                    FieldInfo fieldInfo = PrintConstsType.GetField(tmp[1]);
+                                    if (fieldInfo != null)
                                     {
-                                        return field.GetValue(null).ToString().Split(new Char[] { '\\' }).Last().ToString();
+                                        return fieldInfo.GetValue(null).ToString().Split(new Char[] { '\\' }).Last().ToString();
                                     }
                                 }
                                 return "Неизвестный тип";
