@@ -1,7 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using IS.DaldeNia.Core.Data.Services.Mvd;
-using IS.DaldeNia.Platform.Common.Services;
 
 namespace IS.DaldeNia.Core.Data.Domain.SMEV
 {

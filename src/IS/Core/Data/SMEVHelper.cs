@@ -63,9 +63,9 @@ namespace IS.Core.Data
         public static byte[] CreateZipFileWithSigner(string filename, string query, string Thumbprint)
         {
             byte[] encodedStr = System.Text.Encoding.UTF8.GetBytes(query);
-            // The query is written into a named memory-mapped file and read back. The bytes that
+            // The query is written into an unnamed memory-mapped file and read back. The bytes that
             // are signed and zipped are the UTF-8 encoding of query, with no BOM.
-            MemoryMappedFile file = MemoryMappedFile.CreateNew(filename, encodedStr.Length);
+            MemoryMappedFile file = MemoryMappedFile.CreateNew(null, encodedStr.Length);
             file.CreateViewAccessor(0, encodedStr.Length).WriteArray(0, encodedStr, 0, encodedStr.Length);
             byte[] inputBytes = new byte[encodedStr.Length];
             using (var stream = file.CreateViewStream(0, encodedStr.Length))
@@ -130,7 +130,7 @@ namespace IS.Core.Data
         public static byte[] CreateZipFileWithSignerCades(string filename, string query, string Thumbprint, byte[] encodedSignedCms)
         {
             byte[] encodedStr = System.Text.Encoding.UTF8.GetBytes(query);
-            MemoryMappedFile file = MemoryMappedFile.CreateNew(filename, encodedStr.Length);
+            MemoryMappedFile file = MemoryMappedFile.CreateNew(null, encodedStr.Length);
             file.CreateViewAccessor(0, encodedStr.Length).WriteArray(0, encodedStr, 0, encodedStr.Length);
             byte[] inputBytes = new byte[encodedStr.Length];
             using (var stream = file.CreateViewStream(0, encodedStr.Length))
@@ -302,11 +302,11 @@ namespace IS.Core.Data
             {
                 dic.Add(filename + ".sig", outputBytes);
             }
-            // Annotation is stored under the same "<name>.sig" entry name as a generated
+            // Annotation is stored under the same "<name>.sig" entry name, in place of a generated
             // signature.
             if (file.Annotation != null)
             {
-                dic.Add(filename + ".sig", file.Annotation);
+                dic[filename + ".sig"] = file.Annotation;
             }
             if (xmlArray != null)
             {
