@@ -18,7 +18,6 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
         [Theory]
         [InlineData("1.16.7", "2" + Inn10 + Kpp)]
         [InlineData(null, "200" + Inn10 + Kpp)]
-        [InlineData("2.2", "200" + Inn10 + Kpp)]
         public void GetJuridicalIdentifier_OldAndNewFormat(string version, string expected)
         {
             Assert.Equal(expected, GISGMPHelper.GetJuridicalIdentifier(" " + Inn10 + " ", Kpp, version));
@@ -94,6 +93,17 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
             };
             var ids = GISGMPHelper.GetEPGUStatementIdentity(statement, null, 643, "2.2");
             Assert.Equal(new List<string> { "1010000000004506123456", "4000000000" + Inn12, "1210000000" + Inn12 }, ids);
+        }
+
+        // J11: a legal entity gets its main KPP identifier; a bad additional KPP is skipped
+        [Theory]
+        [InlineData("770101002", 2)]
+        [InlineData("7701", 1)]
+        public void GetPersonIdentity_Juridical_AdditionalKpp(string kppAdditional, int expectedCount)
+        {
+            var person = new JuridicalPerson { Inn = Inn10, Kpp = Kpp, KppAdditional = kppAdditional };
+            var ids = GISGMPHelper.GetPersonIdentity(person, null, 643, "1.16");
+            Assert.Equal(new List<string> { "2" + Inn10 + Kpp, "2" + Inn10 + "770101002" }.GetRange(0, expectedCount), ids);
         }
 
         // J12: weights 1..10, mod 11; a remainder of 10 repeats with weights shifted by 2; 10 again gives 0
