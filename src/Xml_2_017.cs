@@ -1,3 +1,5 @@
+using SMEVDomain.ResponseResponseShortULSuccess;
+
 namespace IS.DaldeNia.Core.Data {
     using System.Xml.Serialization;
     

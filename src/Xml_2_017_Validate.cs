@@ -205,7 +205,7 @@ namespace IS.DaldeNia.Core.Data {
             if (dictionary != null) {
                 if (!Xml2017Helper.validateByDictionary(value, dictionary, isEnumXML)) {
                     var error = String.Format("{0} Поле \"{1}\" принимает недопустимое значение {2}. {3}", customErrorMessage, 
-                        fieldName, isEnumXML ? Xml2017Helper.GetXmlEnumAttributeValueFromEnum(dictionary, Enum.Parse(dictionary, value)) : value,
+                        fieldName, isEnumXML ? Xml2017Helper.GetXmlEnumAttributeValueFromEnum(dictionary, System.Enum.Parse(dictionary, value)) : value,
                         Xml2017Helper.enumValuesList(dictionary, isEnumXML));
                     ImnsHelper.LogOrShowException(IsLogTxt, error, ref result);
                     return true;
@@ -247,12 +247,12 @@ namespace IS.DaldeNia.Core.Data {
             // With XML enums the value must be a defined member name, as produced by enum
             // ToString(). A type that is not an enum is rejected.
             if (isEnumXML) {
-                if (dictionary.IsEnum) return Enum.IsDefined(dictionary, value);
+                if (dictionary.IsEnum) return System.Enum.IsDefined(dictionary, value);
                 return false;
             }
             // Otherwise the value must equal the decimal text of one of the enum's int values, for
             // example "1" for a member with value 1.
-            foreach (var obj in Enum.GetValues(dictionary))
+            foreach (var obj in System.Enum.GetValues(dictionary))
             {
                 int key = 0;
                 try
@@ -285,11 +285,11 @@ namespace IS.DaldeNia.Core.Data {
                 if (dictionary.IsEnum) {
                     result = "Список допустимых значений:";
                     if (isEnumXML) {
-                        foreach (Enum enumStr in Enum.GetValues(dictionary)) {
+                        foreach (System.Enum enumStr in System.Enum.GetValues(dictionary)) {
                             result += " " + GetXmlEnumAttributeValueFromEnum(dictionary, enumStr) + ";";
                         }
                     } else {
-                        foreach (var obj in Enum.GetValues(dictionary))
+                        foreach (var obj in System.Enum.GetValues(dictionary))
                         {
                             // Int values are joined without spaces. Values 1 and 2 give "Список
                             // допустимых значений:1;2;".

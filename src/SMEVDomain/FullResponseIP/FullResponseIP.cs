@@ -2,6 +2,7 @@
 
 namespace SMEVDomain.FullResponseIP {
     using System.Xml.Serialization;
+    using SMEV3Xsd.FNSUL;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18060")]
     [System.SerializableAttribute()]

@@ -1,5 +1,6 @@
 namespace SMEVDomain.FullResponseUL {
     using System.Xml.Serialization;
+    using SMEV3Xsd.FNSUL;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18060")]
     [System.SerializableAttribute()]

@@ -1,0 +1,48 @@
+namespace SMEVDomain.ResponseResponseShortULSuccess {
+    using System.Xml.Serialization;
+
+    // The code lists of these enums are not known here: they have no members, so a document that
+    // carries one of these values does not read, and a Документ can't be written.
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18060")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://ws.unisoft/EGRNXX/ResponseKSUL")]
+    public enum ДокументВерсФорм {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18060")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://ws.unisoft/EGRNXX/ResponseKSUL")]
+    public enum ДокументКодОбр {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18060")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://ws.unisoft/EGRNXX/ResponseKSUL")]
+    public enum ДокументОтветКодОбр {
+    }
+
+    /// <summary>Сведения о регистрирующем органе; its content is not mapped.</summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18060")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://ws.unisoft/EGRNXX/ResponseKSUL")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ДокументОтветСвЮЛСвРегОрг {
+    }
+
+    /// <summary>Сведения о лице, управляющем деятельностью; its content is not mapped.</summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18060")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://ws.unisoft/EGRNXX/ResponseKSUL")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ДокументОтветСвЮЛСвУправлДеят {
+    }
+
+    /// <summary>Сведения об учете в налоговом органе; its content is not mapped.</summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18060")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://ws.unisoft/EGRNXX/ResponseKSUL")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ДокументОтветСвЮЛСвУчетНО {
+    }
+}
