@@ -1,8 +1,9 @@
 namespace SMEVDomain.ResponseResponseShortULSuccess {
     using System.Xml.Serialization;
 
-    // The code lists of these enums are not known here: they have no members, so a document that
-    // carries one of these values does not read, and a Документ can't be written.
+    // The code lists of these enums are not known here, so they have no members. Until they get
+    // their codes, new XmlSerializer(typeof(Документ)) throws ("does not have serializable
+    // members", for КодОбр), so the family can't be read or written yet.
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18060")]
     [System.SerializableAttribute()]
