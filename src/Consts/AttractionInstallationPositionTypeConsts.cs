@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using IS.DaldeNia.Core.Data.OdopmCatalogParameters;
+using static IS.DaldeNia.Core.Data.OdopmCatalogParameters;
 
 namespace IS.DaldeNia.Core.Data.Consts
 {
@@ -50,7 +50,7 @@ namespace IS.DaldeNia.Core.Data.Consts
                 // Any other OdopmCatalogTypeEnum value throws NotSupportedException. Adding an
                 // enum member therefore needs a case here.
                 default:
-                    throw new NotSupportedException(string.Format("Указан неподдерживаемый тип OdopmCatalogType: {0}", Enum.GetName(typeof(OdopmCatalogTypeEnum), catalogType)));
+                    throw new NotSupportedException(string.Format("Указан неподдерживаемый тип OdopmCatalogType: {0}", System.Enum.GetName(typeof(OdopmCatalogTypeEnum), catalogType)));
             }
         }
     }

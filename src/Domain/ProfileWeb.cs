@@ -1,5 +1,4 @@
 using IS.DaldeNia.Platform.Core.Data;
-using IS.DaldeNia.Core.Data.Domain.CAPI;
 
 namespace IS.DaldeNia.Core.Data.Domain
 {

@@ -1,6 +1,5 @@
 using IS.DaldeNia.Platform.Common;
 using IS.DaldeNia.Platform.Common.Attributes;
-using IS.DaldeNia.Platform.Common.Parsers;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Domain.SpecialDocument;
 using System;

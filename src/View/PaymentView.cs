@@ -1,5 +1,4 @@
 using IS.DaldeNia.Platform.Core.Data;
-using IS.DaldeNia.Platform.Core.Data.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 

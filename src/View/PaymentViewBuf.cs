@@ -1,5 +1,4 @@
 using IS.DaldeNia.Platform.Common;
-using IS.DaldeNia.Platform.Common.Parsers;
 using System;
 
 namespace IS.DaldeNia.Core.Data.View

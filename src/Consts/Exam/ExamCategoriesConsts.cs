@@ -11,21 +11,21 @@ namespace IS.DaldeNia.Core.Data.Consts.Exam
         /// <summary>
         /// A category can have more than one theory exam id. For A1 both 1 and 101 count as theory.
         /// </summary>
-        public static ExamCategory A1 { get; } = new ExamCategory("AI", theoryIds: new int[] { 1, 101 }, safetyIds: new int[] {16 });
-        public static ExamCategory A2 { get; } = new ExamCategory("AII", theoryIds: new int[] { 7 }, safetyIds: new int[] { 17 });
-        public static ExamCategory A3 { get; } = new ExamCategory("AIII", theoryIds: new int[] { 8 }, safetyIds: new int[] { 18 });
-        public static ExamCategory A4 { get; } = new ExamCategory("AIV", theoryIds: new int[] { 9 }, safetyIds: new int[] { 19 });
-        public static ExamCategory EP { get; } = new ExamCategory("Эл.пр.", theoryIds: new int[] { 25 }, safetyIds: new int[] { 26 });
-        public static ExamCategory B { get; } = new ExamCategory("B", theoryIds: new int[] { 2 }, practiceIds: new int[] { 11 },safetyIds: new int[] { 20 });
-        public static ExamCategory C { get; } = new ExamCategory("C", theoryIds: new int[] { 3 }, practiceIds: new int[] { 12 }, safetyIds: new int[] { 21 });
-        public static ExamCategory D { get; } = new ExamCategory("D", theoryIds: new int[] { 4 }, practiceIds: new int[] { 13 }, safetyIds: new int[] { 22 });
-        public static ExamCategory E { get; } = new ExamCategory("E", theoryIds: new int[] { 5 }, practiceIds: new int[] { 14 }, safetyIds: new int[] { 23 });
-        public static ExamCategory F { get; } = new ExamCategory("F", theoryIds: new int[] { 10 }, practiceIds: new int[] { 15 }, safetyIds: new int[] { 24 });
+        public static ExamCategory A1 { get; } = new ExamCategory("AI", theoryExamIds: new int[] { 1, 101 }, safetyExamIds: new int[] {16 });
+        public static ExamCategory A2 { get; } = new ExamCategory("AII", theoryExamIds: new int[] { 7 }, safetyExamIds: new int[] { 17 });
+        public static ExamCategory A3 { get; } = new ExamCategory("AIII", theoryExamIds: new int[] { 8 }, safetyExamIds: new int[] { 18 });
+        public static ExamCategory A4 { get; } = new ExamCategory("AIV", theoryExamIds: new int[] { 9 }, safetyExamIds: new int[] { 19 });
+        public static ExamCategory EP { get; } = new ExamCategory("Эл.пр.", theoryExamIds: new int[] { 25 }, safetyExamIds: new int[] { 26 });
+        public static ExamCategory B { get; } = new ExamCategory("B", theoryExamIds: new int[] { 2 }, examPracticeIds: new int[] { 11 },safetyExamIds: new int[] { 20 });
+        public static ExamCategory C { get; } = new ExamCategory("C", theoryExamIds: new int[] { 3 }, examPracticeIds: new int[] { 12 }, safetyExamIds: new int[] { 21 });
+        public static ExamCategory D { get; } = new ExamCategory("D", theoryExamIds: new int[] { 4 }, examPracticeIds: new int[] { 13 }, safetyExamIds: new int[] { 22 });
+        public static ExamCategory E { get; } = new ExamCategory("E", theoryExamIds: new int[] { 5 }, examPracticeIds: new int[] { 14 }, safetyExamIds: new int[] { 23 });
+        public static ExamCategory F { get; } = new ExamCategory("F", theoryExamIds: new int[] { 10 }, examPracticeIds: new int[] { 15 }, safetyExamIds: new int[] { 24 });
         /// <summary>
         /// TM has no theory exam id, only practice and safety exam ids.
         /// </summary>
-        public static ExamCategory TM { get; } = new ExamCategory("ТМ", practiceIds: new int[] { 27 }, safetyIds: new int[] { 28 });
-        public static ExamCategory Pdd { get; } = new ExamCategory("ПДД", practiceIds: new int[] { 6 });
+        public static ExamCategory TM { get; } = new ExamCategory("ТМ", examPracticeIds: new int[] { 27 }, safetyExamIds: new int[] { 28 });
+        public static ExamCategory Pdd { get; } = new ExamCategory("ПДД", examPracticeIds: new int[] { 6 });
         #endregion
         /// <summary>
         /// Source list for the aggregated id lists below. An id appears in those lists only if its

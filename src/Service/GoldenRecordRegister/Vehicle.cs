@@ -1,10 +1,6 @@
 using System;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Infrastructure.ParamQuery;
-using IS.DaldeNia.Platform.Common.ViewData;
-using IS.DaldeNia.Platform.Common.Exceptions;
-using IS.DaldeNia.Platform.Core.Data.Infrastructure.Import;
-using IS.DaldeNia.Core.Data.Security;
 
 namespace IS.DaldeNia.Core.Data.Service.GoldenRecordRegister
 {
