@@ -1,3 +1,4 @@
+using DContentTypeType = SMEVDomain.FSSP.FSSPBodyFormat.CancelRequest.Petition_v2017_1.DContentTypeType;
 namespace SMEVDomain.FSSP_MO_NEW {
     using System.Xml.Serialization;
     

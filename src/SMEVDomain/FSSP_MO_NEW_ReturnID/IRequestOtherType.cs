@@ -1,3 +1,5 @@
+using DDeloTypeType = SMEVDomain.FSSP.FSSPBodyFormat.CancelRequest.Petition_v2017_1.DDeloTypeType;
+using DContentTypeType = SMEVDomain.FSSP.FSSPBodyFormat.CancelRequest.Petition_v2017_1.DContentTypeType;
 namespace SMEVDomain.FSSP_MO_NEW_ReturnID
 {
     /// <remarks/>
