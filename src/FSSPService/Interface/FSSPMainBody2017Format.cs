@@ -18,10 +18,10 @@ namespace IS.DaldeNia.Core.Data.FSSPService.Interface
             if (Model == null)
                 throw new ApplicationException("Объект FSSPRequestService не может быть пустым.");
 
-            SMEVDomain.FSSP_MO_NEW.IIdType doc = IS.Core.Data.SMEVHelper.Deserialize<SMEVDomain.FSSP_MO_NEW.IIdType>(query);
+            global::SMEVDomain.FSSP_MO_NEW.IIdType doc = IS.Core.Data.SMEVHelper.Deserialize<global::SMEVDomain.FSSP_MO_NEW.IIdType>(query);
             if (doc != null)
             {
-                var docIID = doc as SMEVDomain.FSSP_MO_NEW.IIdType;
+                var docIID = doc as global::SMEVDomain.FSSP_MO_NEW.IIdType;
 
                 Model.OperationDate = docIID.IDDesDate;
                 Model.InspectorateName = docIID.Organ;
@@ -51,9 +51,9 @@ namespace IS.DaldeNia.Core.Data.FSSPService.Interface
 
                 // Debtor type Item1 maps to "1" and Item3 to "3"; every other type becomes "2" and
                 // also marks the person as physical.
-                if (docIID.DebtorType == SMEVDomain.FSSP_MO_NEW.DCrdrTypeType.Item1)
+                if (docIID.DebtorType == global::SMEVDomain.FSSP_MO_NEW.DCrdrTypeType.Item1)
                     Model.ClaimerType = "1";
-                else if (docIID.DebtorType == SMEVDomain.FSSP_MO_NEW.DCrdrTypeType.Item3)
+                else if (docIID.DebtorType == global::SMEVDomain.FSSP_MO_NEW.DCrdrTypeType.Item3)
                     Model.ClaimerType = "3";
                 else
                 {
@@ -70,7 +70,7 @@ namespace IS.DaldeNia.Core.Data.FSSPService.Interface
                 {
                     // If the single item is not of the payment properties type, the cast yields
                     // null and the next line throws.
-                    var docIPP = docIID.DetIdPaymentPropertiesId[0].Item as SMEVDomain.FSSP_MO_NEW.IdPaymentPropertiesIdType;
+                    var docIPP = docIID.DetIdPaymentPropertiesId[0].Item as global::SMEVDomain.FSSP_MO_NEW.IdPaymentPropertiesIdType;
                     Model.RecpName = docIPP.RecpName;
                     Model.KBK = docIPP.Kbk;
                     Model.OKTMO = docIPP.Oktmo;
