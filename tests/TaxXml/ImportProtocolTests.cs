@@ -1,6 +1,5 @@
 using System;
-using System.IO;
-using System.Xml.Serialization;
+using IS.Core.Data;
 using IS.DaldeNia.Core;
 using Xunit;
 
@@ -18,8 +17,7 @@ namespace IS.DaldeNia.Core.Data.Tests.TaxXml
             + "<СвПоОшибке ПолОшЭл=\"Файл/Документ/СвТС/@ИденНом\" КодОшибки=\"0400400007\" ТекстОш=\"Нет значения\"><ИдОш>" + errorId + "</ИдОш></СвПоОшибке>"
             + "</Документ></Файл>";
 
-        private static CarImnsImportProtocol Read(string xml) =>
-            (CarImnsImportProtocol)new XmlSerializer(typeof(CarImnsImportProtocol)).Deserialize(new StringReader(xml));
+        private static CarImnsImportProtocol Read(string xml) => SMEVHelper.Deserialize<CarImnsImportProtocol>(xml);
 
         [Fact]
         public void Protocol_ReadsDocumentResultAndErrors()
@@ -39,8 +37,8 @@ namespace IS.DaldeNia.Core.Data.Tests.TaxXml
         [InlineData("протокол")]
         public void Protocol_OtherTypeInfo_RejectsTheFile(string typeInfo)
         {
-            var e = Assert.Throws<InvalidOperationException>(() => Read(Protocol(typeInfo, "x")));
-            Assert.Contains("ПРОТОКОЛ", e.InnerException.Message);
+            var e = Assert.Throws<SMEVHelper.XmlDeserializationException>(() => Read(Protocol(typeInfo, "x")));
+            Assert.Contains("Тип информации не соответствует значению \"ПРОТОКОЛ\"", e.Message);
         }
 
         [Fact]
