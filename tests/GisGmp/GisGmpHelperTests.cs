@@ -68,22 +68,11 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
             Assert.Equal(String.Empty, GISGMPHelper.GetIdentityTypeName(12));
         }
 
-        private class StatementForGisGmp : IEPGUStatementForGISGMP
-        {
-            public string PhysicalInn { get; set; }
-            public int? PhysicalIdentityDocumentType { get; set; }
-            public string PhysicalIdentityDocumentNumber { get; set; }
-            public string JuridicalInn { get; set; }
-            public string JuridicalKpp { get; set; }
-            public bool IsPhysical { get; set; }
-            public long? PhysicalPersonGroup { get; set; }
-        }
-
         // J11: a sole trader's statement gives the document, sole trader and INN identifiers (new format)
         [Fact]
         public void GetEPGUStatementIdentity_SoleTrader_NewFormat()
         {
-            var statement = new StatementForGisGmp
+            var statement = new EPGUCarCheckupStatement
             {
                 IsPhysical = true,
                 PhysicalIdentityDocumentType = 21,
