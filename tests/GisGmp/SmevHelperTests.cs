@@ -16,23 +16,30 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
 {
     /// <summary>
     /// A self-signed certificate put into the current user's store for the tests and removed after.
+    /// It is valid for an hour, so one left behind by a run that was killed is expired and swept
+    /// away by the next run, while a run going on beside this one keeps its own.
     /// </summary>
     public sealed class StoreCertificateFixture : IDisposable
     {
+        private const string Subject = "CN=GisGmp test signer";
+
         public X509Certificate2 Certificate { get; private set; }
 
         public StoreCertificateFixture()
         {
             using (RSA rsa = RSA.Create(2048))
             {
-                var request = new CertificateRequest("CN=GisGmp test signer", rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
-                using (X509Certificate2 ephemeral = request.CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddDays(1)))
+                var request = new CertificateRequest(Subject, rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+                using (X509Certificate2 ephemeral = request.CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddHours(1)))
                     Certificate = new X509Certificate2(ephemeral.Export(X509ContentType.Pfx), (string)null,
                         X509KeyStorageFlags.Exportable | X509KeyStorageFlags.PersistKeySet);
             }
             using (var store = new X509Store(StoreName.My, StoreLocation.CurrentUser))
             {
                 store.Open(OpenFlags.ReadWrite);
+                foreach (X509Certificate2 left in store.Certificates)
+                    if (left.Subject == Subject && left.NotAfter < DateTime.Now)
+                        store.Remove(left);
                 store.Add(Certificate);
             }
         }
