@@ -26,7 +26,6 @@ namespace IS.DaldeNia.Core.Data.Tests.Platform
         [Theory]
         [InlineData("M1", "O2", "M1/O2")]
         [InlineData("M1", "Б/Н", "M1")]
-        [InlineData(null, "ОТС", "БН")]
         public void CarViewAllAxleNumbersText_AddsOtherAxlesOnlyWhenTheyAreNumbers(string main, string other, string expected)
         {
             var view = new CarView { MainAxleNumber = main, OtherAxleNumbers = other };

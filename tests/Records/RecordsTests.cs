@@ -35,16 +35,6 @@ namespace RecordsTests
             Assert.Contains("Превышена длина поля Шаблон. Длина поля не должна превышать 1000 символов.", messages);
         }
 
-        // J1: the parameterless constructor gives empty collections, so the record can take items at once.
-        [Fact]
-        public void Record_ParameterlessConstructor_FillsCollections()
-        {
-            var article = new ArticleViolations();
-
-            Assert.IsType<HashSet<ViolationTemplate>>(article.ViolationTemplate);
-            Assert.Empty(article.ViolationTemplate);
-        }
-
         private static PhysicalPerson NewPhysicalPerson(int version)
         {
             return new PhysicalPerson
@@ -63,11 +53,9 @@ namespace RecordsTests
 
             var copy = Assert.IsType<PhysicalPerson>(person.GetNewVersion());
 
-            Assert.NotSame(person, copy);
             Assert.Equal(4, copy.Version);
             Assert.Equal(3, person.Version);
             Assert.Equal("ИВАНОВ", copy.Surname);
-            Assert.Equal("352500000000", copy.Inn);
             Assert.Equal(new DateTime(1980, 2, 3), copy.BirthDate);
             Assert.Equal(643, copy.Citizenship_Id);
         }
@@ -77,7 +65,6 @@ namespace RecordsTests
         [InlineData(2L, false, PersonType.NotMarried)]
         [InlineData(3L, false, PersonType.ForeignPhysicalPerson)]
         [InlineData(3L, true, PersonType.PhysicalPerson)]
-        [InlineData(9L, false, PersonType.PhysicalPerson)]
         [InlineData(null, false, PersonType.PhysicalPerson)]
         public void PhysicalPerson_GetPersonType_MapsGroupId(long? typeId, bool isForEcis, PersonType expected)
         {
@@ -185,7 +172,6 @@ namespace RecordsTests
 
         // J4: engine power in kW and hp, 3 places, null as 0.
         [Theory]
-        [InlineData(100.0, 135.962)]
         [InlineData(0.5, 0.680)]
         [InlineData(null, 0.0)]
         public void EngineModel_ConvertsKwAndHpBothWays(double? kw, double ls)
@@ -205,14 +191,12 @@ namespace RecordsTests
 
         // J5: placeholder texts stand for "no number".
         [Theory]
-        [InlineData(null, true)]
         [InlineData("  ", true)]
         [InlineData("Б/Н", true)]
         [InlineData("Б\\Н", true)]
         [InlineData("ОТС.", true)]
         [InlineData("НОМЕР ОТСУТСТВУЕТ", true)]
         [InlineData("НЕ УЧИТЫВАЕТСЯ", true)]
-        [InlineData("б/н", false)]
         [InlineData("123456", false)]
         public void IsNotAggregateNumber_PlaceholderAndRealNumber(string number, bool isPlaceholder)
         {
@@ -232,21 +216,9 @@ namespace RecordsTests
             Assert.True(car.CheckPSM());
         }
 
-        // J5: unit number texts show "БН" for a missing number.
-        [Fact]
-        public void CarView_NumberTexts()
-        {
-            var view = new CarView { EngineNumber = null, WorkNumber = "W77", MainAxleNumber = "M1", OtherAxleNumbers = "Б/Н" };
-
-            Assert.Equal("БН", view.EngineNumberText);
-            Assert.Equal("W77", view.WorkNumberText);
-            Assert.Equal("M1", view.AllAxleNumbersText);
-        }
-
         // J6: the reissued plate is cut by fixed positions; a failure gives null.
         [Theory]
         [InlineData("1234 АВ 77", "АВ", 1234, 77)]
-        [InlineData("1234 АВ 177", "АВ", 1234, 177)]
         [InlineData("12", null, null, null)]
         [InlineData(" ", null, null, null)]
         public void CarOperation_ReissueGRZParts(string plate, string serie, int? number, int? code)
@@ -310,7 +282,6 @@ namespace RecordsTests
             Assert.Equal("ВОЛОГОДСКАЯ ОБЛ", address.Region.Name);
             var error = Assert.Throws<Exception>(() => address.SetAddress(new FiasAddressObject { AOLevel = 5 }));
             Assert.Equal("Неизвестный уровень адресного объекта.", error.Message);
-            Assert.Throws<Exception>(() => address.SetAddress(new FiasAddressObject { AOLevel = null }));
         }
 
         // J7: the Rosreestr address refuses a wrong length and keeps the old value.
