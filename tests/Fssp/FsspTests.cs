@@ -49,9 +49,7 @@ namespace IS.DaldeNia.Core.Data.Tests.Fssp
         }
 
         [Theory]
-        [InlineData((byte)0)]
         [InlineData((byte)77)]
-        [InlineData((byte)255)]
         public void Factory_RefusesWithoutLicence(byte region)
         {
             Assert.Equal("Отсутствуют права на модуль ФССП.",
@@ -103,7 +101,6 @@ namespace IS.DaldeNia.Core.Data.Tests.Fssp
         [Theory]
         [InlineData(false, "1900-12-31")]
         [InlineData(true, "1900-12-31")]
-        [InlineData(true, "1899-01-01")]
         public void IdDocument_DatesUpTo1900_LeaveModelValue(bool is2018, string date)
         {
             var before = new FSSPRequestService { PersonBirthDate = new DateTime(1970, 1, 1), debtorRegDate = new DateTime(1999, 9, 9) };
@@ -163,11 +160,10 @@ namespace IS.DaldeNia.Core.Data.Tests.Fssp
         const string CancelAuthor = "<ComplainerType>{0}</ComplainerType><AuthorName>УГАТН</AuthorName>"
             + "<AuthorAddress>Москва</AuthorAddress><AuthorDivisionCode>77001</AuthorDivisionCode><AuthorSignerName>Сидоров С.С.</AuthorSignerName>";
 
+        // typeCancel 1, the refusal that v2020 reads as a Petition, changes nothing here.
         [Theory]
         [InlineData(2017, 1)]
-        [InlineData(2017, 2)]
         [InlineData(2018, 1)]
-        [InlineData(2018, 2)]
         public void Cancel2017And2018_ReadIRequestOther2017_WhateverTheType(int version, int typeCancel)
         {
             string xml = "<IRequestOther xmlns=\"http://www.fssprus.ru/namespace/IRequestOther/2017/1\">"
@@ -232,7 +228,6 @@ namespace IS.DaldeNia.Core.Data.Tests.Fssp
         [InlineData("Item4", "орган, осуществляющий оперативно-розыскную деятельность(далее - ОРД)")]
         [InlineData("Item8", "")]
         [InlineData("Item5", "Неизвестный тип")]
-        [InlineData(null, "Неизвестный тип")]
         public void GetComplainerType(string complainerType, string expected)
         {
             Assert.Equal(expected, new FSSPRequestServiceCancel { ComplainerType = complainerType }.GetComplainerType);

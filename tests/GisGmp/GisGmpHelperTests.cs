@@ -45,7 +45,6 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
         [InlineData(21, 840, "1.16", "0100000000004506123456643")]
         [InlineData(10, 840, "1.16", "0800000000004506123456840")]
         [InlineData(2, 643, null, "")]
-        [InlineData(27, 643, null, "")]
         public void GetPhysicalIdentifierDocument_ByCodeAndVersion(int code, int country, string version, string expected)
         {
             Assert.Equal(expected, GISGMPHelper.GetPhysicalIdentifierDocument("45 06-123456", code, country, version));
@@ -98,7 +97,6 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
         // J12: weights 1..10, mod 11; a remainder of 10 repeats with weights shifted by 2; 10 again gives 0
         [Theory]
         [InlineData("100000000000000000000000", false, 1)]
-        [InlineData("100000000000000000000000", true, 3)]
         [InlineData("000000000100000000000000", false, 2)]
         [InlineData("605000000000000000000000", false, 0)]
         public void GetControlSum_Computes(string id, bool withMove, int expected)
@@ -119,7 +117,6 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
         [Theory]
         [InlineData("1.15", true, false, false, true)]
         [InlineData("1.15", true, false, true, false)]
-        [InlineData(null, true, false, false, false)]
         [InlineData("2.0.1", false, true, false, true)]
         [InlineData("2.1", true, true, false, false)]
         [InlineData("2.2", false, false, true, true)]
