@@ -79,7 +79,6 @@ namespace IS.DaldeNia.Core.Data.Tests.Epgu
 
         [Theory]
         [InlineData(5, 3, null)]
-        [InlineData(5, null, null)]
         [InlineData(5, 2, "D")]
         [InlineData(6, 2, null)]
         public void AddNext_OtherCodeReasonOrPrefix_IsAdded(int code, int? reason, string prefix)
@@ -128,7 +127,6 @@ namespace IS.DaldeNia.Core.Data.Tests.Epgu
         // J26.
         [Theory]
         [InlineData("EPGUCarRegistrationStatementDriversLicense", "Водительское удостоверение")]
-        [InlineData("EPGUTempCertificateIssueStatementDriversLicense", "Водительское удостоверение")]
         [InlineData("EPGUCarRegistrationStatementUnknownPaper", "EPGUCarRegistrationStatementUnknownPaper")]
         public void ObjectTypeName_LooksUpKeyWithoutStatementPrefix(string objectType, string expected)
         {

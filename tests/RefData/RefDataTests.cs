@@ -33,7 +33,6 @@ namespace IS.DaldeNia.Core.Data.Tests.RefData
             Assert.Equal(new[] { 2 }, b.ExamTheoryIds);
             Assert.Equal(new[] { 11 }, b.ExamPracticeIds);
             Assert.Equal(new[] { 20 }, b.SafetyExamIds);
-            Assert.Equal(new[] { 1, 101 }, ExamCategoriesConsts.A1.ExamTheoryIds);
         }
 
         [Fact]

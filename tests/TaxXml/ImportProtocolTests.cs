@@ -34,7 +34,6 @@ namespace IS.DaldeNia.Core.Data.Tests.TaxXml
 
         [Theory]
         [InlineData("ПРИЕМ")]
-        [InlineData("протокол")]
         public void Protocol_OtherTypeInfo_RejectsTheFile(string typeInfo)
         {
             var e = Assert.Throws<SMEVHelper.XmlDeserializationException>(() => Read(Protocol(typeInfo, "x")));

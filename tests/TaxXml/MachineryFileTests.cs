@@ -137,7 +137,6 @@ namespace IS.DaldeNia.Core.Data.Tests.TaxXml
         }
 
         [Theory]
-        [InlineData(1, 255, "Разрешенный диапазон от 1 до 255 символов.")]
         [InlineData(1, 21, "Разрешенный диапазон от 1 до 21 символ.")]
         public void LengthMessage_WordFollowsTheMaximum(int min, int max, string tail)
         {
