@@ -155,13 +155,12 @@ namespace IS.DaldeNia.Core.Data.Tests.Epgu
         {
             var statement = new EPGUCarRegistrationStatement
             {
-                IsPhysical = false, PguId = "200", JuridicalInn = "7601000000", JuridicalName = "ООО РОМАШКА"
+                IsPhysical = false, JuridicalInn = "7601000000", JuridicalName = "ООО РОМАШКА"
             };
 
             var dto = new StatementForSendDTO(statement);
 
             Assert.Equal(false, dto.IsPhysical);
-            Assert.Equal("200", dto.PguId);
             Assert.Equal("7601000000", dto.JuridicalInn);
             Assert.Equal("ООО РОМАШКА", dto.JuridicalName);
         }
