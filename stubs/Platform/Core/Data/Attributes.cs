@@ -13,10 +13,7 @@ namespace IS.DaldeNia.Platform.Core.Data
     {
         public SummaryAttribute(string text)
         {
-            Text = text;
         }
-
-        public string Text { get; private set; }
     }
 
     /// <summary>
