@@ -5,8 +5,9 @@ using System.Xml.Serialization;
 namespace SMEVService.Elk
 {
     /// <summary>
-    /// Environment the order is sent to: EPGU is the production portal, SVCDEV its test
-    /// environment.
+    /// Environment the order is sent to. Its code list is not in this project; the one member is
+    /// kept because XmlSerializer can't be built over an enum without members (ElkOrderRequestType.env
+    /// is required), and EPGU is the portal this project sends to.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.32990")]
     [System.SerializableAttribute()]
@@ -14,8 +15,6 @@ namespace SMEVService.Elk
     public enum EnvType
     {
         EPGU,
-
-        SVCDEV,
     }
 
     /// <summary>
@@ -71,42 +70,12 @@ namespace SMEVService.Elk
     {
     }
 
-    /// <summary>
-    /// ОГРН and ИНН of a legal entity, shaped like ogrn_inn_IPType.
-    /// </summary>
+    /// <summary>Content not mapped.</summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.32990")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://epgu.gosuslugi.ru/elk/order/3.2.0")]
     public class ogrn_inn_ULType
     {
-
-        private string ogrnField;
-
-        private string innField;
-
-        public string ogrn
-        {
-            get
-            {
-                return this.ogrnField;
-            }
-            set
-            {
-                this.ogrnField = value;
-            }
-        }
-
-        public string inn
-        {
-            get
-            {
-                return this.innField;
-            }
-            set
-            {
-                this.innField = value;
-            }
-        }
     }
 }
