@@ -132,8 +132,8 @@ namespace SMEV3Xsd.FNSIP
     }
 
     /// <summary>
-    /// Сведения об индивидуальном предпринимателе (the СвИП choice of FNSVipIPResponse). Only the
-    /// attributes are mapped; the nested blocks are skipped on reading.
+    /// Сведения об индивидуальном предпринимателе (the СвИП choice of FNSVipIPResponse). Its content
+    /// is not mapped: a response reads, and the details are skipped.
     /// </summary>
     [GeneratedCodeAttribute("Xsd2Code", "3.4.0.32990")]
     [SerializableAttribute()]
@@ -141,75 +141,5 @@ namespace SMEV3Xsd.FNSIP
     [XmlTypeAttribute(AnonymousType = true, Namespace = "urn://x-artefacts-fns-vipip-tosmv-ru/311-15/4.0.5")]
     public class FNSVipIPResponseСвИП
     {
-        private string оГРНИПField;
-        private System.DateTime датаОГРНИПField;
-        private string иННФЛField;
-        private FNSVipIPResponseСвИПКодВидИП кодВидИПField;
-        private string наимВидИПField;
-
-        [XmlAttributeAttribute()]
-        public string ОГРНИП
-        {
-            get
-            {
-                return this.оГРНИПField;
-            }
-            set
-            {
-                this.оГРНИПField = value;
-            }
-        }
-
-        [XmlAttributeAttribute(DataType = "date")]
-        public System.DateTime ДатаОГРНИП
-        {
-            get
-            {
-                return this.датаОГРНИПField;
-            }
-            set
-            {
-                this.датаОГРНИПField = value;
-            }
-        }
-
-        [XmlAttributeAttribute()]
-        public string ИННФЛ
-        {
-            get
-            {
-                return this.иННФЛField;
-            }
-            set
-            {
-                this.иННФЛField = value;
-            }
-        }
-
-        [XmlAttributeAttribute()]
-        public FNSVipIPResponseСвИПКодВидИП КодВидИП
-        {
-            get
-            {
-                return this.кодВидИПField;
-            }
-            set
-            {
-                this.кодВидИПField = value;
-            }
-        }
-
-        [XmlAttributeAttribute()]
-        public string НаимВидИП
-        {
-            get
-            {
-                return this.наимВидИПField;
-            }
-            set
-            {
-                this.наимВидИПField = value;
-            }
-        }
     }
 }
