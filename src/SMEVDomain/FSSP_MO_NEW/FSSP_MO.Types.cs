@@ -2,8 +2,8 @@ namespace SMEVDomain.FSSP_MO_NEW {
     using System.Xml.Serialization;
 
     // Types of the 2015 enforcement document (read as the "2017 format" by FSSPMainBody2017Format)
-    // that FSSP_MO.cs names. Only what the reader and XmlSerializer need: the wrappers carry their
-    // Item, the data types derive from ObjectType as the choices of
+    // that FSSP_MO.cs names. Only what the reader and XmlSerializer need: the payment wrapper
+    // carries the Item the reader takes, the data types derive from ObjectType as the choices of
     // IIdTypeDetMvvDatumDocument.Item require.
     // The code lists of the dictionaries are not in this project. A dictionary holds the codes
     // that the readers name; one that no reader names holds only code 1 (Item1), as XmlSerializer
@@ -90,18 +90,6 @@ namespace SMEVDomain.FSSP_MO_NEW {
     [System.SerializableAttribute()]
     [XmlTypeAttribute(AnonymousType=true, Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
     public class IIdTypeDetAttachment {
-
-        private ObjectType itemField;
-
-        [XmlElementAttribute("Attachment", typeof(AttachmentType))]
-        public ObjectType Item {
-            get {
-                return this.itemField;
-            }
-            set {
-                this.itemField = value;
-            }
-        }
     }
 
     [System.SerializableAttribute()]
