@@ -397,40 +397,18 @@ namespace IS.DaldeNia.Core.Data {
     }
     
     /// <summary>
-    /// Адрес по ФИАС (ГАР). МуниципРайон.ВидКод holds a МуниципРайонВидКод value (1–3) and
-    /// ГородСелПоселен.ВидКод a ГородСелПоселенВидКод value (1–4), written as the plain number.
+    /// Адрес по ФИАС (ГАР). Only the parts the present enums name: МуниципРайон.ВидКод holds a
+    /// МуниципРайонВидКод value (1–3) and ГородСелПоселен.ВидКод a ГородСелПоселенВидКод value (1–4),
+    /// written as the plain number. The rest of the address is not mapped.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.32990")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class АдрФИАСТип {
         
-        private string регионField;
-        
         private АдрФИАСТипМуниципРайон муниципРайонField;
         
         private АдрФИАСТипГородСелПоселен городСелПоселенField;
-        
-        private АдрФИАСТипНаселенПункт населенПунктField;
-        
-        private АдрФИАСТипЭлУлДорСети элУлДорСетиField;
-        
-        private АдрФИАСТипЗдание[] зданиеField;
-        
-        private АдрФИАСТипЗдание помещЗданияField;
-        
-        private string идНомField;
-        
-        private string индексField;
-        
-        public string Регион {
-            get {
-                return this.регионField;
-            }
-            set {
-                this.регионField = value;
-            }
-        }
         
         public АдрФИАСТипМуниципРайон МуниципРайон {
             get {
@@ -449,63 +427,6 @@ namespace IS.DaldeNia.Core.Data {
                 this.городСелПоселенField = value;
             }
         }
-        
-        public АдрФИАСТипНаселенПункт НаселенПункт {
-            get {
-                return this.населенПунктField;
-            }
-            set {
-                this.населенПунктField = value;
-            }
-        }
-        
-        public АдрФИАСТипЭлУлДорСети ЭлУлДорСети {
-            get {
-                return this.элУлДорСетиField;
-            }
-            set {
-                this.элУлДорСетиField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("Здание")]
-        public АдрФИАСТипЗдание[] Здание {
-            get {
-                return this.зданиеField;
-            }
-            set {
-                this.зданиеField = value;
-            }
-        }
-        
-        public АдрФИАСТипЗдание ПомещЗдания {
-            get {
-                return this.помещЗданияField;
-            }
-            set {
-                this.помещЗданияField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string ИдНом {
-            get {
-                return this.идНомField;
-            }
-            set {
-                this.идНомField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Индекс {
-            get {
-                return this.индексField;
-            }
-            set {
-                this.индексField = value;
-            }
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.32990")]
@@ -516,8 +437,6 @@ namespace IS.DaldeNia.Core.Data {
         
         private string видКодField;
         
-        private string наимField;
-        
         /// <summary>Код вида: a МуниципРайонВидКод value.</summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string ВидКод {
@@ -526,16 +445,6 @@ namespace IS.DaldeNia.Core.Data {
             }
             set {
                 this.видКодField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Наим {
-            get {
-                return this.наимField;
-            }
-            set {
-                this.наимField = value;
             }
         }
     }
@@ -548,8 +457,6 @@ namespace IS.DaldeNia.Core.Data {
         
         private string видКодField;
         
-        private string наимField;
-        
         /// <summary>Код вида: a ГородСелПоселенВидКод value.</summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string ВидКод {
@@ -558,109 +465,6 @@ namespace IS.DaldeNia.Core.Data {
             }
             set {
                 this.видКодField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Наим {
-            get {
-                return this.наимField;
-            }
-            set {
-                this.наимField = value;
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.32990")]
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class АдрФИАСТипНаселенПункт {
-        
-        private string видField;
-        
-        private string наимField;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Вид {
-            get {
-                return this.видField;
-            }
-            set {
-                this.видField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Наим {
-            get {
-                return this.наимField;
-            }
-            set {
-                this.наимField = value;
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.32990")]
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class АдрФИАСТипЭлУлДорСети {
-        
-        private string типField;
-        
-        private string наимField;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Тип {
-            get {
-                return this.типField;
-            }
-            set {
-                this.типField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Наим {
-            get {
-                return this.наимField;
-            }
-            set {
-                this.наимField = value;
-            }
-        }
-    }
-    
-    /// <summary>A building or a room in it: its kind and number.</summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.32990")]
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class АдрФИАСТипЗдание {
-        
-        private string типField;
-        
-        private string номерField;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Тип {
-            get {
-                return this.типField;
-            }
-            set {
-                this.типField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Номер {
-            get {
-                return this.номерField;
-            }
-            set {
-                this.номерField = value;
             }
         }
     }
