@@ -11,88 +11,88 @@ namespace SMEVDomain.FSSPMainBody_2018
     /// Тип взыскателя / должника: 1 и 3 различаются при разборе ИД, 2 — физическое лицо.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/id/2018/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2018/1")]
     public enum DCrdrTypeType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
 
-        [XmlEnumAttribute("2")]
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
         Item2,
 
-        [XmlEnumAttribute("3")]
+        [System.Xml.Serialization.XmlEnumAttribute("3")]
         Item3,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/id/2018/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2018/1")]
     public enum DIdDocTypeType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/id/2018/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2018/1")]
     public enum DAppealPeriodType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/id/2018/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2018/1")]
     public enum DCalctypeType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/id/2018/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2018/1")]
     public enum DDaysCountSumType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/id/2018/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2018/1")]
     public enum DEssentialOffenceType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/id/2018/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2018/1")]
     public enum DWarningCodeType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/id/2018/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2018/1")]
     public enum DGenderType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/id/2018/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2018/1")]
     public enum DPersonDocumentTypeType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/id/2018/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2018/1")]
     public enum DNPAType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 }

@@ -11,72 +11,72 @@ namespace SMEVDomain.FSSP_MO_NEW {
     // fails to read.
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
     public enum DCrdrTypeType {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
-        [XmlEnumAttribute("2")]
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
         Item2,
-        [XmlEnumAttribute("3")]
+        [System.Xml.Serialization.XmlEnumAttribute("3")]
         Item3,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
     public enum DIdDocTypeType {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
     public enum DAppealPeriodType {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
     public enum DCalctypeType {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
     public enum DDaysCountSumType {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
     public enum DEssentialOffenceType {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
     public enum DGenderType {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
     public enum DWarningCodeType {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(AnonymousType=true, Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
     public class IIdTypeDetIdPaymentPropertiesId {
 
         private ObjectType itemField;
 
-        [XmlElementAttribute("IdPaymentPropertiesId", typeof(IdPaymentPropertiesIdType))]
+        [System.Xml.Serialization.XmlElementAttribute("IdPaymentPropertiesId", typeof(IdPaymentPropertiesIdType))]
         public ObjectType Item {
             get {
                 return this.itemField;
@@ -88,42 +88,42 @@ namespace SMEVDomain.FSSP_MO_NEW {
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(AnonymousType=true, Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
     public class IIdTypeDetAttachment {
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(AnonymousType=true, Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
     public class IIdTypeNpaActs {
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
     public class MvvDatumIdentificatorType : ObjectType {
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
     public class MvvDatumAvailabilityAccType : ObjectType {
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
     public class MvvDatumSvedNedvType : ObjectType {
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
     public class MvvDatumSvedRabType : ObjectType {
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
     public class MvvDatumTransportType : ObjectType {
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/id/2015/1")]
     public class NpaActType : ObjectType {
     }
 }

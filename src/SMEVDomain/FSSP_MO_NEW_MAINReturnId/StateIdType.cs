@@ -7,7 +7,7 @@ namespace SMEVDomain.FSSP_MO_NEW_MAINReturnId
     /// читает, перечень состояний здесь не известен: элемент читается, его значение не сохраняется.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "urn://x-artifacts-fssp-ru/mvv/smev3/container/1.0.1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn://x-artifacts-fssp-ru/mvv/smev3/container/1.0.1")]
     public class StateIdType
     {
     }

@@ -7,50 +7,50 @@ namespace SMEVDomain.FSSP_MO_NEW_SPI
     // built over an enum without members.
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/order/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/order/2015/1")]
     public enum DDocTypeType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/order/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/order/2015/1")]
     public enum DIdDocTypeType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/order/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/order/2015/1")]
     public enum DNpaType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/order/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/order/2015/1")]
     public enum DPersonDocumentTypeType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/order/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/order/2015/1")]
     public enum DPievDocAttributeTypeType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/order/2015/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/order/2015/1")]
     public enum DReceiverAddrTypeType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 }

@@ -12,7 +12,7 @@ namespace SMEVDomain.FSSP.FSSPBodyFormat.CancelRequest.v2020_1
     /// названы в FSSPRequestServiceCancelTypeConsts.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/IRequestOther/2020/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/IRequestOther/2020/1")]
     public enum DDocTypeType
     {
         I_OP_CS_NOTECALL_ENDDBT,
@@ -23,86 +23,86 @@ namespace SMEVDomain.FSSP.FSSPBodyFormat.CancelRequest.v2020_1
     /// его читает GetComplainerType: Item1…Item4 и Item8.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/IRequestOther/2020/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/IRequestOther/2020/1")]
     public enum DInitiatorTypeType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
 
-        [XmlEnumAttribute("2")]
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
         Item2,
 
-        [XmlEnumAttribute("3")]
+        [System.Xml.Serialization.XmlEnumAttribute("3")]
         Item3,
 
-        [XmlEnumAttribute("4")]
+        [System.Xml.Serialization.XmlEnumAttribute("4")]
         Item4,
 
-        [XmlEnumAttribute("8")]
+        [System.Xml.Serialization.XmlEnumAttribute("8")]
         Item8,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/IRequestOther/2020/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/IRequestOther/2020/1")]
     public enum DIdTypeType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/IRequestOther/2020/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/IRequestOther/2020/1")]
     public enum DAuthorityType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/IRequestOther/2020/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/IRequestOther/2020/1")]
     public enum DGenderType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/IRequestOther/2020/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/IRequestOther/2020/1")]
     public enum DIpStatus
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/IRequestOther/2020/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/IRequestOther/2020/1")]
     public enum DPayOffFlagType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/IRequestOther/2020/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/IRequestOther/2020/1")]
     public enum DPriorityRankType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/IRequestOther/2020/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/IRequestOther/2020/1")]
     public enum DReceiverAddrTypeType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 
     [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace = "http://www.fssprus.ru/namespace/IRequestOther/2020/1")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fssprus.ru/namespace/IRequestOther/2020/1")]
     public enum DWarrantTypeType
     {
-        [XmlEnumAttribute("1")]
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
     }
 }
