@@ -432,9 +432,9 @@ namespace IS.DaldeNia.Core.Data
 			get
 			{
 				// A null EnginePowerLS is compared as 0, so with no horsepower entered the flag is
-				// true whenever GetLs returns a non-zero value for the stored kW. Rounding to 2
-				// places means, for example, 136.004 and 136.00 count as equal.
-				return decimal.Round(EnginePowerLS ?? 0, 2) != GetLs();
+				// true whenever GetLs, rounded to 2 places, is non-zero for the stored kW. Both sides
+				// are rounded to 2 places, so, for example, 100 kW (135.962) matches 135.96.
+				return decimal.Round(EnginePowerLS ?? 0, 2) != decimal.Round(GetLs() ?? 0, 2);
 			}
 			// The setter stores nothing; it only raises the change notification so bound views
 			// re-read the computed value.

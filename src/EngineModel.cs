@@ -209,13 +209,12 @@ namespace IS.DaldeNia.Core.Data
         { 
             get
             {
-                // The stored value is rounded to 2 places but GetLs rounds to 3, so a match is
-                // only possible when the third decimal is 0. For example, 100 kW gives 135.962,
-                // which never equals a stored 135.96.
+                // Both sides are rounded to 2 places, so 100 kW (135.962 from GetLs) matches a
+                // stored 135.96.
                 var knLS = decimal.Round(this.EnginePowerLS ?? 0, 2);
                 // A null kW counts as 0, and a null LS also counts as 0, so two nulls compare
                 // equal.
-                var curLS = GetLs(this.EnginePowerKW);
+                var curLS = decimal.Round(GetLs(this.EnginePowerKW) ?? 0, 2);
                 return knLS != curLS;
             }            
             // The setter ignores the value; assigning anything only raises the change notification

@@ -189,6 +189,16 @@ namespace RecordsTests
             Assert.Equal(100.028m, operation.GetKW());
         }
 
+        [Fact]
+        public void IsLsDifferent_ComparesHpRoundedTo2Places()
+        {
+            var model = new EngineModel { EnginePowerKW = 100m, EnginePowerLS = 135.96m };
+            var statement = new EPGUCarRegistrationStatement { EnginePowerKW = 100m, EnginePowerLS = 135.96m };
+
+            Assert.False(model.IsLsDifferent);
+            Assert.False(statement.IsLsDifferent);
+        }
+
         // J5: placeholder texts stand for "no number".
         [Theory]
         [InlineData("  ", true)]
