@@ -53,10 +53,9 @@ namespace IS.DaldeNia.Core.Data
         #region Properties
 
         /// <summary>
-        /// Tests only whether the collection reference is set, not whether it contains any
-        /// removals.
+        /// True when at least one removal exists.
         /// </summary>
-        public bool HasRemoval { get { return AttractionConstraintRemoval != null; } }
+        public bool HasRemoval { get { return AttractionConstraintRemoval != null && AttractionConstraintRemoval.Count > 0; } }
 
         /// <summary>
         /// Set by the caller before reading CurrentRemoval. The getter is private, so it acts only

@@ -89,6 +89,16 @@ namespace RecordsTests
             Assert.Same(other, constraint.CurrentRemoval);
         }
 
+        [Fact]
+        public void AttractionConstraint_HasRemoval_NeedsARemoval()
+        {
+            var constraint = new AttractionConstraint();
+            Assert.False(constraint.HasRemoval);
+
+            constraint.AttractionConstraintRemoval.Add(new AttractionConstraintRemoval());
+            Assert.True(constraint.HasRemoval);
+        }
+
         private sealed class OtherDocument : IOperationDocument
         {
         }
