@@ -1588,10 +1588,9 @@ namespace IS.DaldeNia.Core.Data
         {
             get
             {
-                // Null when no machinery type is set. Otherwise the description attribute is
-                // looked up from the integer value, so the text depends on how EnumHelper maps
-                // that number.
-                return this.TypeMachinery.HasValue ? IS.DaldeNia.Platform.Common.EnumHelper.GetDescriptionAttr(this.TypeMachinery.Value) : null;
+                // Null when no machinery type is set. Otherwise the integer is cast to
+                // TypeMachineryEnum and its Description text returned.
+                return this.TypeMachinery.HasValue ? IS.DaldeNia.Platform.Common.EnumHelper.GetDescriptionAttr((IS.DaldeNia.Core.Data.Enums.TypeMachineryEnum)this.TypeMachinery.Value) : null;
             }
         }
 

@@ -73,6 +73,12 @@ namespace RecordsTests
         }
 
         [Fact]
+        public void AdministrativeViolation_TypeMachineryName_IsDescription()
+        {
+            Assert.Equal("Машина", new AdministrativeViolation { TypeMachinery = 1 }.TypeMachineryName);
+        }
+
+        [Fact]
         public void CarConstraint_CurrentRemoval_PrefersCurrentInspectorate()
         {
             var other = new CarConstraintRemoval { Inspectorate_Id = 1 };
