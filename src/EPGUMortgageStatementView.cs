@@ -11,7 +11,7 @@ namespace IS.DaldeNia.Core.Data
         {
             get
             {
-                return CustomClaimNumber ?? PguId;
+                return PguId;
             }
         }
         public string RequestId { get; set; }

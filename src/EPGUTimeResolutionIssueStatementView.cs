@@ -17,7 +17,7 @@ namespace IS.DaldeNia.Core.Data
         {
             get
             {
-                return this.CustomClaimNumber??this.PguId;
+                return this.PguId;
             }
         }
 

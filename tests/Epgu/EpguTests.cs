@@ -51,6 +51,14 @@ namespace IS.DaldeNia.Core.Data.Tests.Epgu
             Assert.Equal("-", view.StatusTimeLimit);
         }
 
+        // J23. These two views have no claim number (reading it throws), so CustomPguId is PguId.
+        [Fact]
+        public void CustomPguId_ViewsWithoutClaimNumber_GivesPguId()
+        {
+            Assert.Equal("1", new EPGUTimeResolutionIssueStatementView { PguId = "1" }.CustomPguId);
+            Assert.Equal("2", new EPGUMortgageStatementView { PguId = "2" }.CustomPguId);
+        }
+
         // J23. The parts go to the parser in the order index, region, district, region district,
         // city, city area, village, street, house, building, apartment; blank parts are left out.
         [Fact]
