@@ -54,6 +54,17 @@ namespace IS.DaldeNia.Core.Data.Tests.RefData
         }
 
         [Theory]
+        [InlineData("Не сдал", "Не сдал", null, "Не допущен")]
+        [InlineData(null, null, "Не сдал", "Не допущен")]
+        [InlineData("Сдал", "Сдал", null, "Сдал")]
+        public void TwoPartPracticeChecksEachFilledTheoryPart(string pdd, string be, string em, string expected)
+        {
+            var data = new ExamRegisterData { ResultPDD = pdd, ResultF_BE = be, ResultF_EM = em, ResultPracticeF = "Сдал" };
+
+            Assert.Equal(expected, data.ResultPracticeFView);
+        }
+
+        [Theory]
         [InlineData(OdopmCatalogParameters.OdopmCatalogTypeEnum.Park, new long[] { 1, 2, 3 })]
         [InlineData(OdopmCatalogParameters.OdopmCatalogTypeEnum.Shop, new long[] { 4, 5 })]
         public void PositionsByCatalogType(OdopmCatalogParameters.OdopmCatalogTypeEnum type, long[] expected)

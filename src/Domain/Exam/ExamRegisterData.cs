@@ -530,58 +530,44 @@ namespace IS.DaldeNia.Core.Data.Domain.Exam
                 if (!string.IsNullOrEmpty(ResultPracticeB) && !string.IsNullOrEmpty(ResultPDD))
                 {
 
-                    // Both B theory parts filled: general theory and both parts must be "Сдал".
-                    // Otherwise the result is "Не допущен".
-                    if ((!string.IsNullOrEmpty(ResultB_BE)) && (!string.IsNullOrEmpty(ResultB_EM)))
+                    // Each B theory part that is filled must be "Сдал", and so must general
+                    // theory. Otherwise the result is "Не допущен".
+                    if (!string.IsNullOrEmpty(ResultB_BE))
                     {
-                        if (ResultPDD != "Сдал" || ResultB_BE != "Сдал" || ResultB_EM != "Сдал")
+                        if (ResultPDD != "Сдал" || ResultB_BE != "Сдал")
                         {
                             return "Не допущен";
                         }
-                        else
-                        {
-                            // Reached only after all three results are already "Сдал", so these
-                            // checks never return "Не допущен".
-                            if (!string.IsNullOrEmpty(ResultB_BE))
-                            {
-                                if (ResultPDD != "Сдал" || ResultB_BE != "Сдал")
-                                {
-                                    return "Не допущен";
-                                }
+                    }
 
-                                if (!string.IsNullOrEmpty(ResultB_EM))
-                                {
-                                    if (ResultPDD != "Сдал" || ResultB_EM != "Сдал")
-                                    {
-                                        return "Не допущен";
-                                    }
-                                }
-                            }
+                    if (!string.IsNullOrEmpty(ResultB_EM))
+                    {
+                        if (ResultPDD != "Сдал" || ResultB_EM != "Сдал")
+                        {
+                            return "Не допущен";
                         }
                     }
-                    // When only one of B_BE and B_EM is filled, or neither is, this branch shows
-                    // the practical result with no theory check at all, including ResultPDD.
+                    // When neither B_BE nor B_EM is filled, the practical result is shown with
+                    // no theory check at all, including ResultPDD.
                     return ResultPracticeB;
                 }
                 else if (!string.IsNullOrEmpty(ResultPracticeB))
                 {
                     if ((!string.IsNullOrEmpty(ResultB_BE)) || (!string.IsNullOrEmpty(ResultB_EM)))
                     {
-                        // B_BE must be "Сдал", and B_EM is checked only when B_EM is also filled.
-                        // When only B_EM is filled, it is not checked and the practical result is
-                        // shown.
+                        // Each B theory part that is filled must be "Сдал".
                         if (!string.IsNullOrEmpty(ResultB_BE))
                         {
                             if (ResultB_BE != "Сдал")
                             {
                                 return "Не допущен";
                             }
-                            if (!string.IsNullOrEmpty(ResultB_EM))
+                        }
+                        if (!string.IsNullOrEmpty(ResultB_EM))
+                        {
+                            if (ResultB_EM != "Сдал")
                             {
-                                if (ResultB_EM != "Сдал")
-                                {
-                                    return "Не допущен";
-                                }
+                                return "Не допущен";
                             }
                         }
                         return ResultPracticeB;
@@ -602,35 +588,24 @@ namespace IS.DaldeNia.Core.Data.Domain.Exam
         /// </summary>
         public string ResultPracticeCView
         {
-            // Same rules as ResultPracticeBView, applied to C_BE and C_EM. With general theory
-            // filled, the C parts are checked only when both are filled.
+            // Same rules as ResultPracticeBView, applied to C_BE and C_EM.
             get
             {
                 if (!string.IsNullOrEmpty(ResultPracticeC) && !string.IsNullOrEmpty(ResultPDD))
                 {
 
-                    if ((!string.IsNullOrEmpty(ResultC_BE)) && (!string.IsNullOrEmpty(ResultC_EM)))
+                    if (!string.IsNullOrEmpty(ResultC_BE))
                     {
-                        if (ResultPDD != "Сдал" || ResultC_BE != "Сдал" || ResultC_EM != "Сдал")
+                        if (ResultPDD != "Сдал" || ResultC_BE != "Сдал")
                         {
                             return "Не допущен";
                         }
-                        else
+                    }
+                    if (!string.IsNullOrEmpty(ResultC_EM))
+                    {
+                        if (ResultPDD != "Сдал" || ResultC_EM != "Сдал")
                         {
-                            if (!string.IsNullOrEmpty(ResultC_BE))
-                            {
-                                if (ResultPDD != "Сдал" || ResultC_BE != "Сдал")
-                                {
-                                    return "Не допущен";
-                                }
-                                if (!string.IsNullOrEmpty(ResultC_EM))
-                                {
-                                    if (ResultPDD != "Сдал" || ResultC_EM != "Сдал")
-                                    {
-                                        return "Не допущен";
-                                    }
-                                }
-                            }
+                            return "Не допущен";
                         }
                     }
                     return ResultPracticeC;
@@ -645,12 +620,12 @@ namespace IS.DaldeNia.Core.Data.Domain.Exam
                             {
                                 return "Не допущен";
                             }
-                            if (!string.IsNullOrEmpty(ResultC_EM))
+                        }
+                        if (!string.IsNullOrEmpty(ResultC_EM))
+                        {
+                            if (ResultC_EM != "Сдал")
                             {
-                                if (ResultC_EM != "Сдал")
-                                {
-                                    return "Не допущен";
-                                }
+                                return "Не допущен";
                             }
                         }
                         return ResultPracticeC;
@@ -675,28 +650,18 @@ namespace IS.DaldeNia.Core.Data.Domain.Exam
                 if (!string.IsNullOrEmpty(ResultPracticeD) && !string.IsNullOrEmpty(ResultPDD))
                 {
 
-                    if ((!string.IsNullOrEmpty(ResultD_BE)) && (!string.IsNullOrEmpty(ResultD_EM)))
+                    if (!string.IsNullOrEmpty(ResultD_BE))
                     {
-                        if (ResultPDD != "Сдал" || ResultD_BE != "Сдал" || ResultD_EM != "Сдал")
+                        if (ResultPDD != "Сдал" || ResultD_BE != "Сдал")
                         {
                             return "Не допущен";
                         }
-                        else
+                    }
+                    if (!string.IsNullOrEmpty(ResultD_EM))
+                    {
+                        if (ResultPDD != "Сдал" || ResultD_EM != "Сдал")
                         {
-                            if (!string.IsNullOrEmpty(ResultD_BE))
-                            {
-                                if (ResultPDD != "Сдал" || ResultD_BE != "Сдал")
-                                {
-                                    return "Не допущен";
-                                }
-                                if (!string.IsNullOrEmpty(ResultD_EM))
-                                {
-                                    if (ResultPDD != "Сдал" || ResultD_EM != "Сдал")
-                                    {
-                                        return "Не допущен";
-                                    }
-                                }
-                            }
+                            return "Не допущен";
                         }
                     }
                     return ResultPracticeD;
@@ -711,12 +676,12 @@ namespace IS.DaldeNia.Core.Data.Domain.Exam
                             {
                                 return "Не допущен";
                             }
-                            if (!string.IsNullOrEmpty(ResultD_EM))
+                        }
+                        if (!string.IsNullOrEmpty(ResultD_EM))
+                        {
+                            if (ResultD_EM != "Сдал")
                             {
-                                if (ResultD_EM != "Сдал")
-                                {
-                                    return "Не допущен";
-                                }
+                                return "Не допущен";
                             }
                         }
                         return ResultPracticeD;
@@ -741,28 +706,18 @@ namespace IS.DaldeNia.Core.Data.Domain.Exam
                 if (!string.IsNullOrEmpty(ResultPracticeE) && !string.IsNullOrEmpty(ResultPDD))
                 {
 
-                    if ((!string.IsNullOrEmpty(ResultE_BE)) && (!string.IsNullOrEmpty(ResultE_EM)))
+                    if (!string.IsNullOrEmpty(ResultE_BE))
                     {
-                        if (ResultPDD != "Сдал" || ResultE_BE != "Сдал" || ResultE_EM != "Сдал")
+                        if (ResultPDD != "Сдал" || ResultE_BE != "Сдал")
                         {
                             return "Не допущен";
                         }
-                        else
+                    }
+                    if (!string.IsNullOrEmpty(ResultE_EM))
+                    {
+                        if (ResultPDD != "Сдал" || ResultE_EM != "Сдал")
                         {
-                            if (!string.IsNullOrEmpty(ResultE_BE))
-                            {
-                                if (ResultPDD != "Сдал" || ResultE_BE != "Сдал")
-                                {
-                                    return "Не допущен";
-                                }
-                                if (!string.IsNullOrEmpty(ResultE_EM))
-                                {
-                                    if (ResultPDD != "Сдал" || ResultE_EM != "Сдал")
-                                    {
-                                        return "Не допущен";
-                                    }
-                                }
-                            }
+                            return "Не допущен";
                         }
                     }
                     return ResultPracticeE;
@@ -777,12 +732,12 @@ namespace IS.DaldeNia.Core.Data.Domain.Exam
                             {
                                 return "Не допущен";
                             }
-                            if (!string.IsNullOrEmpty(ResultE_EM))
+                        }
+                        if (!string.IsNullOrEmpty(ResultE_EM))
+                        {
+                            if (ResultE_EM != "Сдал")
                             {
-                                if (ResultE_EM != "Сдал")
-                                {
-                                    return "Не допущен";
-                                }
+                                return "Не допущен";
                             }
                         }
                         return ResultPracticeE;
@@ -806,28 +761,18 @@ namespace IS.DaldeNia.Core.Data.Domain.Exam
             {
                 if (!string.IsNullOrEmpty(ResultPracticeF) && !string.IsNullOrEmpty(ResultPDD))
                 {
-                    if ((!string.IsNullOrEmpty(ResultF_BE)) && (!string.IsNullOrEmpty(ResultF_EM)))
+                    if (!string.IsNullOrEmpty(ResultF_BE))
                     {
-                        if (ResultPDD != "Сдал" || ResultF_BE != "Сдал" || ResultF_EM != "Сдал")
+                        if (ResultPDD != "Сдал" || ResultF_BE != "Сдал")
                         {
                             return "Не допущен";
                         }
-                        else
+                    }
+                    if (!string.IsNullOrEmpty(ResultF_EM))
+                    {
+                        if (ResultPDD != "Сдал" || ResultF_EM != "Сдал")
                         {
-                            if (!string.IsNullOrEmpty(ResultF_BE))
-                            {
-                                if (ResultPDD != "Сдал" || ResultF_BE != "Сдал")
-                                {
-                                    return "Не допущен";
-                                }
-                                if (!string.IsNullOrEmpty(ResultF_EM))
-                                {
-                                    if (ResultPDD != "Сдал" || ResultF_EM != "Сдал")
-                                    {
-                                        return "Не допущен";
-                                    }
-                                }
-                            }
+                            return "Не допущен";
                         }
                     }
                     return ResultPracticeF;
@@ -842,13 +787,13 @@ namespace IS.DaldeNia.Core.Data.Domain.Exam
                             {
                                 return "Не допущен";
                             }
+                        }
 
-                            if (!string.IsNullOrEmpty(ResultF_EM))
+                        if (!string.IsNullOrEmpty(ResultF_EM))
+                        {
+                            if (ResultF_EM != "Сдал")
                             {
-                                if (ResultF_EM != "Сдал")
-                                {
-                                    return "Не допущен";
-                                }
+                                return "Не допущен";
                             }
                         }
                         return ResultPracticeF;
