@@ -156,6 +156,16 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
             Assert.Equal(signature, entries["query.xml.sig"]);
         }
 
+        // J15: a query signed with the server's certificate; off Windows that is looked up in the current user's store
+        [Fact]
+        public void CreateZipFileWithSigner_Query_SigVerifies()
+        {
+            const string query = "<Запрос>тест</Запрос>";
+            var entries = ReadZip(SMEVHelper.CreateZipFileWithSigner("query.xml", query, _certificate.Thumbprint));
+            Assert.Equal(Encoding.UTF8.GetBytes(query), entries["query.xml"]);
+            AssertDetachedSignature(entries["query.xml.sig"], entries["query.xml"]);
+        }
+
         // J15: a status file with its own annotation and isSign: the annotation is the .sig entry
         [Fact]
         public void CreateZipFileWithSigner_StatusFileWithAnnotation_KeepsAnnotationAsSig()

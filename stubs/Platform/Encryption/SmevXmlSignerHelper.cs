@@ -9,11 +9,12 @@ namespace IS.DaldeNia.Platform.Encryption
     {
         /// <summary>
         /// The certificate with this thumbprint from the personal store of the local machine
-        /// (isServer) or of the current user. Throws when there is none.
+        /// (isServer) or of the current user. Off Windows there is no local machine personal store,
+        /// so a server's certificate is looked up in the current user's. Throws when there is none.
         /// </summary>
         public static X509Certificate2 GetCertificate(string thumbprint, bool isServer)
         {
-            using (X509Store store = new X509Store(StoreName.My, isServer ? StoreLocation.LocalMachine : StoreLocation.CurrentUser))
+            using (X509Store store = new X509Store(StoreName.My, isServer && OperatingSystem.IsWindows() ? StoreLocation.LocalMachine : StoreLocation.CurrentUser))
             {
                 store.Open(OpenFlags.ReadOnly | OpenFlags.OpenExistingOnly);
                 X509Certificate2Collection found = store.Certificates.Find(X509FindType.FindByThumbprint, thumbprint, false);
