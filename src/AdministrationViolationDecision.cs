@@ -459,8 +459,8 @@ namespace IS.DaldeNia.Core.Data
 		}
 
 		/// <summary>
-		/// Reads null as false, so callers get a plain bool. The setter writes the field directly,
-		/// bypassing IsMovedToEmployer, so no change notification is raised.
+		/// Reads null as false, so callers get a plain bool. The setter goes through
+		/// IsMovedToEmployer, so its change notification is raised.
 		/// </summary>
 		public bool IsMovedToEmployerSafe
 		{
@@ -468,9 +468,8 @@ namespace IS.DaldeNia.Core.Data
 			{
 				return (IsMovedToEmployer.HasValue) ? IsMovedToEmployer.Value : false;
 			}
-			// Assigning here raises no OnPropertyChanged; bindings on IsMovedToEmployer will not
-			// see the update.
-			set { _isMovedToEmployer = value; }
+			// Assigning here raises OnPropertyChanged for IsMovedToEmployer.
+			set { IsMovedToEmployer = value; }
 		}
 
 		/// <summary>
