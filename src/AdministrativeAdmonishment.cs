@@ -276,7 +276,7 @@ namespace IS.DaldeNia.Core.Data
         /// <param name="Person">Юридическое лицо</param>
         /// <param name="Inspector">Ответственный</param>
         /// <param name="AdmonishmentViolationStatus">Статус нарушений (допущено или готовится)</param>
-        public AdministrativeAdmonishment(DateTime OperationDate, string Note, long Person_Id, long OperationType_Id, long Inspector_Id, string EPGUStatement_Id, bool? IsNotPayment, int? PercentDiscountGP, int? PercentDiscountSB, bool? OtherRegion, string CreatingPost, string CreatingName, DateTime ViolationDate, DateTime FormationDate, DateTime ReceivingDate, DateTime DueDate, bool? IsConsidered, DateTime? DoneDate, string AdmonishmentSerie, int? AdmonishmentNumber, bool? IsObjectionFiled, DateTime? ObjectionDateConsider, DateTime? ObjectionDateAnswer, long AdmonishmentViolationStatus_Id, OperationType OperationType, Person Person, Inspector Inspector, AdmonishmentViolationStatus AdmonishmentViolationStatus)
+        public AdministrativeAdmonishment(DateTime OperationDate, string Note, long Person_Id, long OperationType_Id, long Inspector_Id, string EPGUStatement_Id, bool? IsNotPayment, int? PercentDiscountGP, int? PercentDiscountSB, bool? OtherRegion, string CreatingPost, string CreatingName, DateTime ViolationDate, DateTime FormationDate, DateTime ReceivingDate, DateTime DueDate, bool? IsConsidered, DateTime? DoneDate, string AdmonishmentSerie, int? AdmonishmentNumber, bool? IsObjectionFiled, DateTime? ObjectionDateConsider, DateTime? ObjectionDateAnswer, long AdmonishmentViolationStatus_Id, OperationType OperationType, Person Person, Inspector Inspector, AdmonishmentViolationStatus AdmonishmentViolationStatus) : this()
         {
             // Inherited operation fields are assigned first, through the base class members.
             base.OperationDate = OperationDate;
@@ -315,8 +315,8 @@ namespace IS.DaldeNia.Core.Data
             base.OperationType = OperationType;
             base.Person = Person;
             base.Inspector = Inspector;
-            // This assignment does not create a violation-objects collection, so that property
-            // stays null after this constructor.
+            // This assignment does not create a violation-objects collection; the empty collection
+            // comes from the chained parameterless constructor.
             this.AdmonishmentViolationStatus = AdmonishmentViolationStatus;
         }
 
