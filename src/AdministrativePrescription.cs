@@ -878,10 +878,10 @@ namespace IS.DaldeNia.Core.Data
             PhysicalPerson OfficialPerson)
 
         {
-            // This constructor never initialises the AdministrativeViolation and
-            // PrescriptionObjectViolation collections, unlike the parameterless one. After this
-            // overload they stay at whatever the base class leaves, so callers must assign them
-            // before adding items.
+            // Like the parameterless constructor, this one starts the AdministrativeViolation and
+            // PrescriptionObjectViolation collections as empty HashSets.
+            this.AdministrativeViolation = new global::System.Collections.Generic.HashSet<AdministrativeViolation>();
+            this.PrescriptionObjectViolation = new global::System.Collections.Generic.HashSet<PrescriptionObjectViolation>();
             this.OperationDate = OperationDate;
             this.Note = Note;
             this.Person_Id = Person_Id;
