@@ -42,6 +42,7 @@ namespace IS.DaldeNia.Core.Data
             this.Inspectorate_Id = Inspectorate_Id;
             this.IsActive = IsActive;
             this.Inspectorate = Inspectorate;
+            AttractionCertificate = new HashSet<AttractionCertificate>();
         }
         #endregion
         #region Properties
