@@ -21,7 +21,7 @@ namespace IS.DaldeNia.Core.Data
         public AttractionCheckupResult()
         {
             // Starts with an empty set of linked inspection operations. The Name-only constructor
-            // does not create it.
+            // also runs this.
             CheckupRegisteredAttractionOperation = new HashSet<CheckupRegisteredAttractionOperation>();
         }
         
@@ -29,7 +29,7 @@ namespace IS.DaldeNia.Core.Data
         /// Метод для инициализации полей объекта
         /// </summary>
         /// <param name="Name">Наименование</param>
-        public AttractionCheckupResult(string Name)
+        public AttractionCheckupResult(string Name) : this()
         {
             this.Name = Name;
         }
