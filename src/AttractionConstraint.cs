@@ -48,6 +48,7 @@ namespace IS.DaldeNia.Core.Data
             this.Attraction = Attraction;
             this.Inspectorate = Inspectorate;
             this.CarConstraintType = CarConstraintType;
+            AttractionConstraintRemoval = new HashSet<AttractionConstraintRemoval>();
         }
         #endregion
         #region Properties
