@@ -801,11 +801,12 @@ namespace IS.DaldeNia.Core.Data
 
         /// <summary>
         /// Every setter runs here, so blank strings passed in become null and a change notice is
-        /// raised for each property. Examination is not a parameter, so this constructor leaves it
-        /// unset.
+        /// raised for each property. Examination is not a parameter, so this constructor starts it
+        /// as an empty set.
         /// </summary>
         public AttractionOperation(System.DateTime OperationDate, string Note, long Person_Id, long OperationType_Id, long Inspector_Id, string EPGUStatement_Id, System.Nullable<bool> IsNotPayment, System.Nullable<int> PercentDiscountGP, System.Nullable<int> PercentDiscountSB, System.Nullable<bool> OtherRegion, string ContractOfSaleNumber, System.Nullable<System.DateTime> ContractOfSaleDate, string LeaseContractNumber, string WorkNumber, System.Nullable<long> InventoryNumber, System.Nullable<System.DateTime> ExpiryDate, string PassportSerie, string PassportNumber, System.Nullable<System.DateTime> PassportIssueDate, System.Nullable<long> ManufacturerCountry_Id, System.Nullable<long> PotentialBiomechanicalRisk_Id, bool IsTempRegistration, string AttractionGrz, string AttractionSvr, System.Nullable<System.DateTime> DateEndRegistration, System.Nullable<System.DateTime> DateEndPlacement, string CustomSvrSerieNumber, System.Nullable<bool> IsNotGetPaidDuplicateSvr, long Attraction_Id, string Latitude, string Longitude, System.Nullable<int> AttractionInstallationPositionType, string ContractOfSaleType, string PassportDocumentType, string PassportEmpowered, string SvrNotes, string EmpoweredSurname, string EmpoweredFirstname, string EmpoweredMiddlename, string EmpoweredIdentityDocumentNumber, string EmpoweredIdentityDocumentIssued, string EmpoweredAuthorityDocument, System.Nullable<System.DateTime> EmpoweredIdentityDocumentIssueDate, string InstallationPermitIssued, System.Nullable<System.DateTime> InstallationPermitDateStart, System.Nullable<System.DateTime> InstallationPermitDateEnd, string ReissueGRZ, Platform.Core.Data.OperationType OperationType, Platform.Core.Data.Person Person, Platform.Core.Data.Inspector Inspector, Attraction Attraction, AttractionSupplier AttractionSupplier, AttractionInstallationPosition AttractionInstallationPosition, Tenant Tenant, AttractionOperation Child, AttractionOperation Parent, Country ManufacturerCountry, PotentialBiomechanicalRiskType PotentialBiomechanicalRiskType, AttractionOwner AttractionOwner, IdentityDocumentType EmpoweredIdentityDocumentType)
         {
+            Examination = new System.Collections.Generic.HashSet<Examination>();
             this.OperationDate = OperationDate;
             this.Note = Note;
             this.Person_Id = Person_Id;
