@@ -12,8 +12,7 @@ namespace IS.DaldeNia.Core.Data
     public class AttractionPersonal : DomainObject, IInspectorateObjectDomainObject
     {
         /// <summary>
-        /// Only the parameterless constructor creates the education collection; the other leaves it
-        /// null.
+        /// Both constructors create the education collection.
         /// </summary>
         public AttractionPersonal()
         {
@@ -40,6 +39,7 @@ namespace IS.DaldeNia.Core.Data
             this.Person_Id = Person_Id;
             this.Person = Person;
             this.Inspectorate = Inspectorate;
+            AttractionEducation = new HashSet<AttractionEducation>();
         }
 
         #region Properties
