@@ -34,11 +34,12 @@ namespace IS.DaldeNia.Core.Data
         }
 
         /// <summary>
-        /// This overload assigns scalars and references through the property setters but never
-        /// creates the child collections, so they stay null until set. MainOsago would then throw
-        /// on such an instance.
+        /// This overload first runs the parameterless constructor, so the child collections are
+        /// created empty, then assigns scalars and references through the property setters.
+        /// MainOsago can then be read on such an instance.
         /// </summary>
         public Car(string Name, long Number, string VIN, int? IssueYear, int? InUse, string DiscardPsmSerie, int? DiscardPsmNumber, DateTime? DiscardPsmIssueDate, string DiscardPsmIssued, string DiscardSvrSerie, int? DiscardSvrNumber, DateTime? DiscardSvrIssueDate, string DiscardSvrIssued, bool IsReregistration, long Mark_Id, long? MarkOriginFactory_Id, long? MarkOriginFactoryCertificate_Id, bool IsGetByGRZ, string GetByGRZReason, string DiscardGRZ, string DiscardTransitSerie, int? DiscardTransitNumber, int? DiscardTransitCode, string DiscardTransitIssued, DateTime? DiscardTransitIssueDate, DateTime? LastDateEdit, int? Length, int? Width, int? Height, decimal? MaxSpeed, long? Country_Id, long? CarIdentity, DateTime? RegistrationEndDate, string SubtypeType, Mark Mark, Leasing Leasing, MarkOriginFactory MarkOriginFactory, MarkOriginFactoryCertificate MarkOriginFactoryCertificate, Country Country)
+            : this()
         {
             // Passing through the setter means a blank name is stored as null and is then reported
             // by the Required check.
@@ -715,8 +716,8 @@ namespace IS.DaldeNia.Core.Data
 
         /// <summary>
         /// Returns the policy with the earliest StartDate, or null if there are none. Policies with
-        /// a null StartDate sort first. Throws when Osago itself is null, which can happen after
-        /// the parameterised constructor.
+        /// a null StartDate sort first. Throws when Osago itself is null, which can happen if the
+        /// collection is set to null.
         /// </summary>
         [DoNotMap]
         [JsonIgnore]

@@ -226,6 +226,27 @@ namespace RecordsTests
             Assert.True(car.CheckPSM());
         }
 
+        // J5: a record built through its full constructor takes children at once.
+        [Fact]
+        public void FullConstructor_RecordsTakeChildrenAtOnce()
+        {
+            var car = new Car("Трактор", 1, null, 2020, null, null, null, null, null, null, null, null, null, false, 1, null, null, false, null, null,
+                null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
+            var osago = new Osago { StartDate = new DateTime(2024, 1, 1) };
+            car.Osago.Add(osago);
+            Assert.Same(osago, car.MainOsago);
+
+            var constraint = new AttractionConstraint("Арест", new DateTime(2024, 1, 1), 2, null, null, null);
+            var removal = new AttractionConstraintRemoval { Inspectorate_Id = 2 };
+            constraint.AttractionConstraintRemoval.Add(removal);
+            constraint.CurrentInspectorate_Id = 2;
+            Assert.Same(removal, constraint.CurrentRemoval);
+
+            var result = new AttractionCheckupResult("Годен");
+            result.CheckupRegisteredAttractionOperation.Add(new CheckupRegisteredAttractionOperation());
+            Assert.Single(result.CheckupRegisteredAttractionOperation);
+        }
+
         // J6: the reissued plate is cut by fixed positions; a failure gives null.
         [Theory]
         [InlineData("1234 АВ 77", "АВ", 1234, 77)]
