@@ -763,12 +763,16 @@ namespace IS.DaldeNia.Core.Data {
 
         public string PaymentTypeAmountText {
             get {
+                if (!this.PaymentTypeAmount.HasValue)
+                   return string.Empty;
                 return string.Format("{0:C}", this.PaymentTypeAmount.Value / 100m);
             }
         }
 
         public string PaymentTypeAmountTextNoFormat {
             get {
+                if (!this.PaymentTypeAmount.HasValue)
+                   return string.Empty;
                 return (this.PaymentTypeAmount.Value / 100m).ToString("#.00");
             }
         }

@@ -1,0 +1,21 @@
+using IS.DaldeNia.Core.Data;
+using Xunit;
+
+namespace RecordsTests
+{
+    /// <summary>
+    /// Record rules on plain input: amounts not yet known, exam states and derived values.
+    /// </summary>
+    public class RecordRulesTests
+    {
+        // A payment whose amount is not yet known is shown with an empty amount.
+        [Fact]
+        public void GisGmpPayment_WithoutAmount_ShowsEmptyAmountTexts()
+        {
+            var payment = new GISGMPPayment();
+
+            Assert.Equal("", payment.PaymentTypeAmountText);
+            Assert.Equal("", payment.PaymentTypeAmountTextNoFormat);
+        }
+    }
+}
