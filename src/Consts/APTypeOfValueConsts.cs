@@ -396,7 +396,7 @@ namespace IS.DaldeNia.Core.Data.Consts
         /// <summary>
         /// Категория А4
         /// </summary>
-        public static string CategoryA4Count = "CategoryA3Count";
+        public static string CategoryA4Count = "CategoryA4Count";
         /// <summary>
         /// Категория В
         /// </summary>
