@@ -836,9 +836,9 @@ namespace IS.DaldeNia.Core.Data
                     // day for type 3. A step that lands on Saturday or Sunday does not use up the
                     // limit. For example, with a change on Friday and a limit of 2 days, counting
                     // starts Saturday 00:00. Sunday is skipped, Monday uses 1 and Tuesday uses the
-                    // other, so the deadline is Tuesday 00:00. With a limit of 0 the deadline is
-                    // the start point itself.
-                    while (timeLimit != 0)
+                    // other, so the deadline is Tuesday 00:00. With a limit of 0 or less, or an
+                    // unknown period type, the deadline is the start point itself.
+                    while (timeLimit > 0 && this.DurationPeriodType >= 1 && this.DurationPeriodType <= 3)
                     {
                         if (this.DurationPeriodType == 1)
                             changeDate = changeDate.AddMinutes(1);
@@ -853,27 +853,27 @@ namespace IS.DaldeNia.Core.Data
                     // The deadline, pushed past weekends by the loop above.
                     var dateTo = changeDate;
 
-                    // Overdue branch. Whole weekend days between the deadline's date and now are
-                    // counted so they can be taken out of the elapsed time.
+                    // Overdue branch. Weekend time between the deadline and now is counted so it
+                    // can be taken out of the elapsed time.
                     if (dateTo < DateTime.Now)
                     {
-                        int count = 0;
+                        var count = TimeSpan.Zero;
 
                         // Starts at midnight of the deadline's date and includes today if midnight
-                        // has already passed. So a Saturday or Sunday today is counted as a full
-                        // day even when only part of it has gone by.
+                        // has already passed. Only the part of a Saturday or Sunday that lies
+                        // between the deadline and now is counted.
                         for (var d = new DateTime(dateTo.Year, dateTo.Month, dateTo.Day); d < DateTime.Now; d = d.AddDays(1))
                         {
                             if (d.DayOfWeek == DayOfWeek.Saturday || d.DayOfWeek == DayOfWeek.Sunday)
-                                count += 1;
+                                count += (d.AddDays(1) < DateTime.Now ? d.AddDays(1) : DateTime.Now) - (d > dateTo ? d : dateTo);
                         }
 
                         var dif = DateTime.Now - dateTo;
 
-                        // Removes one full day for each weekend day counted. For example, with a
+                        // Removes the weekend time counted. For example, with a
                         // deadline of Friday 10:00 and now Monday 10:00, Saturday and Sunday are
                         // counted. Elapsed time is 3 days minus 2, giving "1 рабочих дней".
-                        dif = dif.Subtract(new TimeSpan(count, 0, 0, 0));
+                        dif = dif.Subtract(count);
 
                         // Only the largest nonzero unit is shown, plus the next unit when it is
                         // not zero. Seconds are shown only when days, hours and minutes are all
@@ -890,16 +890,16 @@ namespace IS.DaldeNia.Core.Data
                     }
                     else
                     {
-                        // Remaining-time branch. It mirrors the overdue branch, with weekend days
-                        // counted from today's midnight up to the deadline.
-                        int count = 0;
+                        // Remaining-time branch. It mirrors the overdue branch, with weekend time
+                        // counted from now up to the deadline.
+                        var count = TimeSpan.Zero;
 
-                        // Includes today if it is a weekend day, because the start is today's
-                        // midnight, not the current time.
+                        // If today is a weekend day, only the part of it still ahead of the
+                        // current time is counted.
                         for (var d = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day); d < dateTo; d = d.AddDays(1))
                         {
                             if (d.DayOfWeek == DayOfWeek.Saturday || d.DayOfWeek == DayOfWeek.Sunday)
-                                count += 1;
+                                count += (d.AddDays(1) < dateTo ? d.AddDays(1) : dateTo) - (d > DateTime.Now ? d : DateTime.Now);
                         }
 
                         var diff = dateTo - DateTime.Now;
@@ -907,7 +907,7 @@ namespace IS.DaldeNia.Core.Data
                         // For example, with now at Friday 12:00 and a deadline of Tuesday 00:00,
                         // Saturday and Sunday are counted. The raw 3 days 12 hours becomes 1 day
                         // 12 hours, shown as "1 рабочих дней 12 часов".
-                        diff = diff.Subtract(new TimeSpan(count, 0, 0, 0));
+                        diff = diff.Subtract(count);
 
                         if (diff.Days == 0 && diff.Hours == 0 && diff.Minutes == 0)
                             return "Осталось " + diff.Seconds + " рабочих секунд";
@@ -949,20 +949,20 @@ namespace IS.DaldeNia.Core.Data
                         var dateTo = this.DateRevisionNumbers.Value;
                         if (dateTo < DateTime.Now)
                         {
-                            int count = 0;
+                            var count = TimeSpan.Zero;
 
-                            // Counts weekend days from the deadline's midnight up to now,
-                            // including today if today is a weekend day. The same number of whole
-                            // days is then taken out of the elapsed time.
+                            // Goes over the days from the deadline's midnight up to now, including
+                            // today. The part of each weekend day that lies between the deadline
+                            // and now is then taken out of the elapsed time.
                             for (var d = new DateTime(dateTo.Year, dateTo.Month, dateTo.Day); d < DateTime.Now; d = d.AddDays(1))
                             {
                                 if (d.DayOfWeek == DayOfWeek.Saturday || d.DayOfWeek == DayOfWeek.Sunday)
-                                    count += 1;
+                                    count += (d.AddDays(1) < DateTime.Now ? d.AddDays(1) : DateTime.Now) - (d > dateTo ? d : dateTo);
                             }
 
                             var dif = DateTime.Now - dateTo;
 
-                            dif = dif.Subtract(new TimeSpan(count, 0, 0, 0));
+                            dif = dif.Subtract(count);
 
                             // The deadline date always comes first. The countdown follows on a new
                             // line in parentheses.
@@ -992,13 +992,13 @@ namespace IS.DaldeNia.Core.Data
                         else
                         {
                             // Remaining-time branch. It mirrors the overdue branch, with weekend
-                            // days counted from today's midnight up to the deadline.
-                            int count = 0;
+                            // time counted from now up to the deadline.
+                            var count = TimeSpan.Zero;
 
                             for (var d = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day); d < dateTo; d = d.AddDays(1))
                             {
                                 if (d.DayOfWeek == DayOfWeek.Saturday || d.DayOfWeek == DayOfWeek.Sunday)
-                                    count += 1;
+                                    count += (d.AddDays(1) < dateTo ? d.AddDays(1) : dateTo) - (d > DateTime.Now ? d : DateTime.Now);
                             }
 
                             var diff = dateTo - DateTime.Now;
@@ -1006,7 +1006,7 @@ namespace IS.DaldeNia.Core.Data
                             // For example, with now at Thursday 12:00 and the deadline Monday
                             // 12:00, Saturday and Sunday are taken out. Four calendar days become
                             // "2 рабочих дней".
-                            diff = diff.Subtract(new TimeSpan(count, 0, 0, 0));
+                            diff = diff.Subtract(count);
 
                             var str = string.Format("{0:dd.MM.yyyy HH:mm}", DateRevisionNumbers);
 
