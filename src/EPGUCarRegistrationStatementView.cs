@@ -250,8 +250,7 @@ namespace IS.DaldeNia.Core.Data
                                 {
                                     // DurationTime is counted in units picked by
                                     // DurationPeriodType: 1 is minutes, 2 is hours, 3 is days;
-                                    // with any other type the loop below never decrements and does
-                                    // not end.
+                                    // with any other type the loop below does not run.
                                     double daysCounter = Convert.ToDouble(DurationTime);
 
                                     // Copies the status time to whole seconds, dropping
@@ -287,9 +286,9 @@ namespace IS.DaldeNia.Core.Data
                                     // Steps one unit at a time and counts only steps that land on
                                     // a weekday, so weekends stretch the deadline; with 2 days
                                     // from Friday 00:00 the steps reach Saturday, Sunday, Monday
-                                    // and Tuesday, ending Tuesday 00:00. A negative DurationTime
-                                    // never reaches zero here.
-                                    while (daysCounter != 0)
+                                    // and Tuesday, ending Tuesday 00:00. A zero or negative
+                                    // DurationTime leaves the start as the deadline.
+                                    while (daysCounter > 0 && DurationPeriodType >= 1 && DurationPeriodType <= 3)
                                     {
                                         // Minute and hour steps are skipped over weekends in the
                                         // same way, so an hour-based deadline hit on Friday
@@ -311,19 +310,15 @@ namespace IS.DaldeNia.Core.Data
                                     // StatusDateRevisionNumbers; the two should change together.
                                     if (FinalDate < DateTime.Now)//Если просрочен
                                     {
-                                        int sub = 0;
-                                        // Counts Saturdays and Sundays from the deadline's date up
-                                        // to now, so whole weekend days are removed from the
-                                        // overdue span.
+                                        TimeSpan sub = TimeSpan.Zero;
+                                        // Sums the weekend time from the deadline up to now, so it
+                                        // is removed from the overdue span.
                                         for (DateTime du = new DateTime(FinalDate.Year, FinalDate.Month, FinalDate.Day); du < DateTime.Now; du = du.AddDays(1))
                                             if (du.DayOfWeek == DayOfWeek.Saturday || du.DayOfWeek == DayOfWeek.Sunday)
-                                                sub++;
+                                                sub += (du.AddDays(1) < DateTime.Now ? du.AddDays(1) : DateTime.Now) - (du > FinalDate ? du : FinalDate);
 
                                         TimeSpan dif = DateTime.Now.Subtract(FinalDate);
-                                        // The result can still include weekend hours when the
-                                        // deadline or now falls partway through a weekend day, so
-                                        // the "рабочих" figure is approximate.
-                                        dif = dif.Subtract(new TimeSpan(sub, 0, 0, 0));
+                                        dif = dif.Subtract(sub);
 
                                         // The checks narrow from seconds up to days, so each
                                         // message shows only the largest non-zero unit and at most
@@ -341,16 +336,17 @@ namespace IS.DaldeNia.Core.Data
                                     }
                                     else//Иначе цепляем сколько осталось
                                     {
-                                        int sub = 0;
-                                        // Counts weekend dates from today up to the deadline,
-                                        // including today if it is Saturday or Sunday, to take
-                                        // them off the time remaining.
+                                        TimeSpan sub = TimeSpan.Zero;
+                                        // Goes over the dates from today up to the deadline,
+                                        // including today if it is Saturday or Sunday; only the
+                                        // weekend time between now and the deadline is taken off
+                                        // the time remaining.
                                         for (DateTime du = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day); du < FinalDate; du = du.AddDays(1))
                                             if (du.DayOfWeek == DayOfWeek.Saturday || du.DayOfWeek == DayOfWeek.Sunday)
-                                                sub++;
+                                                sub += (du.AddDays(1) < FinalDate ? du.AddDays(1) : FinalDate) - (du > DateTime.Now ? du : DateTime.Now);
 
                                         TimeSpan dif = FinalDate - DateTime.Now;
-                                        dif = dif.Subtract(new TimeSpan(sub, 0, 0, 0));
+                                        dif = dif.Subtract(sub);
 
                                         if (dif.Days == 0 && dif.Hours == 0 && dif.Minutes == 0)//До просрочки осталось меньше минуты
                                             return "Осталось " + dif.Seconds + " рабочих секунд";
@@ -399,13 +395,13 @@ namespace IS.DaldeNia.Core.Data
                     
                     if (FinalDate < DateTime.Now)//Если просрочен
                     {
-                        int sub = 0;
+                        TimeSpan sub = TimeSpan.Zero;
                         for (DateTime du = new DateTime(FinalDate.Year, FinalDate.Month, FinalDate.Day); du < DateTime.Now; du = du.AddDays(1))
                             if (du.DayOfWeek == DayOfWeek.Saturday || du.DayOfWeek == DayOfWeek.Sunday)
-                                sub++;
+                                sub += (du.AddDays(1) < DateTime.Now ? du.AddDays(1) : DateTime.Now) - (du > FinalDate ? du : FinalDate);
 
                         TimeSpan dif = DateTime.Now.Subtract(FinalDate);
-                        dif = dif.Subtract(new TimeSpan(sub, 0, 0, 0));
+                        dif = dif.Subtract(sub);
 
                         string st = string.Format("{0:dd.MM.yyyy HH:mm}", DateRevisionNumbers);
                         // dlt stays null until one branch fills it, so the later checks do not
@@ -430,13 +426,13 @@ namespace IS.DaldeNia.Core.Data
                     }
                     else//Иначе цепляем сколько осталось
                     {
-                        int sub = 0;
+                        TimeSpan sub = TimeSpan.Zero;
                         for (DateTime du = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day); du < FinalDate; du = du.AddDays(1))
                             if (du.DayOfWeek == DayOfWeek.Saturday || du.DayOfWeek == DayOfWeek.Sunday)
-                                sub++;
+                                sub += (du.AddDays(1) < FinalDate ? du.AddDays(1) : FinalDate) - (du > DateTime.Now ? du : DateTime.Now);
 
                         TimeSpan dif = FinalDate - DateTime.Now;
-                        dif = dif.Subtract(new TimeSpan(sub, 0, 0, 0));
+                        dif = dif.Subtract(sub);
 
                         string st = string.Format("{0:dd.MM.yyyy HH:mm}", DateRevisionNumbers);
                         string dlt = null;
