@@ -487,8 +487,9 @@ namespace IS.DaldeNia.Core.Data
                     // weekday. Example: DurationTime 3 in days from a Thursday start gives Fri
                     // (1), Sat, Sun, Mon (2), Tue (3), so the target is Tuesday. DurationTime is
                     // converted to double and decremented by 1, so a whole positive value reaches
-                    // 0 exactly. A value of 0 leaves targetDate as set above.
-                    while (time != 0)
+                    // 0 exactly. A value of 0 or less, or an unknown period type, leaves
+                    // targetDate as set above.
+                    while (time > 0 && DurationPeriodType >= 1 && DurationPeriodType <= 3)
                     {
                         if (DurationPeriodType == 1)
                             targetDate = targetDate.AddMinutes(1);
@@ -504,23 +505,23 @@ namespace IS.DaldeNia.Core.Data
                             time--;
                     }
 
-                    // Overdue case: it counts weekend calendar days from the target's midnight up
-                    // to now and subtracts one whole day for each from the elapsed time.
+                    // Overdue case: it goes over weekend calendar days from the target's midnight up
+                    // to now and subtracts the part of each that lies between the target and now.
                     if (targetDate < DateTime.Now)
                     {
-                        var dayCount = 0;
+                        var dayCount = TimeSpan.Zero;
 
                         // The loop starts at the target's date with no time part. A target on
-                        // Saturday afternoon therefore still counts that whole Saturday.
+                        // Saturday afternoon counts only the rest of that Saturday.
                         for (var date = new DateTime(targetDate.Year, targetDate.Month, targetDate.Day);
                             date < DateTime.Now; date = date.AddDays(1))
                         {
                             if (date.DayOfWeek == DayOfWeek.Saturday || date.DayOfWeek == DayOfWeek.Sunday)
-                                dayCount++;
+                                dayCount += (date.AddDays(1) < DateTime.Now ? date.AddDays(1) : DateTime.Now) - (date > targetDate ? date : targetDate);
                         }
 
                         var delta = DateTime.Now - targetDate;
-                        delta = delta.Subtract(new TimeSpan(dayCount, 0, 0, 0));
+                        delta = delta.Subtract(dayCount);
                         // Only the largest nonzero unit is shown: seconds, then minutes, then
                         // hours with optional minutes, then days with optional hours. Example: 2
                         // days 5 hours 10 minutes is shown as "2 рабочих дней 5 часов", and the
@@ -537,21 +538,21 @@ namespace IS.DaldeNia.Core.Data
                         return $"ПРОСРОЧЕН на {delta.Days} рабочих дней{(delta.Hours == 0 ? "" : " " + delta.Hours + " часов")}";
                     }
 
-                    // Remaining case: the weekend days from today's midnight up to the target are
+                    // Remaining case: the weekend time from now up to the target is
                     // subtracted from the time left, in the same way as in the overdue branch.
-                    var dayCount1 = 0;
+                    var dayCount1 = TimeSpan.Zero;
 
-                    // The loop starts at today's midnight, so today is counted when it is a
-                    // Saturday or a Sunday, even when part of it has already passed.
+                    // The loop starts at today's midnight, but when today is a Saturday or a
+                    // Sunday only its part that has not yet passed is counted.
                     for (var date = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
                         date < targetDate; date = date.AddDays(1))
                     {
                         if (date.DayOfWeek == DayOfWeek.Saturday || date.DayOfWeek == DayOfWeek.Sunday)
-                            dayCount1++;
+                            dayCount1 += (date.AddDays(1) < targetDate ? date.AddDays(1) : targetDate) - (date > DateTime.Now ? date : DateTime.Now);
                     }
 
                     var delta1 = (targetDate - DateTime.Now);
-                    delta1 = delta1.Subtract(new TimeSpan(dayCount1, 0, 0, 0));
+                    delta1 = delta1.Subtract(dayCount1);
                     if (delta1.Days == 0 && delta1.Hours == 0 && delta1.Minutes == 0)
                         return $"Осталось {delta1.Seconds} рабочих секунд";
 
@@ -594,17 +595,17 @@ namespace IS.DaldeNia.Core.Data
                     // working time since the exam.
                     if (examDate < DateTime.Now)
                     {
-                        var dayCount = 0;
+                        var dayCount = TimeSpan.Zero;
 
                         for (var date = new DateTime(examDate.Year, examDate.Month, examDate.Day);
                             date < DateTime.Now; date = date.AddDays(1))
                         {
                             if (date.DayOfWeek == DayOfWeek.Saturday || date.DayOfWeek == DayOfWeek.Sunday)
-                                dayCount++;
+                                dayCount += (date.AddDays(1) < DateTime.Now ? date.AddDays(1) : DateTime.Now) - (date > examDate ? date : examDate);
                         }
 
                         var delta = DateTime.Now - examDate;
-                        delta = delta.Subtract(new TimeSpan(dayCount, 0, 0, 0));
+                        delta = delta.Subtract(dayCount);
                         var statusTimeLimit = string.Format("{0:dd.MM.yyyy HH:mm}", ExamDate);
                         string statusTimeLimit1 = null;
                         // Each check runs only while no text has been picked, so the first
@@ -628,19 +629,19 @@ namespace IS.DaldeNia.Core.Data
                         return statusTimeLimit + "\n" + $"({statusTimeLimit1})";
                     }
 
-                    var dayCount1 = 0;
+                    var dayCount1 = TimeSpan.Zero;
 
                     for (var date = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
                         date < examDate; date = date.AddDays(1))
                     {
                         if (date.DayOfWeek == DayOfWeek.Saturday || date.DayOfWeek == DayOfWeek.Sunday)
-                            dayCount1++;
+                            dayCount1 += (date.AddDays(1) < examDate ? date.AddDays(1) : examDate) - (date > DateTime.Now ? date : DateTime.Now);
                     }
 
                     // It measures from the full ExamDate including its time of day, not from the
                     // day after it as StatusTimeLimit does for order 4.
                     var delta1 = (ExamDate.Value - DateTime.Now);
-                    delta1 = delta1.Subtract(new TimeSpan(dayCount1, 0, 0, 0));
+                    delta1 = delta1.Subtract(dayCount1);
                     var statusTimeLimit11 = string.Format("{0:dd.MM.yyyy HH:mm}", ExamDate);
                     string statusTimeLimit12 = null;
                     if (delta1.Days == 0 && delta1.Hours == 0 && delta1.Minutes == 0 && statusTimeLimit12 == null)
