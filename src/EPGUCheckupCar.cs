@@ -26,6 +26,7 @@ namespace IS.DaldeNia.Core.Data
         /// </summary>
         public EPGUCheckupCar(string CarName, string Mark, string Grz, string PsmSerie, string PsmNumber, string PsmIssued, DateTime? PsmIssueDate, string SvrSerie, string SvrNumber, string SvrIssued, DateTime? SvrIssueDate, string OsagoSerie, string OsagoNumber, DateTime? OsagoStartDate, DateTime? OsagoEndDate, string OsagoInsuranceCompany, int? PaymentType, string PaymentNumber, DateTime? PaymentDate, string PaymentSum, long EPGUCarCheckupStatement_Id, int DocIndex, string MedicalCertificateNumber, string MedicalCertificateIssued, DateTime? MedicalCertificateIssueDate, string IssueYear, string VIN, string WorkNumber, string EngineNumber, string MainAxleNumber, string OtherAxleNumbers, string TransmissionNumber, string Color, string OriginFactory, string GrzFromOperation, string EngineModel, int? PreviousRegistration, bool? IsRegistered, int? RegistrationType, EPGUCarCheckupStatement EPGUCarCheckupStatement)
         {
+            this.EPGUCheckupCarResultSet = new HashSet<EPGUCheckupCarResult>();
             this.CarName = CarName;
             this.Mark = Mark;
             this.Grz = Grz;
