@@ -1045,9 +1045,9 @@ namespace IS.DaldeNia.Core.Data
                         // Saturday or Sunday are added without being counted. Example: status
                         // changed Friday 15:00, DurationTime 2, DurationPeriodType 3. Counting
                         // starts Saturday 00:00, then Sunday (not counted), Monday (1 left),
-                        // Tuesday (0 left), so the deadline is Tuesday 00:00. With DurationTime 0
-                        // the loop does not run and OutDate stays at its starting point.
-                        while (newSpecialDate != 0)
+                        // Tuesday (0 left), so the deadline is Tuesday 00:00. With DurationTime 0 or
+                        // less, or another period type, OutDate stays at its starting point.
+                        while (newSpecialDate > 0 && DurationPeriodType >= 1 && DurationPeriodType <= 3)
                         {
                             if (DurationPeriodType == 1)
                                 OutDate = OutDate.AddMinutes(1);
@@ -1070,7 +1070,7 @@ namespace IS.DaldeNia.Core.Data
                         if (OutDate < DateTime.Now) // Если срок просрочен
                         {
                             // Количество выходных в срок выполнения 
-                            var countOtg = 0;
+                            var countOtg = TimeSpan.Zero;
                             // Counting starts at midnight of the deadline's own date and includes
                             // every date before the current moment, today included. Example:
                             // deadline Friday 00:00, now Monday 10:00. The span is 3 days 10 hours
@@ -1078,12 +1078,12 @@ namespace IS.DaldeNia.Core.Data
                             // 1 рабочих дней 10 часов".
                             for (DateTime tmpDT = OutDate.Date; tmpDT < DateTime.Now; tmpDT = tmpDT.AddDays(1))
                                 if (tmpDT.DayOfWeek == DayOfWeek.Saturday || tmpDT.DayOfWeek == DayOfWeek.Sunday)
-                                    countOtg = countOtg + 1;
+                                    countOtg += (tmpDT.AddDays(1) < DateTime.Now ? tmpDT.AddDays(1) : DateTime.Now) - (tmpDT > OutDate ? tmpDT : OutDate);
 
                             // Получаем разницу между двумя датами
                             TimeSpan span = DateTime.Now - OutDate;
                             // Вычитаем количество выходных в срок выполнения 
-                            span = span.Subtract(new TimeSpan(countOtg, 0, 0, 0));
+                            span = span.Subtract(countOtg);
 
                             // Only the largest nonzero unit is shown, plus the next smaller unit
                             // when it is not zero. Seconds appear only when less than a minute is
@@ -1100,19 +1100,19 @@ namespace IS.DaldeNia.Core.Data
                         else // Если в срок
                         {
                             // Количество выходных в срок выполнения 
-                            var countOtg = 0;
+                            var countOtg = TimeSpan.Zero;
                             // In the in-time case, counting starts at midnight today and stops
                             // before the deadline. Example: now Friday 12:00, deadline Tuesday
                             // 00:00. The span is 3 days 12 hours and Saturday and Sunday are
                             // counted (2). The result is "Осталось 1 рабочих дней 12 часов".
                             for (DateTime tmpDT = DateTime.Now.Date; tmpDT < OutDate; tmpDT = tmpDT.AddDays(1))
                                 if (tmpDT.DayOfWeek == DayOfWeek.Saturday || tmpDT.DayOfWeek == DayOfWeek.Sunday)
-                                    countOtg = countOtg + 1;
+                                    countOtg += (tmpDT.AddDays(1) < OutDate ? tmpDT.AddDays(1) : OutDate) - (tmpDT > DateTime.Now ? tmpDT : DateTime.Now);
 
                             // Получаем разницу между двумя датами
                             TimeSpan span = OutDate - DateTime.Now;
                             // Вычитаем количество выходных в срок выполнения 
-                            span = span.Subtract(new TimeSpan(countOtg, 0, 0, 0));
+                            span = span.Subtract(countOtg);
 
                             // Same unit selection as the overdue text, so both texts read alike
                             // for the same span.
