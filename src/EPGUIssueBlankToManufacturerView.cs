@@ -752,8 +752,8 @@ namespace IS.DaldeNia.Core.Data
                     // Steps one unit at a time and counts only steps that land on a weekday. For
                     // type 3, a change on Friday 15:00 with DurationTime 2 gives Saturday 00:00,
                     // then Sunday (not counted), Monday (1), Tuesday (2), so the deadline is
-                    // Tuesday 00:00.
-                    while (num != 0)
+                    // Tuesday 00:00. A DurationTime of 0 or less, or another type, keeps the start.
+                    while (num > 0 && DurationPeriodType >= 1 && DurationPeriodType <= 3)
                     {
                         // Type 1 steps by minutes and type 2 by hours, so weekend minutes and
                         // hours are skipped the same way as weekend days.
@@ -775,26 +775,26 @@ namespace IS.DaldeNia.Core.Data
                         }
                     }
                     DateTime dt = plannedDate;
-                    // The past and future branches mirror each other: both count weekend days
-                    // between the two moments and take them off the raw difference.
+                    // The past and future branches mirror each other: both count weekend time
+                    // between the two moments and take it off the raw difference.
                     if (dt < DateTime.Now)
                     {
-                        var z = 0;
-                        // Starts at the midnight of the deadline day, so a weekend deadline day is
-                        // itself counted. Example: deadline Friday 10:00, now Monday 10:00;
-                        // Saturday and Sunday give z = 2, and 3 days minus 2 prints "ПРОСРОЧЕН на
+                        var z = TimeSpan.Zero;
+                        // Starts at the midnight of the deadline day, so the rest of a weekend
+                        // deadline day is counted. Example: deadline Friday 10:00, now Monday 10:00;
+                        // Saturday and Sunday give z = 2 days, and 3 days minus 2 prints "ПРОСРОЧЕН на
                         // 1 рабочих дней".
                         for (DateTime dt1 = new DateTime(dt.Year, dt.Month, dt.Day); dt1 < DateTime.Now; dt1 = dt1.AddDays(1))
                         {
                             if (dt1.DayOfWeek == DayOfWeek.Saturday || dt1.DayOfWeek == DayOfWeek.Sunday)
                             {
-                                z++;
+                                z += (dt1.AddDays(1) < DateTime.Now ? dt1.AddDays(1) : DateTime.Now) - (dt1 > dt ? dt1 : dt);
                             }
                         }
                         TimeSpan time = DateTime.Now - dt;
-                        // Weekend days are removed as whole 24-hour days, whatever part of them
+                        // Weekend time is removed only for the part of each weekend day that
                         // actually falls inside the interval.
-                        time = time.Subtract(new TimeSpan(z, 0, 0, 0));
+                        time = time.Subtract(z);
                         // Shows only the largest non-zero unit: seconds under a minute, minutes
                         // under an hour, then hours with minutes, then days with hours.
                         if (time.Days == 0 && time.Hours == 0 && time.Minutes == 0)
@@ -816,20 +816,20 @@ namespace IS.DaldeNia.Core.Data
                     }
                     else
                     {
-                        var z = 0;
-                        // Counts from today's midnight up to the deadline, so a weekend day before
-                        // the deadline is subtracted even if only part of it remains.
+                        var z = TimeSpan.Zero;
+                        // Counts from today's midnight up to the deadline, subtracting only the part
+                        // of each weekend day that lies between now and the deadline.
                         for (DateTime dt1 = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day); dt1 < dt; dt1 = dt1.AddDays(1))
                         {
                             if (dt1.DayOfWeek == DayOfWeek.Saturday || dt1.DayOfWeek == DayOfWeek.Sunday)
                             {
-                                z++;
+                                z += (dt1.AddDays(1) < dt ? dt1.AddDays(1) : dt) - (dt1 > DateTime.Now ? dt1 : DateTime.Now);
                             }
                         }
                         // Computed from the current time on every read, so the text changes
                         // between reads and is not stable for sorting or caching.
                         TimeSpan time = dt - DateTime.Now;
-                        time = time.Subtract(new TimeSpan(z, 0, 0, 0));
+                        time = time.Subtract(z);
                         if (time.Days == 0 && time.Hours == 0 && time.Minutes == 0)
                         {
                             return "Осталось " + time.Seconds + " рабочих секунд";
