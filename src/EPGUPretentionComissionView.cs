@@ -255,8 +255,8 @@ namespace IS.DaldeNia.Core.Data
                     return "-";
                 if (StatusChangeDate.HasValue && OrderNumber.HasValue && DurationTime.HasValue && DurationPeriodType.HasValue && StatusName != "Услуга оказана" && OrderNumber != 10)
                 {
-                    // Counts down in whole units; DurationTime must be non-negative, since a
-                    // negative value never reaches zero and the loop never ends.
+                    // Counts down in whole units; a DurationTime of 0 or less, or a period type
+                    // other than 1, 2 or 3, leaves the start as the deadline.
                     var daysleft = Convert.ToDouble(DurationTime);
                     // Copy of StatusChangeDate with sub-second precision dropped.
                     DateTime date = new DateTime(StatusChangeDate.Value.Year, StatusChangeDate.Value.Month, StatusChangeDate.Value.Day, StatusChangeDate.Value.Hour, StatusChangeDate.Value.Minute, StatusChangeDate.Value.Second);
@@ -276,7 +276,7 @@ namespace IS.DaldeNia.Core.Data
                     // deadline. Example: 3 days from a Friday status starts Saturday 00:00, steps
                     // to Sun, Mon, Tue, Wed and ends Wednesday 00:00. For minute and hour units
                     // the whole weekend is skipped the same way, one unit at a time.
-                    while (daysleft != 0)
+                    while (daysleft > 0 && DurationPeriodType >= 1 && DurationPeriodType <= 3)
                     {
                         if (DurationPeriodType == 1)
                         {
@@ -296,20 +296,20 @@ namespace IS.DaldeNia.Core.Data
                         }
                     }
                     var dt = date;
-                    // Overdue branch: from the deadline's date up to now, every Saturday and
-                    // Sunday is taken off the elapsed time as a full day.
+                    // Overdue branch: from the deadline up to now, the Saturday and Sunday time
+                    // is taken off the elapsed time.
                     if (dt < DateTime.Now)
                     {
-                        var deduction = 0;
+                        var deduction = TimeSpan.Zero;
                         for (DateTime dt2 = new DateTime(dt.Year, dt.Month, dt.Day); dt2 < DateTime.Now; dt2 = dt2.AddDays(1))
                         {
                             if (dt2.DayOfWeek == DayOfWeek.Saturday || dt2.DayOfWeek == DayOfWeek.Sunday)
-                                deduction++;
+                                deduction += (dt2.AddDays(1) < DateTime.Now ? dt2.AddDays(1) : DateTime.Now) - (dt2 > dt ? dt2 : dt);
                         }
                         var diff = DateTime.Now - dt;
                         // Example: deadline Friday 00:00, now Monday 10:00 gives 3 days 10 hours
                         // minus 2 weekend days, i.e. "1 рабочих дней 10 часов".
-                        diff = diff.Subtract(new TimeSpan(deduction, 0, 0, 0));
+                        diff = diff.Subtract(deduction);
                         // The unit shown is the largest non-zero one, down to seconds; only days
                         // and hours carry a secondary part.
                         if (diff.Days == 0 && diff.Hours == 0 && diff.Minutes == 0)
@@ -328,16 +328,16 @@ namespace IS.DaldeNia.Core.Data
                     }
                     else
                     {
-                        // Remaining branch: weekend days from today's midnight up to the deadline
-                        // are removed from the time left, mirroring the overdue case.
-                        var deduction = 0;
+                        // Remaining branch: weekend time from now up to the deadline is removed
+                        // from the time left, mirroring the overdue case.
+                        var deduction = TimeSpan.Zero;
                         for (DateTime dt2 = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day); dt2 < dt; dt2 = dt2.AddDays(1))
                         {
                             if (dt2.DayOfWeek == DayOfWeek.Saturday || dt2.DayOfWeek == DayOfWeek.Sunday)
-                                deduction++;
+                                deduction += (dt2.AddDays(1) < dt ? dt2.AddDays(1) : dt) - (dt2 > DateTime.Now ? dt2 : DateTime.Now);
                         }
                         var diff = dt - DateTime.Now;
-                        diff = diff.Subtract(new TimeSpan(deduction, 0, 0, 0));
+                        diff = diff.Subtract(deduction);
                         if (diff.Days == 0 && diff.Hours == 0 && diff.Minutes == 0)
                         {
                             return "Осталось " + diff.Seconds + " рабочих секунд";
