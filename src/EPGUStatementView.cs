@@ -99,11 +99,9 @@ namespace IS.DaldeNia.Core.Data
                             }
 
                             // Steps one unit at a time and counts a step only when it lands on a
-                            // weekday. A zero duration returns the start unchanged. A negative
-                            // duration never reaches zero and the loop does not end. Period types
-                            // other than 1, 2 and 3 never move the date, so the loop does not end
-                            // either.
-                            while (dur != 0)
+                            // weekday. A zero or negative duration, or a period type other than 1,
+                            // 2 and 3, returns the start unchanged.
+                            while (dur > 0 && this.DurationPeriodType >= 1 && this.DurationPeriodType <= 3)
                             {
                                 if (this.DurationPeriodType == 1)
                                     dt = dt.AddMinutes(1);
@@ -120,23 +118,21 @@ namespace IS.DaldeNia.Core.Data
 
                             var tmpDate = dt;
 
-                            // Once the deadline has passed, every Saturday and Sunday from the
-                            // deadline day up to now is taken out of the elapsed time. The whole
-                            // of the deadline day counts, even when the deadline fell partway
-                            // through it.
+                            // Once the deadline has passed, the Saturday and Sunday time between
+                            // the deadline and now is taken out of the elapsed time.
                             if (tmpDate < DateTime.Now)
                             {
-                                var weekEndsBetween = 0;
+                                var weekEndsBetween = TimeSpan.Zero;
                                 for (var incDate = new DateTime(tmpDate.Year, tmpDate.Month, tmpDate.Day); incDate < DateTime.Now; incDate = incDate.AddDays(1))
                                 {
                                     if (incDate.DayOfWeek == DayOfWeek.Saturday || incDate.DayOfWeek == DayOfWeek.Sunday)
-                                        weekEndsBetween++;
+                                        weekEndsBetween += (incDate.AddDays(1) < DateTime.Now ? incDate.AddDays(1) : DateTime.Now) - (incDate > tmpDate ? incDate : tmpDate);
                                 }
 
                                 var ts = DateTime.Now - tmpDate;
                                 // Example: a deadline on Friday 12:00 read on Monday 12:00 is 3
                                 // days late. Removing two weekend days leaves "1 рабочих дней".
-                                ts = ts.Subtract(new TimeSpan(weekEndsBetween, 0, 0, 0));
+                                ts = ts.Subtract(weekEndsBetween);
 
                                 // Uses the largest nonzero unit of the TimeSpan. Day and hour
                                 // texts add the next smaller unit only when it is nonzero.
@@ -158,20 +154,19 @@ namespace IS.DaldeNia.Core.Data
                                 return "ПРОСРОЧЕН на " + ts.Days + " рабочих дней" + (ts.Hours == 0 ? "" : " " + ts.Hours + " часов");
                             }
 
-                            var weekEnds = 0;
-                            // Counts the weekend days from today's midnight up to the deadline, so
-                            // a weekend deadline day still counts if it is not at midnight.
+                            var weekEnds = TimeSpan.Zero;
+                            // Sums the weekend time from now up to the deadline.
                             for (var dateTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day); dateTime < tmpDate; dateTime = dateTime.AddDays(1))
                             {
                                 if (dateTime.DayOfWeek == DayOfWeek.Saturday || dateTime.DayOfWeek == DayOfWeek.Sunday)
-                                    weekEnds++;
+                                    weekEnds += (dateTime.AddDays(1) < tmpDate ? dateTime.AddDays(1) : tmpDate) - (dateTime > DateTime.Now ? dateTime : DateTime.Now);
                             }
 
                             var tsf = tmpDate - DateTime.Now;
                             // Example: read on Friday 12:00 with a deadline of Tuesday 00:00. That
                             // is 3 days 12 hours, and taking out two weekend days leaves "Осталось
                             // 1 рабочих дней 12 часов".
-                            tsf = tsf.Subtract(new TimeSpan(weekEnds, 0, 0, 0));
+                            tsf = tsf.Subtract(weekEnds);
 
                             if (tsf.Days == 0 && tsf.Hours == 0 && tsf.Minutes == 0)
                             {
@@ -328,8 +323,8 @@ namespace IS.DaldeNia.Core.Data
                     {
                         // The 2-day and 3-day checks use calendar days, unlike StatusTimeLimit.
                         // Reaching here needs a null StatusChangeDate or missing deadline fields,
-                        // so a null StatusChangeDate makes Value throw.
-                        if (this.StatusChangeDate.Value.AddDays(2) < DateTime.Now)
+                        // so a null StatusChangeDate skips these checks.
+                        if (this.StatusChangeDate != null && this.StatusChangeDate.Value.AddDays(2) < DateTime.Now)
                         {
                             return "Статус: " + this.StatusName + "\nc " + string.Format("{0:dd.MM.yyyy HH:mm}", this.StatusChangeDate)
                                    + "\nпросрочен на " + this.MissedImplementationPeriod
@@ -341,7 +336,7 @@ namespace IS.DaldeNia.Core.Data
                     // is not confirmed.
                     if (this.ServiceTypeRegionCode == 50 && (this.StatusCode == 18 || this.StatusCode == 57 || this.StatusCode == 77))
                     {
-                        if (this.StatusChangeDate.Value.AddDays(3) < DateTime.Now)
+                        if (this.StatusChangeDate != null && this.StatusChangeDate.Value.AddDays(3) < DateTime.Now)
                         {
                             return "Статус: " + this.StatusName + "\nc " + string.Format("{0:dd.MM.yyyy HH:mm}", this.StatusChangeDate)
                                    + "\nпросрочен на " + this.MissedImplementationPeriod + " дней. "
@@ -358,7 +353,7 @@ namespace IS.DaldeNia.Core.Data
                 // omit the overdue-days text.
                 if (this.ServiceTypeRegionCode == 50 && this.StatusCode == 34)
                 {
-                    if (this.StatusChangeDate.Value.AddDays(2) < DateTime.Now)
+                    if (this.StatusChangeDate != null && this.StatusChangeDate.Value.AddDays(2) < DateTime.Now)
                     {
                         return  "Статус: " + this.StatusName + "\nc " + string.Format("{0:dd.MM.yyyy HH:mm}", this.StatusChangeDate)
                                 + ". Оригиналы не представлены в течение 2-х дней." + protocol + this.SendPackageString;
@@ -367,7 +362,7 @@ namespace IS.DaldeNia.Core.Data
 
                 if (this.ServiceTypeRegionCode == 50 && (this.StatusCode == 18 || this.StatusCode == 57 || this.StatusCode == 77))
                 {
-                    if (this.StatusChangeDate.Value.AddDays(3) < DateTime.Now)
+                    if (this.StatusChangeDate != null && this.StatusChangeDate.Value.AddDays(3) < DateTime.Now)
                     {
                         return  "Статус: " + this.StatusName + "\nc " + string.Format("{0:dd.MM.yyyy HH:mm}", this.StatusChangeDate)
                                 + ". Оплата НЕ подтверждена" + protocol + this.SendPackageString;

@@ -30,13 +30,13 @@ namespace IS.DaldeNia.Core.Data.Tests.Epgu
         }
 
         // J23. One working day after a change 4 weeks ago: the 26 calendar days since are cut
-        // to 18 or 19 working days, whatever today's weekday.
+        // to 18 to 20 working days, whatever today's weekday.
         [Fact]
         public void StatusTimeLimit_Overdue_SkipsWeekends()
         {
             var text = StatementDue(DateTime.Now.AddDays(-28), 1).StatusTimeLimit;
 
-            Assert.Matches("^ПРОСРОЧЕН на 1[89] рабочих дней", text);
+            Assert.Matches("^ПРОСРОЧЕН на (1[89]|20) рабочих дней", text);
         }
 
         [Theory]
@@ -49,6 +49,14 @@ namespace IS.DaldeNia.Core.Data.Tests.Epgu
             view.StatusName = statusName;
 
             Assert.Equal("-", view.StatusTimeLimit);
+        }
+
+        [Fact]
+        public void StatementInfo_Region50WithoutChangeDate_GivesStatus()
+        {
+            var view = new EPGUStatementView { ServiceTypeRegionCode = 50, StatusCode = 34, StatusName = "Ожидание оригиналов" };
+
+            Assert.Equal("Статус: Ожидание оригиналов\nc ", view.StatementInfo);
         }
 
         // J23. These two views have no claim number (reading it throws), so CustomPguId is PguId.
