@@ -377,13 +377,12 @@ namespace IS.DaldeNia.Core.Data
 					}
 
 					// Steps one unit at a time and counts only units that land on a weekday, so
-					// Saturdays and Sundays stretch the deadline. The loop only stops by counting
-					// exactly down to zero, so a negative DurationTime never ends. Zero leaves the
-					// start time as the deadline.
-					while (_days != 0)
+					// Saturdays and Sundays stretch the deadline. A zero or negative DurationTime,
+					// or an unknown period type, leaves the start time as the deadline.
+					while (_days > 0 && DurationPeriodType >= 1 && DurationPeriodType <= 3)
 					{
 						// Only 1 (minutes), 2 (hours) and 3 (days) advance the time. Any other
-						// period type never moves the clock and never leaves the loop.
+						// period type is kept out of the loop by its condition.
 						if (DurationPeriodType == 1) { _endTime = _endTime.AddMinutes(1); }
 						if (DurationPeriodType == 2) { _endTime = _endTime.AddHours(1); }
 						if (DurationPeriodType == 3) { _endTime = _endTime.AddDays(1); }
@@ -396,23 +395,22 @@ namespace IS.DaldeNia.Core.Data
 					var _endTimePlus = _endTime;
 					if (_endTimePlus < DateTime.Now)
 					{
-						int noOfDaysWeekend = 0;
-						// Counts weekend calendar days from the deadline's date up to now. Each
-						// one found is later taken off the elapsed span as a whole day, whatever
-						// part of it actually passed.
+						var weekendTime = TimeSpan.Zero;
+						// Sums the part of each weekend calendar day that lies between the
+						// deadline and now. That total is later taken off the elapsed span.
 						for (var dt = new DateTime(_endTimePlus.Year, _endTimePlus.Month, _endTimePlus.Day); dt < DateTime.Now; dt = dt.AddDays(1))
 						{
 							if (dt.DayOfWeek == DayOfWeek.Saturday || dt.DayOfWeek == DayOfWeek.Sunday)
 							{
-								noOfDaysWeekend++;
+								weekendTime += (dt.AddDays(1) < DateTime.Now ? dt.AddDays(1) : DateTime.Now) - (dt > _endTimePlus ? dt : _endTimePlus);
 							}
 						}
 
 						var timeSpan = DateTime.Now - _endTimePlus;
 						// Example: a deadline of Friday 18:00 checked Monday 10:00 gives 2d16h,
-						// minus the 2 weekend days, so "ПРОСРОЧЕН на 16 рабочих часов". The result
-						// can go negative when little of a weekend has passed.
-						timeSpan = timeSpan.Subtract(new TimeSpan(noOfDaysWeekend, 0, 0, 0));
+						// minus the 2 weekend days, so "ПРОСРОЧЕН на 16 рабочих часов". Only the
+						// weekend time that has actually passed is taken off.
+						timeSpan = timeSpan.Subtract(weekendTime);
 
 						// Reports only the largest non-zero unit, plus at most the next one down
 						// (minutes after hours, hours after days). Seconds appear only below one
@@ -434,19 +432,19 @@ namespace IS.DaldeNia.Core.Data
 					}
 					else
 					{
-						int noOfDaysWeekend = 0;
-						// Mirrors the overdue branch: weekend days between today and the deadline
-						// are taken off the remaining span, one whole day each.
+						var weekendTime = TimeSpan.Zero;
+						// Mirrors the overdue branch: weekend time between now and the deadline
+						// is taken off the remaining span.
 						for (var dt = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day); dt < _endTimePlus; dt = dt.AddDays(1))
 						{
 							if (dt.DayOfWeek == DayOfWeek.Saturday || dt.DayOfWeek == DayOfWeek.Sunday)
 							{
-								noOfDaysWeekend++;
+								weekendTime += (dt.AddDays(1) < _endTimePlus ? dt.AddDays(1) : _endTimePlus) - (dt > DateTime.Now ? dt : DateTime.Now);
 							}
 						}
 
 						var timeSpan = _endTimePlus - DateTime.Now;
-						timeSpan = timeSpan.Subtract(new TimeSpan(noOfDaysWeekend, 0, 0, 0));
+						timeSpan = timeSpan.Subtract(weekendTime);
 
 						if (timeSpan.Days == 0 && timeSpan.Hours == 0 && timeSpan.Minutes == 0)
 						{
