@@ -835,7 +835,7 @@ namespace IS.DaldeNia.Core.Data
                     // duration of 2 and a change on Friday at 15:30, the steps reach Sunday (not
                     // counted), then Monday (1 left), then Tuesday 00:00 (0 left). The deadline is
                     // Tuesday 00:00.
-                    while (countDown != 0)
+                    while (countDown > 0 && DurationPeriodType >= 1 && DurationPeriodType <= 3)
                     {
                         if (DurationPeriodType == 1)
                         {
@@ -863,11 +863,11 @@ namespace IS.DaldeNia.Core.Data
                     // the current time.
                     var countF = end;
 
-                    // Overdue branch. It counts the Saturdays and Sundays from the deadline's date
-                    // up to now and takes them off the elapsed time as whole days.
+                    // Overdue branch. It sums the part of each Saturday and Sunday that lies between
+                    // the deadline and now, and takes that time off the elapsed time.
                     if (countF < DateTime.Now)
                     {
-                        var mSub = 0;
+                        var mSub = TimeSpan.Zero;
 
                         // The loop starts at midnight of the deadline's date, so the deadline's
                         // own day is checked even when the deadline falls later that day.
@@ -876,14 +876,14 @@ namespace IS.DaldeNia.Core.Data
                             if (day.DayOfWeek == DayOfWeek.Saturday ||
                                 day.DayOfWeek == DayOfWeek.Sunday)
                             {
-                                mSub++;
+                                mSub += (day.AddDays(1) < DateTime.Now ? day.AddDays(1) : DateTime.Now) - (day > countF ? day : countF);
                             }
                         }
                         // Example: deadline Friday 00:00, now Monday 10:00. The loop counts
-                        // Saturday and Sunday, so mSub is 2. The raw difference of 3 days 10 hours
+                        // Saturday and Sunday, so mSub is 2 days. The raw difference of 3 days 10 hours
                         // becomes 1 day 10 hours, shown as "ПРОСРОЧЕН на 1 рабочих дней 10 часов".
                         var diff = DateTime.Now - countF;
-                        diff = diff.Subtract(new TimeSpan(mSub, 0, 0, 0));
+                        diff = diff.Subtract(mSub);
                         // The text uses the largest non-zero unit: seconds, then minutes, then
                         // hours (with minutes), then days (with hours). Smaller parts beyond that
                         // are dropped.
@@ -906,24 +906,21 @@ namespace IS.DaldeNia.Core.Data
                     }
                     else
                     {
-                        var mSub = 0;
-                        // The loop starts at today's midnight, so today counts as a weekend day if
-                        // it is a Saturday or Sunday. Example: now Saturday 12:00, deadline
-                        // Tuesday 00:00. Saturday and Sunday are counted, and 2 days 12 hours
-                        // become 12 hours, shown as "Осталось 12 рабочих часов".
+                        var mSub = TimeSpan.Zero;
+                        // The loop starts at today's midnight, but of a Saturday or Sunday today
+                        // only the part after now is counted. Example: now Saturday 12:00, deadline
+                        // Tuesday 00:00. Half of Saturday and all of Sunday are counted, and 2 days
+                        // 12 hours become 1 day, shown as "Осталось 1 рабочих дней".
                         for (var day = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day); day < countF; day = day.AddDays(1))
                         {
                             if (day.DayOfWeek == DayOfWeek.Saturday ||
                                 day.DayOfWeek == DayOfWeek.Sunday)
                             {
-                                mSub++;
+                                mSub += (day.AddDays(1) < countF ? day.AddDays(1) : countF) - (day > DateTime.Now ? day : DateTime.Now);
                             }
                         }
-                        // TimeSpan subtraction can give a negative result when the weekend days
-                        // counted are more than the time left. The parts are then negative and are
-                        // printed as they are.
                         var diff = countF - DateTime.Now;
-                        diff = diff.Subtract(new TimeSpan(mSub, 0, 0, 0));
+                        diff = diff.Subtract(mSub);
                         if (diff.Days == 0 && diff.Hours == 0 && diff.Minutes == 0)
                         {
                             return "Осталось " + diff.Seconds + " рабочих секунд";
