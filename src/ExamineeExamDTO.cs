@@ -53,7 +53,7 @@ namespace IS.DaldeNia.Core.Data
             set
             {
                 // An explicit value wins. When it is null the state falls back to Passed: 2 for
-                // passed, 3 for failed only if IsNotEnded has a value, otherwise 1. Passed and
+                // passed, 3 for failed only if IsNotEnded is false, otherwise 1. Passed and
                 // IsNotEnded must be set before this setter runs, because it reads them.
                 if (value.HasValue && value.Value)
                 {
@@ -70,7 +70,7 @@ namespace IS.DaldeNia.Core.Data
                     ExamineeDoneState = ExamineeExamStateDictionaries.examineeDoneStates.FirstOrDefault(x => x.Id == 2L);
                     ExamineeDoneState_Id = 2L;
                 }
-                else if (Passed == false && IsNotEnded.HasValue)
+                else if (Passed == false && IsNotEnded == false)
                 {
                     ExamineeDoneState = ExamineeExamStateDictionaries.examineeDoneStates.FirstOrDefault(x => x.Id == 3L);
                     ExamineeDoneState_Id = 3L;

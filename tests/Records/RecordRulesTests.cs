@@ -17,5 +17,16 @@ namespace RecordsTests
             Assert.Equal("", payment.PaymentTypeAmountText);
             Assert.Equal("", payment.PaymentTypeAmountTextNoFormat);
         }
+
+        // An examinee whose exam is still running is not yet failed.
+        [Fact]
+        public void ExamineeExam_RunningExamWithoutPass_IsNotTaken()
+        {
+            var exam = new ExamineeExamDTO { Passed = false, IsNotEnded = true };
+
+            exam.HandMadePassed = null;
+
+            Assert.Equal(1L, exam.ExamineeDoneState_Id);
+        }
     }
 }
