@@ -40,7 +40,8 @@ namespace IS.DaldeNia.Core.Data
         /// <param name="FSSPRequest">Запрос</param>
         public FSSPReply(DateTime? ReplyDate, string Note, bool IsExported, long Inspector_Id, Inspector Inspector, FSSPRequest FSSPRequest)
         {
-            // This constructor skips the collection setup, leaving FSSPReplyItem null.
+            // Starts with an empty set of reply items so items can be added right away.
+            this.FSSPReplyItem = new HashSet<FSSPReplyItem>();
             this.ReplyDate = ReplyDate;
             this.Note = Note;
             this.IsExported = IsExported;
