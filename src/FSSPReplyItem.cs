@@ -51,7 +51,7 @@ namespace IS.DaldeNia.Core.Data
         /// </summary>
         public FSSPReplyItem()
         {
-            // Only the parameterless constructor creates the car collection. A HashSet keeps a car
+            // Both constructors create the car collection. A HashSet keeps a car
             // that is equal to an existing entry only once.
             this.FSSPReplyCar = new HashSet<FSSPReplyCar>();
         }
@@ -87,6 +87,7 @@ namespace IS.DaldeNia.Core.Data
             this.DecisionNoteType_Id = DecisionNoteType_Id;
             // The cars collection is not among the arguments. Cars are attached later through
             // FSSPReplyCar.
+            this.FSSPReplyCar = new HashSet<FSSPReplyCar>();
             this.FSSPRequestItem = FSSPRequestItem;
             this.Inspector = Inspector;
             this.Person = Person;
