@@ -43,7 +43,7 @@ namespace IS.DaldeNia.Core.Data
         public FSSPRequest()
         {
             // The line set starts empty, so code adding lines never meets a null collection; the
-            // parameterised constructor does not set it, leaving it null there.
+            // parameterised constructor sets it the same way.
             this.FSSPRequestItem = new System.Collections.Generic.HashSet<FSSPRequestItem>();
         }
         /// <summary>
@@ -65,6 +65,7 @@ namespace IS.DaldeNia.Core.Data
             this.FileErrorText = FileErrorText;
             this.Inspector = Inspector;
             this.FSSPReply = FSSPReply;
+            this.FSSPRequestItem = new System.Collections.Generic.HashSet<FSSPRequestItem>();
         }
         #region pr
         /// <summary>
