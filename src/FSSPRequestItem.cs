@@ -46,7 +46,7 @@ namespace IS.DaldeNia.Core.Data
         public FSSPRequestItem()
         {
             // The car set starts empty, so code adding cars never meets a null collection; the
-            // parameterised constructor does not set it.
+            // parameterised constructor sets it the same way.
             this.FSSPRequestItemCar = new System.Collections.Generic.HashSet<FSSPRequestItemCar>();
         }
         /// <summary>
@@ -73,6 +73,7 @@ namespace IS.DaldeNia.Core.Data
             this.FSSPRequest = FSSPRequest;
             this.FSSPReplyItem = FSSPReplyItem;
             this.Inspector = Inspector;
+            this.FSSPRequestItemCar = new System.Collections.Generic.HashSet<FSSPRequestItemCar>();
         }
         #region pr
         [System.ComponentModel.DescriptionAttribute("ИНН")] 
