@@ -44,9 +44,10 @@ namespace IS.DaldeNia.Core.Data
         /// <param name="IsDeletedBySender">Удалено отправителем</param>
         /// <param name="InspectorSender">Отправитель</param>
         public FileExchangeMessage(string Comment, long InspectorSender_Id, DateTime DateSend, bool IsDeletedBySender, Inspector InspectorSender)
+            : this()
         {
-            // This constructor does not create the collections, so FileExchange and
-            // InspectorRecipient stay null when it is used.
+            // The collections are created by the parameterless constructor, so FileExchange and
+            // InspectorRecipient start empty here too.
             this.Comment = Comment;
             this.InspectorSender_Id = InspectorSender_Id;
             this.DateSend = DateSend;
