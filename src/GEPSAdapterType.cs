@@ -24,11 +24,11 @@ namespace IS.DaldeNia.Core.Data
         }
 
         /// <summary>
-        /// This constructor does not create the collection, so GEPSAdapter is null for objects
-        /// built this way.
+        /// Starts the message collection empty and sets the name.
         /// </summary>
         public GEPSAdapterType(string Name)
         {
+            GEPSAdapter = new HashSet<GEPSMessage>();
             this.Name = Name;
         }
 
