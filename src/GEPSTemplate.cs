@@ -26,10 +26,11 @@ namespace IS.DaldeNia.Core.Data
         }
 
         /// <summary>
-        /// Sets only the three text fields. Each one goes through its property setter, so blank
-        /// arguments are stored as null.
+        /// Sets the three text fields and starts with an empty parameter set. Each text field goes
+        /// through its property setter, so blank arguments are stored as null.
         /// </summary>
         public GEPSTemplate(System.String Name, System.String Mnemonic, System.String TemplateText)
+            : this()
         {
             // Assigning through the properties applies the blank-to-null rule and raises a change
             // notification for each field.
@@ -112,8 +113,8 @@ namespace IS.DaldeNia.Core.Data
         {
             get
             {
-                // Can be null on an instance built with the three-argument constructor, because
-                // only the parameterless constructor creates the set.
+                // Null only if null has been assigned through the setter, because both
+                // constructors create the set.
                 return this._gEPSTemplateParam;
             }
 
