@@ -520,7 +520,7 @@ namespace IS.DaldeNia.Core.Data
 
         /// <summary>
         /// Stored in kopecks. Required makes null invalid, but while it is null BillTotalAmountText
-        /// still throws and Money reads zero.
+        /// is empty and Money reads zero.
         /// </summary>
         [Description("Полная сумма начисления (счета)")]
         [Required(ErrorMessage = "Не заполнено поле Полная сумма начисления (счета)")]

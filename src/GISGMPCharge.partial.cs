@@ -90,14 +90,17 @@ namespace IS.DaldeNia.Core.Data
 
 
         /// <summary>
-        /// Requires BillTotalAmount to have a value, because Value throws InvalidOperationException
-        /// on null. The amount is held in kopecks and formatted as currency in the current culture,
-        /// e.g. 12345 becomes 123.45.
+        /// A missing BillTotalAmount gives an empty string. The amount is held in kopecks and
+        /// formatted as currency in the current culture, e.g. 12345 becomes 123.45.
         /// </summary>
         public string BillTotalAmountText
         {
             get
             {
+                if (!BillTotalAmount.HasValue)
+                {
+                    return string.Empty;
+                }
                 return string.Format("{0:C}", ((decimal)BillTotalAmount.Value/100));
             }
         }

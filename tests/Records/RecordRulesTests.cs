@@ -28,5 +28,12 @@ namespace RecordsTests
 
             Assert.Equal(1L, exam.ExamineeDoneState_Id);
         }
+
+        // So is a charge whose amount is not yet known.
+        [Fact]
+        public void GisGmpCharge_WithoutAmount_ShowsEmptyAmountText()
+        {
+            Assert.Equal("", new GISGMPCharge().BillTotalAmountText);
+        }
     }
 }
