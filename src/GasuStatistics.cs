@@ -248,7 +248,7 @@ namespace IS.DaldeNia.Core.Data
             get
             {
                 return TotalErrorCount + FNSULCountQueries + FNSIPCountQueries + MVDCountQueries + FederalLicenseCountQueries + AccreditationDerCountQueries +
-                    AccreditationCerCountQueries + FNSCountQueries + StatusQueries + ChargeQueries + PaymentQueries + QuittancesQueries + NoAnswewrSmev3 + FnsDivisionQueries;
+                    AccreditationCerCountQueries + FNSCountQueries + StatusQueries + ChargeQueries + PaymentQueries + QuittancesQueries + NoAnswewrSmev3 + FnsDivisionQueries + RefundQueries;
             }
         }
 

@@ -180,6 +180,13 @@ namespace IS.DaldeNia.Core.Data.Tests.RefData
         }
 
         [Fact]
+        public void Smev3TotalCountsRefundQueries()
+        {
+            var smev3 = new SMEV3Statistica { TotalErrorCount = 1, PaymentQueries = 4, RefundQueries = 2 };
+            Assert.Equal(7, smev3.TotalCount);
+        }
+
+        [Fact]
         public void GetClassListsTheTypesOfOneNamespace()
         {
             var types = new ProjectHelperForTest().GetClass("IS.DaldeNia.Core.Data.Infrastructure.ParamQuery.Exam");
