@@ -24,7 +24,7 @@ namespace IS.DaldeNia.Core.Data
         private ICollection<LeasingRemoval> _leasingRemoval;
         
         /// <summary>
-        /// Only this constructor creates the LeasingRemoval set, so the collection is empty rather
+        /// This constructor creates the LeasingRemoval set, so the collection is empty rather
         /// than null for objects built this way.
         /// </summary>
         public Leasing()
@@ -51,6 +51,7 @@ namespace IS.DaldeNia.Core.Data
             // The id and the LeasingCompany reference are set separately; nothing here checks that
             // they refer to the same company.
             this.LeasingCompany = LeasingCompany;
+            this.LeasingRemoval = new HashSet<LeasingRemoval>();
         }
 		
         /// <summary>
