@@ -14,8 +14,8 @@ namespace IS.DaldeNia.Core.Data
         public Presentment()
         {
             // The parameterless constructor starts both collections empty rather than null, so
-            // callers can add items straight away; the parameterised constructor does not set
-            // them, leaving them null.
+            // callers can add items straight away; the parameterised constructor calls it first,
+            // so it starts them empty too.
             AdministrativeViolation = new HashSet<AdministrativeViolation>();
             PresentmentObjectViolation = new HashSet<PresentmentObjectViolation>();
         }
@@ -53,7 +53,7 @@ namespace IS.DaldeNia.Core.Data
             IS.DaldeNia.Platform.Core.Data.Inspector Inspector,
             Core.Data.PresentmentType PresentmentType,
             Core.Data.PhysicalPerson OfficialPerson
-        )
+        ) : this()
         {
             // Every value goes through its property setter, so blank strings become null and a
             // change notification is raised for each assignment.
