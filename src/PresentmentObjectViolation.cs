@@ -116,6 +116,7 @@ public class PresentmentObjectViolation : DomainObject
         	 this.Presentment = Presentment;
         	 this.Attraction = Attraction;
         	 this.PotentialBiomechanicalRiskType = PotentialBiomechanicalRiskType;
+        	 this.ViolationType = new HashSet<ViolationType>();
     }
     #region Properties
 
