@@ -14,7 +14,7 @@ namespace IS.DaldeNia.Core.Data
         public QuadcopterFile()
         {
             // The parameterless constructor starts the collection empty. The parameterised
-            // constructor does not set it, leaving it null.
+            // constructor also starts it empty.
             QuadcopterCar = new HashSet<QuadcopterCar>();
         }
 
@@ -39,6 +39,7 @@ namespace IS.DaldeNia.Core.Data
             // InspectorateDomainObject.
             this.Inspectorate_Id = Inspectorate_Id;
             this.Inspectorate = Inspectorate;
+            QuadcopterCar = new HashSet<QuadcopterCar>();
         }
 
         /// <summary>Наименование видеофайла</summary>
