@@ -27,8 +27,7 @@ namespace IS.DaldeNia.Core.Data
 			: base()
         {
 			// The answer collection starts empty here, so callers can add cars without a null
-			// check. The parameterized constructor does not create it, so the collection stays
-			// null until something assigns it.
+			// check. The parameterized constructor creates it the same way.
 			this.QueryCarByOwnerCar = new HashSet<QueryCarByOwnerCar>();
         }
 		
@@ -59,6 +58,7 @@ namespace IS.DaldeNia.Core.Data
 			this.MessageId = MessageId;
 			this.Error = Error;
 			this.InformationDate = InformationDate;
+			this.QueryCarByOwnerCar = new HashSet<QueryCarByOwnerCar>();
         }
 
 	    #endregion
