@@ -85,7 +85,7 @@ namespace IS.DaldeNia.Core.Data
 
         /// <summary>
         /// Both collections start as empty HashSets, so a new result never has null collections
-        /// unless a caller assigns null later. The parameterised constructor does not set them.
+        /// unless a caller assigns null later. The parameterised constructor chains to this one.
         /// </summary>
         public RevisionResult()
         {
@@ -94,10 +94,10 @@ namespace IS.DaldeNia.Core.Data
         }
         /// <summary>
         /// Revision_Id and Inspector_Id are non-nullable here, so this constructor always sets both
-        /// required ids. The two collection properties are left unset, so they stay null after this
+        /// required ids. The two collection properties start as empty sets from the default
         /// constructor.
         /// </summary>
-        public RevisionResult(Nullable<DateTime> ActDate, string ActLocation, Nullable<DateTime> RevisionDate, string Address, string AuditorName, string AgentName, string Discrepancy, string Impossibility, string Cancellation, bool IsRenouncement, string OtherDiscrepancy, Nullable<int> DurationDays, Nullable<int> DurationHours, bool IsUnscheduledNeed, string ERPStatus, string ERPComment, Nullable<bool> ERPChanged, string MessageId, Nullable<int> Status, Nullable<bool> IsMain, Nullable<Guid> NumberGUIDERP, Nullable<long> RevisionAddressType_Id, Nullable<long> RevisionObjectType_Id, long Revision_Id, long Inspector_Id, Nullable<bool> IsHasResult, Nullable<long> RevisionAddressActType_Id, Nullable<Guid> rGuidErp, RevisionAddressType RevisionAddressType, RevisionObjectType RevisionObjectType, Revision Revision, Inspector Inspector, RevisionAddressType RevisionActAddressType)
+        public RevisionResult(Nullable<DateTime> ActDate, string ActLocation, Nullable<DateTime> RevisionDate, string Address, string AuditorName, string AgentName, string Discrepancy, string Impossibility, string Cancellation, bool IsRenouncement, string OtherDiscrepancy, Nullable<int> DurationDays, Nullable<int> DurationHours, bool IsUnscheduledNeed, string ERPStatus, string ERPComment, Nullable<bool> ERPChanged, string MessageId, Nullable<int> Status, Nullable<bool> IsMain, Nullable<Guid> NumberGUIDERP, Nullable<long> RevisionAddressType_Id, Nullable<long> RevisionObjectType_Id, long Revision_Id, long Inspector_Id, Nullable<bool> IsHasResult, Nullable<long> RevisionAddressActType_Id, Nullable<Guid> rGuidErp, RevisionAddressType RevisionAddressType, RevisionObjectType RevisionObjectType, Revision Revision, Inspector Inspector, RevisionAddressType RevisionActAddressType) : this()
         {
             this.ActDate = ActDate;
             this.ActLocation = ActLocation;
