@@ -63,8 +63,8 @@ namespace IS.DaldeNia.Core.Data
 
                 DateTime dateNow = DateTime.Now;
                 // Local time is compared with EndDate including its time part; a date-only EndDate
-                // expires just after midnight starting that day.
-                if (dateNow > EndDate.Value)
+                // expires once that whole day has passed.
+                if (EndDate.Value.TimeOfDay == TimeSpan.Zero ? dateNow.Date > EndDate.Value : dateNow > EndDate.Value)
                     return RevisionStateColor.Expired;
                 return RevisionStateColor.HasNotResult;
             }
