@@ -34,10 +34,10 @@ namespace IS.DaldeNia.Core.Data
 	    }
 
 	    /// <summary>
-	    /// Unlike the parameterless constructor, this one leaves both collections null, so
-	    /// LastStatus and adding blocks or statuses fail until they are assigned.
+	    /// Like the parameterless constructor, this one starts both collections empty, so
+	    /// LastStatus and adding blocks or statuses work at once.
 	    /// </summary>
-	    public SpecialProductionRequest(DateTime Date, string Note, long Inspector_Id, string Number, long? InspectorateReceiptInvoiceWaybill_Id, Inspector Inspector, InspectorateReceiptInvoiceWaybill InspectorateReceiptInvoiceWaybill)
+	    public SpecialProductionRequest(DateTime Date, string Note, long Inspector_Id, string Number, long? InspectorateReceiptInvoiceWaybill_Id, Inspector Inspector, InspectorateReceiptInvoiceWaybill InspectorateReceiptInvoiceWaybill) : this()
 		{
 			this.Date = Date;
 			this.Note = Note;
