@@ -47,14 +47,16 @@ namespace IS.DaldeNia.Core.Data
         /// </summary>
         public string Number
         {
-            // Pads to six digits, e.g. "123" becomes "000123". A null value throws.
+            // Pads to six digits, e.g. "123" becomes "000123". A null value is stored as null.
             get
             {
                 return _number;
             }
             set
             {
-                _number = value.PadLeft(6, '0');
+                _number = value == null
+                    ? null
+                    : value.PadLeft(6, '0');
             }
         }
 
