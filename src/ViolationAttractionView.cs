@@ -42,7 +42,7 @@ namespace IS.DaldeNia.Core.Data
                     long dd;
                     // The second piece is parsed as the id. If it is not a number, TryParse leaves
                     // 0, so the getter returns 0 rather than null.
-                    long.TryParse(split[1], out dd);
+                    long.TryParse(split.Length > 1 ? split[1] : null, out dd);
 
                     return dd;
                 }

@@ -35,5 +35,14 @@ namespace RecordsTests
         {
             Assert.Equal("", new GISGMPCharge().BillTotalAmountText);
         }
+
+        // A risk text without the "name - id" dash gives no id instead of failing the row.
+        [Fact]
+        public void ViolationAttraction_RiskWithoutDash_GivesZeroId()
+        {
+            var row = new ViolationAttractionView { PotentialBiomechanicalRisk = "Высокий" };
+
+            Assert.Equal(0L, row.PotentialBiomechanicalRisk_Id);
+        }
     }
 }
