@@ -26,12 +26,13 @@ namespace IS.DaldeNia.Core.Data
         }
 
         /// <summary>
-        /// Unlike the parameterless constructor, this one never creates the USMT message set, so
-        /// that property stays null. Each id and its matching object are assigned separately, and
+        /// Like the parameterless constructor, this one starts with an empty set of USMT messages.
+        /// Each id and its matching object are assigned separately, and
         /// nothing here checks that they agree.
         /// </summary>
         public WorkOnLine(DateTime OperationDate, string Place, string TypeCheck, string DriverName, string CarName, string CarMark, string Grz, string CarOwner, string Note, Nullable<Int64> Number, Int64 Inspector_Id, string Psm, string Svr, Nullable<DateTime> CheckupDate, string OtherDocuments, Nullable<Int64> Raid_Id, string CarOwnerAddress, string DriverCertificate, string DriverCertificateCategory, Nullable<DateTime> DriverCertificateIssueDate, Nullable<Boolean> IsStealing, Nullable<Boolean> IsViolation, Nullable<Int64> Person_Id, Nullable<Int64> DriverPerson_Id, Nullable<Int64> PlacemanPerson_Id, string Placeman, string PlacemanPosition, Nullable<Int32> CarOwnerType, Nullable<Int32> RegistrationSign, string DriverCertificateSpecialNote, Nullable<DateTime> DriverBirthDate, Nullable<Int64> DriverIdentityDocumentType_Id, string DriverIdentityDocumentNumber, Nullable<DateTime> DriverIdentityDocumentIssueDate, Nullable<Int64> WorkOnLineRaidEventType_Id, string PassportSerie, string PassportNumber, string FactoryNumber, Nullable<Int32> InspectedObjectType, Nullable<Int32> IssueYear, string VideoFileName, Inspector Inspector, WorkOnLineRaid Raid, Person Person, PhysicalPerson DriverPerson, PhysicalPerson PlacemanPerson, WorkOnLineRaidEventType EventType)
         {
+            this.USMTInformationMessage = new HashSet<USMTInformationMessage>();
             // The non-nullable argument is widened into the nullable property, so an object built
             // here always passes the Required check on this field.
             this.OperationDate = OperationDate;
@@ -855,8 +856,8 @@ namespace IS.DaldeNia.Core.Data
         }
 
         /// <summary>
-        /// The parameterless constructor creates this as an empty set, but the full constructor
-        /// leaves it null. Assigning null raises the change event like any other value.
+        /// Both constructors create this as an empty set. Assigning null raises the change event
+        /// like any other value.
         /// </summary>
         private ICollection<USMTInformationMessage> _uSMTInformationMessage;
         /// <summary>
