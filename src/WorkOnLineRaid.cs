@@ -27,7 +27,7 @@ namespace IS.DaldeNia.Core.Data
 
         /// <summary>
         /// Count arguments are non-nullable, so an object built here passes Required on them.
-        /// OtherInspectors is never created here and stays null.
+        /// OtherInspectors starts as an empty set here too.
         /// </summary>
         public WorkOnLineRaid(Int64 Number, DateTime RaidDate, Boolean IsJointly, Int64 Inspector_Id, Int64 EventType_Id, Int64 GibddCount, Int64 SmiCount, Int64 OtherCount, string TaskNumber, Nullable<DateTime> TaskDate, Nullable<Double> ElapsedTime, Nullable<Int32> FreelancerCount, Inspector Inspector, WorkOnLineRaidEventType EventType)
         {
@@ -45,6 +45,7 @@ namespace IS.DaldeNia.Core.Data
             this.FreelancerCount = FreelancerCount;
             this.Inspector = Inspector;
             this.EventType = EventType;
+            this.OtherInspectors = new HashSet<WorkOnLineRaidOtherInspector>();
         }
 
         /// <summary>
@@ -289,8 +290,7 @@ namespace IS.DaldeNia.Core.Data
         }
 
         /// <summary>
-        /// The parameterless constructor starts this as an empty set, and the full constructor
-        /// leaves it null.
+        /// Both constructors start this as an empty set.
         /// </summary>
         private ICollection<WorkOnLineRaidOtherInspector> _otherInspectors;
         /// <summary>
