@@ -128,8 +128,8 @@ namespace IS.DaldeNia.Core.Data
         }
 
         /// <summary>
-        /// Only the parameterless constructor creates the item set. An act built with the other
-        /// constructor has a null WriteOffItem until something assigns it.
+        /// Creates the item set. The other constructor chains to this one, so WriteOffItem is
+        /// never null after construction.
         /// </summary>
         public WriteOffAct()
         {
@@ -138,9 +138,10 @@ namespace IS.DaldeNia.Core.Data
         
         /// <summary>
         /// The arguments go through the property setters, so change notification fires and a blank
-        /// Note is turned into null. The item collection is left null.
+        /// Note is turned into null. The item collection starts empty.
         /// </summary>
         public WriteOffAct(DateTime OperationDate, DateTime DocumentDate, Int32 Number, String Note, Int64? RegionInspector_Id, Inspector Inspector, WriteOffType WriteOffType)
+            : this()
         {
             this.OperationDate = OperationDate;
             this.DocumentDate = DocumentDate;
