@@ -127,7 +127,7 @@ namespace IS.DaldeNia.Core.Data {
     public partial class ФайлДокументСведВладТССведЮЛ {
         /// <summary>
         /// The organization name allows up to 1000 characters. OGRN is optional, while INN and KPP
-        /// are required and pattern-checked after the digit-only test.
+        /// are required and pattern-checked, INN after the digit-only test.
         /// </summary>
         public void validate(string customErrorMessage, ref string result) {
             /* Полное наименование организации */
@@ -143,7 +143,7 @@ namespace IS.DaldeNia.Core.Data {
                 "ИНН организации", 10, 10, true,
                 customErrorMessage, ref result, null, true, @"([0-9]{1}[1-9]{1}|[1-9]{1}[0-9]{1})[0-9]{8}")) this.ИННЮЛ = null;
             /* КПП */
-            if (!Xml2017Helper.validateField(Xml2017Helper.IsDigitsOnly(this.КПП) ? this.КПП : "",
+            if (!Xml2017Helper.validateField(this.КПП,
                 "КПП", 9, 9, true,
                 customErrorMessage, ref result, null, true, @"([0-9]{1}[1-9]{1}|[1-9]{1}[0-9]{1})([0-9]{2})([0-9A-Z]{2})([0-9]{3})")) this.КПП = null;
         }

@@ -173,5 +173,18 @@ namespace IS.DaldeNia.Core.Data.Tests.TaxXml
             Assert.Contains("Поле \"КПП\" Не соответствует маске", result);
             Assert.Null(owner.ОГРН);
         }
+
+        [Fact]
+        public void Validate_LegalOwnerWithLettersInKpp_IsClean()
+        {
+            var owner = new ФайлДокументСведВладТССведЮЛ { НаимОрг = "ООО Ромашка", ИННЮЛ = "7701234567", КПП = "7701AB001" };
+            Xml2017Helper.IsLogTxt = true;
+            string result = "";
+
+            owner.validate("", ref result);
+
+            Assert.Equal("", result);
+            Assert.Equal("7701AB001", owner.КПП);
+        }
     }
 }
