@@ -21,8 +21,8 @@ namespace IS.DaldeNia.Core.Data
         public AdmonishmentObjectViolation()
         {
             // Starts with an empty set so Violations and callers that add items never meet a null
-            // collection on a new object; the parameterised constructor does not set it, so it
-            // stays empty there too.
+            // collection on a new object; the parameterised constructor calls this one first, so it
+            // starts empty there too.
             ViolationType = new HashSet<ViolationType>();
         }
 
@@ -81,7 +81,7 @@ namespace IS.DaldeNia.Core.Data
             AdministrativeAdmonishment AdministrativeAdmonishment,
             TypeMachinery TypeMachinery,
             Attraction Attraction,
-            PotentialBiomechanicalRiskType PotentialBiomechanicalRiskType)
+            PotentialBiomechanicalRiskType PotentialBiomechanicalRiskType) : this()
         {
             // Every assignment goes through the property setters, so blank strings become null and
             // OnPropertyChanged fires once per property during construction.
