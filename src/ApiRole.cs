@@ -13,7 +13,7 @@ namespace IS.DaldeNia.Core.Data
         private ICollection<ApiUserRole> _apiUserRole;
 
         /// <summary>
-        /// Only this constructor creates the ApiUserRole set. The parameterised one leaves it null.
+        /// Creates the ApiUserRole set; the parameterised constructor runs this one first.
         /// </summary>
         public ApiRole()
         {
@@ -21,10 +21,9 @@ namespace IS.DaldeNia.Core.Data
         }
 
         /// <summary>
-        /// ApiUserRole stays null after this constructor, so adding to it throws
-        /// NullReferenceException until a collection is assigned.
+        /// Chains this(), so ApiUserRole starts empty here too and roles can be added at once.
         /// </summary>
-        public ApiRole(string Name, int RegionCode)
+        public ApiRole(string Name, int RegionCode) : this()
         {
             this.Name = Name;
             this.RegionCode = RegionCode;
