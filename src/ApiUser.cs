@@ -25,10 +25,9 @@ namespace IS.DaldeNia.Core.Data
         }
 
         /// <summary>
-        /// ApiUserRole stays null after this constructor, unlike the parameterless one. Callers
-        /// must assign a collection before adding roles.
+        /// Chains this(), so ApiUserRole starts empty here too and roles can be added at once.
         /// </summary>
-        public ApiUser(string Name, string Login, string Password, int? MaxRequestPerMinute, int? MaxRequestPerHour, int? MaxRequestPerDay)
+        public ApiUser(string Name, string Login, string Password, int? MaxRequestPerMinute, int? MaxRequestPerHour, int? MaxRequestPerDay) : this()
         {
             this.Name = Name;
             this.Login = Login;
