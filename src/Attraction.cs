@@ -34,7 +34,7 @@ namespace IS.DaldeNia.Core.Data
         private DesignatedLifeTimeUnitType _designatedLifeTimeUnitType;
 
         /// <summary>
-        /// Both collections start empty. The parameterised constructor does not create them.
+        /// Both collections start empty. The parameterised constructor runs this one first.
         /// </summary>
         public Attraction()
         {
@@ -44,9 +44,9 @@ namespace IS.DaldeNia.Core.Data
 
         /// <summary>
         /// Inspectorate_Id is declared outside this class. AttractionTechnicalCheckup and
-        /// OsagoAttraction stay null after this constructor.
+        /// OsagoAttraction start empty, as this() creates them.
         /// </summary>
-        public Attraction(int? IssueYear, long Inspectorate_Id, string RegistrationNumber, DateTime? LastDateEdit, DateTime? GrzIssueDate, int? GrzNumber, string GrzRegion, DateTime? SvrIssueDate, int? SvrNumber, string SvrSerie, string Grz, string Svr, int? DesignatedLifeInDays, int? PlacementMethod, int? DesignatedResource, long? AttractionIdentity, long? DesignatedLifeTimeUnitType_Id, AttractionMark AttractionMark, AttractionMarkOriginFactory AttractionMarkOriginFactory, AttractionMarkOriginFactoryCertificate AttractionMarkOriginFactoryCertificate, Inspectorate Inspectorate, DesignatedLifeTimeUnitType DesignatedLifeTimeUnitType)
+        public Attraction(int? IssueYear, long Inspectorate_Id, string RegistrationNumber, DateTime? LastDateEdit, DateTime? GrzIssueDate, int? GrzNumber, string GrzRegion, DateTime? SvrIssueDate, int? SvrNumber, string SvrSerie, string Grz, string Svr, int? DesignatedLifeInDays, int? PlacementMethod, int? DesignatedResource, long? AttractionIdentity, long? DesignatedLifeTimeUnitType_Id, AttractionMark AttractionMark, AttractionMarkOriginFactory AttractionMarkOriginFactory, AttractionMarkOriginFactoryCertificate AttractionMarkOriginFactoryCertificate, Inspectorate Inspectorate, DesignatedLifeTimeUnitType DesignatedLifeTimeUnitType) : this()
         {
             this.IssueYear = IssueYear;
             this.Inspectorate_Id = Inspectorate_Id;
