@@ -19,7 +19,7 @@ namespace IS.DaldeNia.Core.Data
         private Inspectorate _inspectorate;
 
         /// <summary>
-        /// Creates an empty mark list. The parameterised constructor leaves it null.
+        /// Creates an empty mark list. The parameterised constructor runs this one first.
         /// </summary>
         public AttractionCertificate()
         {
@@ -30,7 +30,7 @@ namespace IS.DaldeNia.Core.Data
         /// StartDate and EndDate are not compared, so an end date before the start date is
         /// accepted. Inspectorate_Id is declared outside this class.
         /// </summary>
-        public AttractionCertificate(string Name, DateTime StartDate, DateTime EndDate, bool IsActive, long Inspectorate_Id, AttractionCertificateCenter AttractionCertificateCenter, AttractionOriginFactory AttractionOriginFactory, Inspectorate Inspectorate)
+        public AttractionCertificate(string Name, DateTime StartDate, DateTime EndDate, bool IsActive, long Inspectorate_Id, AttractionCertificateCenter AttractionCertificateCenter, AttractionOriginFactory AttractionOriginFactory, Inspectorate Inspectorate) : this()
         {
             this.Name = Name;
             this.StartDate = StartDate;
