@@ -14,9 +14,7 @@ namespace IS.DaldeNia.Core.Data
     public class AttractionMark : InspectorateDomainObject
     {
         /// <summary>
-        /// Only this constructor creates the manufacturer set; the full constructor leaves
-        /// AttractionMarkOriginFactory null, so code using that path must create the collection
-        /// before adding to it.
+        /// Creates the manufacturer set; the full constructor runs this one first.
         /// </summary>
         public AttractionMark()
         {
@@ -27,7 +25,7 @@ namespace IS.DaldeNia.Core.Data
         /// Dimensions and limits are nullable doubles and Bandwidth a nullable int, meaning "not
         /// specified" is distinct from zero.
         /// </summary>
-        public AttractionMark(string Name, string DocumentNumber, string Features, string Scope, string Note, bool IsActive, long Inspectorate_Id, string AttractionDocumentTypeName, double? Length, double? Width, double? Height, double? Diameter, double? Area, double? TemperatureConditionFrom, double? TemperatureConditionTo, double? WindSpeed, int? Bandwidth, AttractionRiskGroup AttractionRiskGroup, AttractionMarkGroup AttractionMarkGroup, Inspectorate Inspectorate)
+        public AttractionMark(string Name, string DocumentNumber, string Features, string Scope, string Note, bool IsActive, long Inspectorate_Id, string AttractionDocumentTypeName, double? Length, double? Width, double? Height, double? Diameter, double? Area, double? TemperatureConditionFrom, double? TemperatureConditionTo, double? WindSpeed, int? Bandwidth, AttractionRiskGroup AttractionRiskGroup, AttractionMarkGroup AttractionMarkGroup, Inspectorate Inspectorate) : this()
         {
             this.Name = Name;
             this.DocumentNumber = DocumentNumber;
@@ -264,8 +262,8 @@ namespace IS.DaldeNia.Core.Data
         }
     
         /// <summary>
-        /// The set of manufacturer links for this model; a HashSet is created only by the
-        /// parameterless constructor.
+        /// The set of manufacturer links for this model; a HashSet is created by the
+        /// parameterless constructor, which the full one runs first.
         /// </summary>
         ICollection<AttractionMarkOriginFactory> _attractionMarkOriginFactory;
         [Description("Производители")]
