@@ -14,8 +14,7 @@ namespace IS.DaldeNia.Core.Data
     public class AttractionMarkGroup : DomainObject
     {
         /// <summary>
-        /// Only this constructor creates the child set; the full constructor leaves
-        /// ChildAttractionMarkGroup null.
+        /// Creates the child set; the full constructor runs this one first.
         /// </summary>
         public AttractionMarkGroup()
         {
@@ -26,7 +25,7 @@ namespace IS.DaldeNia.Core.Data
         /// GroupLevel is taken as a plain int, so this path always supplies a level, although the
         /// property itself is nullable.
         /// </summary>
-        public AttractionMarkGroup(string Name, string OKP, bool IsLeaf, int GroupLevel, bool? IsNew, bool? IsForMoscow, AttractionMarkGroup ParentAttractionMarkGroup)
+        public AttractionMarkGroup(string Name, string OKP, bool IsLeaf, int GroupLevel, bool? IsNew, bool? IsForMoscow, AttractionMarkGroup ParentAttractionMarkGroup) : this()
         {
             this.Name = Name;
             this.OKP = OKP;
