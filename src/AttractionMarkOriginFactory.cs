@@ -13,14 +13,14 @@ namespace IS.DaldeNia.Core.Data
     public class AttractionMarkOriginFactory : DomainObject
     {
         /// <summary>
-        /// Only this constructor creates the certificate set; the full constructor leaves it null.
+        /// Creates the certificate set; the full constructor runs this one first.
         /// </summary>
         public AttractionMarkOriginFactory()
         {
             this.AttractionMarkOriginFactoryCertificate = new HashSet<AttractionMarkOriginFactoryCertificate>();
         }
     
-        public AttractionMarkOriginFactory(bool IsDefault, AttractionMark AttractionMark, AttractionOriginFactory AttractionOriginFactory)
+        public AttractionMarkOriginFactory(bool IsDefault, AttractionMark AttractionMark, AttractionOriginFactory AttractionOriginFactory) : this()
         {
             this.IsDefault = IsDefault;
             this.AttractionMark = AttractionMark;
