@@ -24,8 +24,7 @@ namespace IS.DaldeNia.Core.Data
         }
 
         /// <summary>
-        /// This constructor leaves both collections null, unlike the parameterless one, so code
-        /// that adds to them must create them first.
+        /// Chains this(), so both collections start empty here too.
         /// </summary>
         public AttractionOriginFactory(
              string Name
@@ -34,7 +33,7 @@ namespace IS.DaldeNia.Core.Data
             , bool IsImport
             , long Inspectorate_Id
             , Inspectorate Inspectorate
-        )
+        ) : this()
         {
             this.Name = Name;
             this.Address = Address;
