@@ -39,10 +39,9 @@ namespace IS.DaldeNia.Core.Data
         }
 
         /// <summary>
-        /// Unlike the parameterless constructor, this one never assigns OwnershipDocument, so it
-        /// stays null. Fill it before adding documents.
+        /// Chains this(), so OwnershipDocument starts empty here too.
         /// </summary>
-        public CarDeregistrationOperation(System.DateTime OperationDate, string Note, long Person_Id, long OperationType_Id, long Inspector_Id, string EPGUStatement_Id, bool? IsNotPayment, int? PercentDiscountGP, int? PercentDiscountSB, bool? OtherRegion, bool IsExportedAbroad, string EmpoweredSurname, string EmpoweredFirstname, string EmpoweredMiddlename, long? EmpoweredIdentityDocumentType_Id, string EmpoweredIdentityDocumentNumber, string EmpoweredIdentityDocumentIssued, string EmpoweredAuthorityDocument, System.DateTime? EmpoweredIdentityDocumentIssueDate, OperationType OperationType, Person Person, Inspector Inspector, DeregistrationReason DeregistrationReason, Car Car, IdentityDocumentType EmpoweredIdentityDocumentType)
+        public CarDeregistrationOperation(System.DateTime OperationDate, string Note, long Person_Id, long OperationType_Id, long Inspector_Id, string EPGUStatement_Id, bool? IsNotPayment, int? PercentDiscountGP, int? PercentDiscountSB, bool? OtherRegion, bool IsExportedAbroad, string EmpoweredSurname, string EmpoweredFirstname, string EmpoweredMiddlename, long? EmpoweredIdentityDocumentType_Id, string EmpoweredIdentityDocumentNumber, string EmpoweredIdentityDocumentIssued, string EmpoweredAuthorityDocument, System.DateTime? EmpoweredIdentityDocumentIssueDate, OperationType OperationType, Person Person, Inspector Inspector, DeregistrationReason DeregistrationReason, Car Car, IdentityDocumentType EmpoweredIdentityDocumentType) : this()
         {
             // Values are assigned through the properties rather than the fields, so each one
             // raises a change notification. Blank strings are also stored as null here, just as
