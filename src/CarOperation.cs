@@ -75,8 +75,8 @@ namespace IS.DaldeNia.Core.Data
         public CarOperation()
         {
             // Collections start empty so callers can add documents, checkups and mortgages without
-            // a null check. The full constructor below does not create them, so they stay null
-            // there.
+            // a null check. The full constructor below runs this one first, so they start empty
+            // there too.
             this.AggregateDocument = new HashSet<AggregateDocument>();
             this.CheckUpOperation = new HashSet<CheckupRegisteredCarOperation>();
             this.MortgageCar = new HashSet<MortgagedCar>();
@@ -142,7 +142,7 @@ namespace IS.DaldeNia.Core.Data
             Category Category,
             Car Car,
             IdentityDocumentType EmpoweredIdentityDocumentType,
-            EngineType EngineType)
+            EngineType EngineType) : this()
         {
             // Each value goes through its property setter rather than the field. Blank strings are
             // therefore normalised to null, and change notifications fire during construction.
