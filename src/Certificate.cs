@@ -32,10 +32,9 @@ namespace IS.DaldeNia.Core.Data
 		}
 
 		/// <summary>
-		/// This constructor leaves MarkOriginFactoryCertificate null, unlike the parameterless one;
-		/// callers must assign it before adding items.
+		/// Chains this(), so MarkOriginFactoryCertificate starts empty here too.
 		/// </summary>
-		public Certificate(string Number, string Issued, DateTime IssueDate, bool IsActive, long Inspectorate_Id, string URL, OriginFactory OriginFactory, Inspectorate Inspectorate)
+		public Certificate(string Number, string Issued, DateTime IssueDate, bool IsActive, long Inspectorate_Id, string URL, OriginFactory OriginFactory, Inspectorate Inspectorate) : this()
 		{
 			this.Number = Number;
 			this.Issued = Issued;
