@@ -26,7 +26,7 @@ namespace IS.DaldeNia.Core.Data
 		public CertificateIssueOperation()
 		{
 			// Starts with an empty set so education documents can be added at once; the long
-			// constructor does not create it.
+			// constructor runs this one first.
 			EducationDocumentCertificateIssueOperation = new HashSet<EducationDocumentCertificateIssueOperation>();
 		}
 
@@ -34,7 +34,7 @@ namespace IS.DaldeNia.Core.Data
 		/// Each argument goes through its property setter, so blank strings become null and every
 		/// assignment raises change notification.
 		/// </summary>
-		public CertificateIssueOperation(DateTime OperationDate, string Note, long Person_Id, long OperationType_Id, long Inspector_Id, string EPGUStatement_Id, bool? IsNotPayment, int? PercentDiscountGP, int? PercentDiscountSB, bool? OtherRegion, DateTime EndDate, string SpecialNotes, string MedicalCertificateNumber, string MedicalCertificateIssued, DateTime MedicalCertificateIssueDate, string ExamProtocolNumber, DateTime? ExamProtocolDate, string ReasonIssued, bool AI, bool AII, bool AIII, bool AIV, bool B, bool C, bool D, bool E, bool F, bool A, string CertificateSerie, int? CertificateNumber, string CertificateFinally, bool IsIndividualCard, bool IsInvalid, string ExamIssueProtocol, bool? IsNational, string PguId, string NationalCertificateRequisites, DateTime? PauseBegin, DateTime? PauseEnd, string SerieCertificateBefore, int? NumberCertificateBefore, string IssueCertificateBefore, DateTime? IssueDateCertificateBefore, long? SubtypeCertificateBefore_Id, string CategoryCertificateBefore, string QualificationCertificateBefore, OperationType OperationType, Person Person, Inspector Inspector, Subtype SubtypeCertificateBefore)
+		public CertificateIssueOperation(DateTime OperationDate, string Note, long Person_Id, long OperationType_Id, long Inspector_Id, string EPGUStatement_Id, bool? IsNotPayment, int? PercentDiscountGP, int? PercentDiscountSB, bool? OtherRegion, DateTime EndDate, string SpecialNotes, string MedicalCertificateNumber, string MedicalCertificateIssued, DateTime MedicalCertificateIssueDate, string ExamProtocolNumber, DateTime? ExamProtocolDate, string ReasonIssued, bool AI, bool AII, bool AIII, bool AIV, bool B, bool C, bool D, bool E, bool F, bool A, string CertificateSerie, int? CertificateNumber, string CertificateFinally, bool IsIndividualCard, bool IsInvalid, string ExamIssueProtocol, bool? IsNational, string PguId, string NationalCertificateRequisites, DateTime? PauseBegin, DateTime? PauseEnd, string SerieCertificateBefore, int? NumberCertificateBefore, string IssueCertificateBefore, DateTime? IssueDateCertificateBefore, long? SubtypeCertificateBefore_Id, string CategoryCertificateBefore, string QualificationCertificateBefore, OperationType OperationType, Person Person, Inspector Inspector, Subtype SubtypeCertificateBefore) : this()
 		{
 			this.OperationDate = OperationDate;
 			this.Note = Note;
