@@ -20,8 +20,7 @@ namespace IS.DaldeNia.Core.Data
 		public EPGUIssueBlankToManufacturer()
 			: base()
 		{
-			// Only this constructor creates the spoiled-blank collection. The full constructor
-			// below leaves it null, so code that adds to it must first check for null or set it.
+			// Creates the spoiled-blank collection; the full constructor below runs this one first.
 			EPGUIssueBlankToManufacturerPSM = new HashSet<EPGUIssueBlankToManufacturerPSM>();
 		}
 
@@ -132,6 +131,7 @@ namespace IS.DaldeNia.Core.Data
 			, DateTime? ConformityDocumentDate
 			, string ConformityDocumentIssued
 			, string PhoneForSMS)
+			: this()
 		{
 			this.PguId = PguId;
 			this.UserId = UserId;
@@ -239,8 +239,7 @@ namespace IS.DaldeNia.Core.Data
 			this.ConformityDocumentNumber = ConformityDocumentNumber;
 			this.ConformityDocumentDate = ConformityDocumentDate;
 			this.ConformityDocumentIssued = ConformityDocumentIssued;
-			// The spoiled-blank collection is not assigned here and keeps whatever the field
-			// holds, which is null for a new object.
+			// The spoiled-blank collection is not assigned here and keeps the empty set from this().
 			this.PhoneForSMS = PhoneForSMS;
 		}
 
