@@ -121,13 +121,13 @@ namespace IS.DaldeNia.Core.Data
 		public EducationDocument() : base()
 		{
 			// Starts as an empty set, so the collection is never null on an object made this way.
-			// The parameterised constructor does not call this one and leaves the collection null.
+			// The parameterised constructor calls this one first, so the same holds there.
 			EducationDocumentCertificateIssueOperation = new HashSet<EducationDocumentCertificateIssueOperation>();
 		}
 		/// <summary>
-		/// Does not chain to this(), so EducationDocumentCertificateIssueOperation stays null here.
+		/// Chains to this(), so EducationDocumentCertificateIssueOperation starts empty here too.
 		/// </summary>
-		public EducationDocument(string Number, string Issued, string Categories, DateTime? IssueDate, string Type, long PhysicalPerson_Id, string Qualification, long Inspectorate_Id, PhysicalPerson PhysicalPerson, Inspectorate Inspectorate)
+		public EducationDocument(string Number, string Issued, string Categories, DateTime? IssueDate, string Type, long PhysicalPerson_Id, string Qualification, long Inspectorate_Id, PhysicalPerson PhysicalPerson, Inspectorate Inspectorate) : this()
 		{
 			this.Number = Number;
 			this.Issued = Issued;
