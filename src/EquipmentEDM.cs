@@ -500,11 +500,9 @@ namespace IS.DaldeNia.Core.Data
 
         /// <summary>
         /// The values go through the setters, so a whitespace-only name becomes null. This
-        /// constructor does not create the EquipmentMarkOriginFactoryCertificate collection, so it
-        /// stays null unless assigned. Only the parameterless constructor starts it as an empty
-        /// HashSet.
+        /// constructor chains this(), so EquipmentMarkOriginFactoryCertificate starts empty.
         /// </summary>
-        public EquipmentCertificate(string Name, System.DateTime StartDate, System.DateTime EndDate, bool IsActive, long Inspectorate_Id, long EquipmentOriginFactory_Id, EquipmentCertificateCenter EquipmentCertificateCenter, EquipmentOriginFactory EquipmentOriginFactory, Inspectorate Inspectorate)
+        public EquipmentCertificate(string Name, System.DateTime StartDate, System.DateTime EndDate, bool IsActive, long Inspectorate_Id, long EquipmentOriginFactory_Id, EquipmentCertificateCenter EquipmentCertificateCenter, EquipmentOriginFactory EquipmentOriginFactory, Inspectorate Inspectorate) : this()
         {
             this.Name = Name;
             this.StartDate = StartDate;
@@ -666,10 +664,9 @@ namespace IS.DaldeNia.Core.Data
         }
 
         /// <summary>
-        /// This constructor leaves the EquipmentCertificate collection null. Only the parameterless
-        /// constructor initializes it to an empty HashSet.
+        /// Chains this(), so the EquipmentCertificate collection starts empty here too.
         /// </summary>
-        public EquipmentCertificateCenter(string Name, bool IsActive, long Inspectorate_Id, Inspectorate Inspectorate)
+        public EquipmentCertificateCenter(string Name, bool IsActive, long Inspectorate_Id, Inspectorate Inspectorate) : this()
         {
             this.Name = Name;
             this.IsActive = IsActive;
@@ -760,10 +757,9 @@ namespace IS.DaldeNia.Core.Data
         }
 
         /// <summary>
-        /// This constructor does not initialize EquipmentMarkOriginFactory, so the collection is
-        /// null unless the parameterless constructor is used or it is assigned later.
+        /// Chains this(), so the EquipmentMarkOriginFactory collection starts empty here too.
         /// </summary>
-        public EquipmentMark(string Name, bool IsActive, long Inspectorate_Id, Inspectorate Inspectorate, EquipmentMarkGroup EquipmentMarkGroup)
+        public EquipmentMark(string Name, bool IsActive, long Inspectorate_Id, Inspectorate Inspectorate, EquipmentMarkGroup EquipmentMarkGroup) : this()
         {
             this.Name = Name;
             this.IsActive = IsActive;
@@ -897,9 +893,9 @@ namespace IS.DaldeNia.Core.Data
 
         /// <summary>
         /// The values are not checked against each other. IsLeaf and GroupLevel are taken as given,
-        /// and ChildEquipmentMarkGroup is left null instead of an empty set.
+        /// and ChildEquipmentMarkGroup starts as the empty set that this() creates.
         /// </summary>
-        public EquipmentMarkGroup(string Name, bool IsLeaf, int GroupLevel, EquipmentMarkGroup ParentEquipmentMarkGroup)
+        public EquipmentMarkGroup(string Name, bool IsLeaf, int GroupLevel, EquipmentMarkGroup ParentEquipmentMarkGroup) : this()
         {
             this.Name = Name;
             this.IsLeaf = IsLeaf;
@@ -1017,10 +1013,10 @@ namespace IS.DaldeNia.Core.Data
         }
 
         /// <summary>
-        /// The make and factory are attached through their setters. The certificate collection is
-        /// not created here and stays null.
+        /// The make and factory are attached through their setters. The certificate collection
+        /// starts empty, as this() creates it.
         /// </summary>
-        public EquipmentMarkOriginFactory(bool IsDefault, EquipmentMark EquipmentMark, EquipmentOriginFactory EquipmentOriginFactory)
+        public EquipmentMarkOriginFactory(bool IsDefault, EquipmentMark EquipmentMark, EquipmentOriginFactory EquipmentOriginFactory) : this()
         {
             this.IsDefault = IsDefault;
             this.EquipmentMark = EquipmentMark;
