@@ -36,7 +36,7 @@ namespace IS.DaldeNia.Core.Data
         public EquipmentOriginFactory()
         {
             // Both collections start empty here so callers can add to them at once; the
-            // parameterised constructor does not create them, leaving them null there.
+            // parameterised constructor runs this one first, so they start empty there too.
             this.EquipmentMarkOriginFactory = new HashSet< EquipmentMarkOriginFactory >();
             this.EquipmentCertificate = new HashSet< EquipmentCertificate >();
         }
@@ -44,7 +44,7 @@ namespace IS.DaldeNia.Core.Data
 		/// <summary>
 		/// Инициализация сущности класса EquipmentOriginFactory.
 		/// </summary>
-        public EquipmentOriginFactory( string Name, string Address, bool IsActive, bool IsImport, long Inspectorate_Id, Inspectorate Inspectorate )
+        public EquipmentOriginFactory( string Name, string Address, bool IsActive, bool IsImport, long Inspectorate_Id, Inspectorate Inspectorate ) : this()
         {
             this.Name       = Name;
             this.Address    = Address;
