@@ -75,10 +75,10 @@ namespace IS.DaldeNia.Core.Data
         /// <summary>
         /// This constructor takes AgreementDate and Mortgagee_Id as non-nullable values, so an
         /// operation built here already satisfies their Required checks. It sets each value through
-        /// its setter, which normalizes strings and raises change events. The two collections are
-        /// left null here, unlike in the parameterless constructor.
+        /// its setter, which normalizes strings and raises change events. The two collections start
+        /// empty, as in the parameterless constructor.
         /// </summary>
-        public MortgageOperation(DateTime OperationDate, string Note, long Person_Id, long OperationType_Id, long Inspector_Id, string EPGUStatement_Id, bool? IsNotPayment, int? PercentDiscountGP, int? PercentDiscountSB, bool? OtherRegion, string MortgageContractNumber, decimal? AgreementPrice, DateTime AgreementDate, DateTime? AgreementEndDate, string MortgageeEmpoweredName, string MortgageeEmpoweredIdentityDocumentNumber, DateTime? MortgageeEmpoweredIdentityDocumentIssueDate, string MortgageeEmpoweredIdentityDocumentIssued, string DepositorEmpoweredName, string DepositorEmpoweredIdentityDocumentNumber, DateTime? DepositorEmpoweredIdentityDocumentIssueDate, string DepositorEmpoweredIdentityDocumentIssued, long Mortgagee_Id, string MortgageReasonIssue, bool CarIsTransmitted, string MortgageeSerie, int? MortgageeNumber, string DepositorSerie, int? DepositorNumber, OperationType OperationType, Person Person, Inspector Inspector, IdentityDocumentType MortgageeEmpoweredIdentityDocumentType, IdentityDocumentType DepositorEmpoweredIdentityDocumentType, MortgageCompany Mortgagee)
+        public MortgageOperation(DateTime OperationDate, string Note, long Person_Id, long OperationType_Id, long Inspector_Id, string EPGUStatement_Id, bool? IsNotPayment, int? PercentDiscountGP, int? PercentDiscountSB, bool? OtherRegion, string MortgageContractNumber, decimal? AgreementPrice, DateTime AgreementDate, DateTime? AgreementEndDate, string MortgageeEmpoweredName, string MortgageeEmpoweredIdentityDocumentNumber, DateTime? MortgageeEmpoweredIdentityDocumentIssueDate, string MortgageeEmpoweredIdentityDocumentIssued, string DepositorEmpoweredName, string DepositorEmpoweredIdentityDocumentNumber, DateTime? DepositorEmpoweredIdentityDocumentIssueDate, string DepositorEmpoweredIdentityDocumentIssued, long Mortgagee_Id, string MortgageReasonIssue, bool CarIsTransmitted, string MortgageeSerie, int? MortgageeNumber, string DepositorSerie, int? DepositorNumber, OperationType OperationType, Person Person, Inspector Inspector, IdentityDocumentType MortgageeEmpoweredIdentityDocumentType, IdentityDocumentType DepositorEmpoweredIdentityDocumentType, MortgageCompany Mortgagee) : this()
         {
             this.OperationDate = OperationDate;
             this.Note = Note;
@@ -574,8 +574,8 @@ namespace IS.DaldeNia.Core.Data
         [DoNotMap]
         public MortgageRemoval CurrentRemoval
         {
-            // This relies on MortgageRemoval being non-null. The parameterless constructor ensures
-            // that, but a null assigned through the setter would make this throw.
+            // This relies on MortgageRemoval being non-null. Both constructors ensure that, but a
+            // null assigned through the setter would make this throw.
             get { 
                 // CurrentInspectorate_Id stays 0 until it is set, so it should be set before this
                 // is read. If no removal belongs to that inspectorate, any removal is returned,

@@ -143,6 +143,29 @@ namespace RecordsTests
             };
         }
 
+        // A record built through its full constructor starts its child sets empty, as a new one does.
+        [Fact]
+        public void FullConstructor_StartsChildSetsEmpty()
+        {
+            var date = new DateTime(2024, 5, 6);
+            var request = new SpecialProductionRequest(date, null, 3, "1", null, null, null);
+            Assert.Null(request.LastStatus);
+            var status = new SpecialProductionRequestStatus(date, 1, 0, 3, null, null, request, null);
+            request.SpecialProductionRequestStatus.Add(status);
+            Assert.Same(status, request.LastStatus);
+
+            var act = new WriteOffAct(date, date, 1, null, null, null, null);
+            act.WriteOffItem.Add(new WriteOffItem(100, 149, null, act, null));
+            Assert.Single(act.WriteOffItem);
+
+            var mortgage = new MortgageOperation(date, null, 1, 2, 3, null, null, null, null, null, "Д-1", 1000m, date, null, null, null, null, null,
+                null, null, null, null, 4, null, false, null, null, null, null, null, null, null, null, null, null);
+            Assert.Null(mortgage.CurrentRemoval);
+            var removal = new MortgageRemoval("Погашен", date, 2, 0, null, mortgage);
+            mortgage.MortgageRemoval.Add(removal);
+            Assert.Same(removal, mortgage.CurrentRemoval);
+        }
+
         // J9: a surrendered product is built from each kind of document.
         [Theory]
         [MemberData(nameof(SurrenderedDocuments))]
