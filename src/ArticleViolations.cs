@@ -51,7 +51,7 @@ namespace IS.DaldeNia.Core.Data
             string KBK,
             bool IsActive,
             string FullName,
-            TypePerson TypePerson)
+            TypePerson TypePerson) : this()
         {
             // Setters run here, so Number, Fine, KBK and FullName follow the blank-to-null rule
             // and each one raises a change notification.
