@@ -23,10 +23,10 @@ namespace IS.DaldeNia.Core.Data
         }
 
         /// <summary>
-        /// Sets every field through its property, so blank strings become null. The article set is
-        /// not created here.
+        /// Sets every field through its property, so blank strings become null. Chains this(), so
+        /// the article set starts empty here too.
         /// </summary>
-        public GibddDeprivation(System.String Surname, System.String Firstname, System.String Middlename, System.DateTime? BirthDate, System.String CourtOrderNumber, System.DateTime? CourtOrderDate, System.DateTime? ActivateDate, System.DateTime? DeliveryDate, System.DateTime? EndDate, System.String Note, System.Int64 Inspectorate_Id, System.Int32? DeprivationMonthCount, System.DateTime? NoticePersonDate, System.DateTime? NotiсeGibddDate, System.Int32? PunishmentCaseType, System.String Article, System.String Part, System.Boolean? IsCertificateNotDeposited, System.Boolean? IsDepositedCertificateIssued, System.DateTime? DepositedCertificateIssueDate, System.String CertificateSerie, System.String CertificateNumber, System.DateTime? CertificateIssueDate, System.String CertificateIssuedBy, System.String CertificateCategories, System.String CertificateSpecialNotes, System.Int64? Inspector_Id, Inspectorate Inspectorate, Inspector Inspector)
+        public GibddDeprivation(System.String Surname, System.String Firstname, System.String Middlename, System.DateTime? BirthDate, System.String CourtOrderNumber, System.DateTime? CourtOrderDate, System.DateTime? ActivateDate, System.DateTime? DeliveryDate, System.DateTime? EndDate, System.String Note, System.Int64 Inspectorate_Id, System.Int32? DeprivationMonthCount, System.DateTime? NoticePersonDate, System.DateTime? NotiсeGibddDate, System.Int32? PunishmentCaseType, System.String Article, System.String Part, System.Boolean? IsCertificateNotDeposited, System.Boolean? IsDepositedCertificateIssued, System.DateTime? DepositedCertificateIssueDate, System.String CertificateSerie, System.String CertificateNumber, System.DateTime? CertificateIssueDate, System.String CertificateIssuedBy, System.String CertificateCategories, System.String CertificateSpecialNotes, System.Int64? Inspector_Id, Inspectorate Inspectorate, Inspector Inspector) : this()
         {
             this.Surname = Surname;
             this.Firstname = Firstname;
