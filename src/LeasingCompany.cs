@@ -41,7 +41,7 @@ namespace IS.DaldeNia.Core.Data
         /// Inspectorate_Id is set through the base class and also taken as a non-nullable long, so
         /// it is always filled on this path.
         /// </summary>
-        public LeasingCompany(string Name, string Address, string Email, string PhoneNumber, string Fax, string Note, bool IsActive, long Inspectorate_Id, string Inn, string Ogrn, string Kpp, bool? IsTalnofen, Inspectorate Inspectorate)
+        public LeasingCompany(string Name, string Address, string Email, string PhoneNumber, string Fax, string Note, bool IsActive, long Inspectorate_Id, string Inn, string Ogrn, string Kpp, bool? IsTalnofen, Inspectorate Inspectorate) : this()
         {
             this.Name = Name;
             this.Address = Address;
