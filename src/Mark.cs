@@ -279,8 +279,8 @@ namespace IS.DaldeNia.Core.Data
         }
 
         /// <summary>
-        /// The parameterless constructor starts this as an empty HashSet; the full constructor
-        /// leaves it null, so callers of that overload must not assume a collection.
+        /// Both constructors start this as an empty HashSet; the full one chains the parameterless
+        /// one.
         /// </summary>
         private ICollection<MarkOriginFactory> _markOriginFactory;
         /// <summary>
@@ -354,7 +354,7 @@ namespace IS.DaldeNia.Core.Data
         /// prefix. Inspectorate_Id is assigned here though it is not declared in this class; it
         /// comes from the base type.
         /// </summary>
-        public Mark(string Name, Nullable<decimal> Mass, Nullable<decimal> MaxSpeed, Nullable<int> Length, Nullable<int> Width, Nullable<int> Height, bool IsOsagoRequired, bool IsHandmade, string Note, bool IsActive, long Inspectorate_Id, long MoverType_Id, long CarName_Id, Nullable<long> Category_Id, bool IsNot1KCH, bool IsNotCheckUp, Nullable<bool> IsUtilizationTaxRequired, Nullable<int> EngineCount, Nullable<long> Country_Id, Nullable<long> EngineType_Id, CarName CarName, MoverType MoverType, Inspectorate Inspectorate, Category Category, AddMarkRequest AddMarkRequest, Country Country, EngineType EngineType)
+        public Mark(string Name, Nullable<decimal> Mass, Nullable<decimal> MaxSpeed, Nullable<int> Length, Nullable<int> Width, Nullable<int> Height, bool IsOsagoRequired, bool IsHandmade, string Note, bool IsActive, long Inspectorate_Id, long MoverType_Id, long CarName_Id, Nullable<long> Category_Id, bool IsNot1KCH, bool IsNotCheckUp, Nullable<bool> IsUtilizationTaxRequired, Nullable<int> EngineCount, Nullable<long> Country_Id, Nullable<long> EngineType_Id, CarName CarName, MoverType MoverType, Inspectorate Inspectorate, Category Category, AddMarkRequest AddMarkRequest, Country Country, EngineType EngineType) : this()
         {
             // Goes through the property setters, so each assignment raises a change notification
             // and blank strings become null.
