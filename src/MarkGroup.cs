@@ -117,12 +117,11 @@ namespace IS.DaldeNia.Core.Data
 
         public MarkGroup()
         {
-            // Only the parameterless constructor creates the child collection; the full
-            // constructor leaves ChildMarkGroup null.
+            // Creates the child collection; the full constructor chains this one.
             ChildMarkGroup = new HashSet<MarkGroup>();
         }
 
-        public MarkGroup(string Name, bool IsLeaf, int GroupLevel, Nullable<long> ParentMarkGroup_Id, int GroupPosition, CarType CarType, MarkGroup ParentMarkGroup)
+        public MarkGroup(string Name, bool IsLeaf, int GroupLevel, Nullable<long> ParentMarkGroup_Id, int GroupPosition, CarType CarType, MarkGroup ParentMarkGroup) : this()
         {
             this.Name = Name;
             this.IsLeaf = IsLeaf;
