@@ -93,11 +93,11 @@ namespace IS.DaldeNia.Core.Data
 
         public MarkOriginFactory()
         {
-            // Only the parameterless constructor creates the certificate set.
+            // Creates the certificate set; the full constructor chains this one.
             MarkOriginFactoryCertificate = new HashSet<MarkOriginFactoryCertificate>();
         }
 
-        public MarkOriginFactory(bool IsDefault, long OriginFactory_Id, long Mark_Id, OriginFactory OriginFactory, Mark Mark)
+        public MarkOriginFactory(bool IsDefault, long OriginFactory_Id, long Mark_Id, OriginFactory OriginFactory, Mark Mark) : this()
         {
             this.IsDefault = IsDefault;
             this.OriginFactory_Id = OriginFactory_Id;
