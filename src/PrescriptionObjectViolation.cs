@@ -96,7 +96,7 @@ public class PrescriptionObjectViolation : DomainObject
     /// non-nullable here although the properties accept null, so this constructor always supplies
     /// both required values.
     /// </summary>
-    public PrescriptionObjectViolation(string Mark, string Name, string WorkNumber, DateTime? IssuePassportDate, string PassportSerie, string PassportNumber, string InstallationPosition, int? IssueYear, string OwnerName, string OwnerAddress, string Grz, long? Car_Id, long? Equipment_Id, long AdministrativePrescription_Id, string InspectorateName, long TypeMachinery_Id, long? Attraction_Id, string RegistrationNumber, long? PotentialBiomechanicalRisk_Id, Car Car, Equipment Equipment, AdministrativePrescription AdministrativePrescription, TypeMachinery TypeMachinery, Attraction Attraction, PotentialBiomechanicalRiskType PotentialBiomechanicalRiskType)
+    public PrescriptionObjectViolation(string Mark, string Name, string WorkNumber, DateTime? IssuePassportDate, string PassportSerie, string PassportNumber, string InstallationPosition, int? IssueYear, string OwnerName, string OwnerAddress, string Grz, long? Car_Id, long? Equipment_Id, long AdministrativePrescription_Id, string InspectorateName, long TypeMachinery_Id, long? Attraction_Id, string RegistrationNumber, long? PotentialBiomechanicalRisk_Id, Car Car, Equipment Equipment, AdministrativePrescription AdministrativePrescription, TypeMachinery TypeMachinery, Attraction Attraction, PotentialBiomechanicalRiskType PotentialBiomechanicalRiskType) : this()
     {
        	 this.Mark = Mark;
        	 this.Name = Name;
