@@ -14,8 +14,8 @@ namespace IS.DaldeNia.Core.Data
     public class ReportInspectorate : InspectorateDomainObject
     {
         /// <summary>
-        /// The parameterless constructor is the only one that creates the data collection, so an
-        /// instance built through the full constructor starts with ReportInspectorateExcel null.
+        /// Creates the data collection; the full constructor chains this one, so
+        /// ReportInspectorateExcel starts empty either way.
         /// </summary>
         public ReportInspectorate()
         {
@@ -26,7 +26,7 @@ namespace IS.DaldeNia.Core.Data
         /// Every assignment goes through a property setter, so each one raises a change
         /// notification and the name fields are normalised as they are set.
         /// </summary>
-        public ReportInspectorate(long Inspectorate_Id, long ReportRegister_Id, DateTime ReportDate, string Position, string Surname, string Name, string Middlename, Inspectorate Inspectorate, ReportRegister ReportRegister)
+        public ReportInspectorate(long Inspectorate_Id, long ReportRegister_Id, DateTime ReportDate, string Position, string Surname, string Name, string Middlename, Inspectorate Inspectorate, ReportRegister ReportRegister) : this()
         {
             	// Inspectorate_Id is inherited from InspectorateDomainObject, not declared in this
             	// class.
@@ -188,8 +188,8 @@ namespace IS.DaldeNia.Core.Data
         }
          
         /// <summary>
-        /// Created as an empty HashSet only by the parameterless constructor, and the setter
-        /// accepts null.
+        /// Created as an empty HashSet by the parameterless constructor, which the full one
+        /// chains; the setter accepts null.
         /// </summary>
         private ICollection<ReportInspectorateExcel> _reportInspectorateExcel;
         [System.ComponentModel.Description("Данные отчета инспекции")]
