@@ -13,8 +13,7 @@ namespace IS.DaldeNia.Core.Data
     public class ReportRegister : DomainObject
     {
         /// <summary>
-        /// Only this constructor creates the access collection; the full constructor leaves it
-        /// null.
+        /// Creates the access collection; the full constructor chains this one.
         /// </summary>
         public ReportRegister()
         {
@@ -24,7 +23,7 @@ namespace IS.DaldeNia.Core.Data
         /// <summary>
         /// PeriodType is a raw integer code; its meaning is not defined in this class.
         /// </summary>
-        public ReportRegister(long ReportTemplate_Id, string Name, DateTime BeginDate, DateTime EndDate, bool ReportDelivered, DateTime ReportEndDate, int PeriodType, ReportTemplate ReportTemplate)
+        public ReportRegister(long ReportTemplate_Id, string Name, DateTime BeginDate, DateTime EndDate, bool ReportDelivered, DateTime ReportEndDate, int PeriodType, ReportTemplate ReportTemplate) : this()
         {
             	this.ReportTemplate_Id = ReportTemplate_Id;
         	this.Name = Name;
@@ -171,8 +170,7 @@ namespace IS.DaldeNia.Core.Data
         }
          
         /// <summary>
-        /// Lists the inspectorates allowed to see or submit this report. It is empty by default,
-        /// and null after the full constructor.
+        /// Lists the inspectorates allowed to see or submit this report. It is empty by default.
         /// </summary>
         private ICollection<ReportRegisterAccess> _reportRegisterAccess;
         [System.ComponentModel.Description("Права доступа инспекций к отчету")]
