@@ -122,9 +122,9 @@ namespace IS.DaldeNia.Core.Data
         }
         /// <summary>
         /// Assigns through the properties, so the blank-to-null rule and change notifications apply
-        /// here too. This constructor does not seed the two collections.
+        /// here too. Chains this(), so the two collections start empty here as well.
         /// </summary>
-        public ReportTemplate(string Name, string ShortName, DateTime CreationDate, bool AccessForUsers)
+        public ReportTemplate(string Name, string ShortName, DateTime CreationDate, bool AccessForUsers) : this()
         {
             this.Name = Name;
             this.ShortName = ShortName;
