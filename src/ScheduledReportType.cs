@@ -13,13 +13,12 @@ namespace IS.DaldeNia.Core.Data
         /// <summary> Тип отчета </summary>
         public ScheduledReportType()
         {
-            // Only the parameterless constructor creates the collection, so a type built through
-            // the full constructor keeps ScheduledReport null until it is assigned.
+            // Creates the collection; the full constructor chains this one.
             ScheduledReport = new HashSet<ScheduledReport>();
         }
 
         /// <summary> Конструктор для полной инициализации полей </summary>
-        public ScheduledReportType(int Id, string Name)
+        public ScheduledReportType(int Id, string Name) : this()
         {
             // Assigning Id through its setter raises a change notification even while the object
             // is being constructed.
