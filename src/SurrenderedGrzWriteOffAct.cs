@@ -78,7 +78,7 @@ namespace IS.DaldeNia.Core.Data
         }
 
         /// <summary>
-        /// Only this constructor creates the plate set.
+        /// Creates the plate set; the full constructor chains this one.
         /// </summary>
         public SurrenderedGrzWriteOffAct()
         {
@@ -86,9 +86,9 @@ namespace IS.DaldeNia.Core.Data
         }
         
         /// <summary>
-        /// Leaves SurrenderedGrz null, so the collection must be assigned before it is used.
+        /// Chains this(), so SurrenderedGrz starts empty here too.
         /// </summary>
-        public SurrenderedGrzWriteOffAct(DateTime WriteOffDate, Int32 Number, Int64 Inspector_Id, Inspector Inspector)
+        public SurrenderedGrzWriteOffAct(DateTime WriteOffDate, Int32 Number, Int64 Inspector_Id, Inspector Inspector) : this()
         {
             this.WriteOffDate = WriteOffDate;
             this.Number = Number;
