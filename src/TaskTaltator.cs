@@ -27,8 +27,7 @@ namespace IS.DaldeNia.Core.Data
 
         /// <summary>
         /// The parameterless constructor starts the status history as an empty set, so callers can
-        /// add statuses without a null check; the parameterized constructor does not, leaving
-        /// TaskTaltatorStatus null until assigned.
+        /// add statuses without a null check; the parameterized constructor chains it.
         /// </summary>
         public TaskTaltator()
         {
@@ -39,7 +38,7 @@ namespace IS.DaldeNia.Core.Data
         /// Values are routed through the property setters, so blank strings are normalized to null
         /// and PropertyChanged fires for each one during construction.
         /// </summary>
-        public TaskTaltator(string Title, string Number, DateTime Date, DateTime EndDate, long InspectorResponsible_Id, string Description, long Inspector_Id, Inspector InspectorResponsible, Inspector Inspector)
+        public TaskTaltator(string Title, string Number, DateTime Date, DateTime EndDate, long InspectorResponsible_Id, string Description, long Inspector_Id, Inspector InspectorResponsible, Inspector Inspector) : this()
         {
             this.Title = Title;
             this.Number = Number;
