@@ -25,11 +25,10 @@ namespace IS.DaldeNia.Core.Data
 			this.CheckupTempRegistrationOperation = new System.Collections.Generic.HashSet<CheckupTempRegistrationCarOperation>();
 		}
 		/// <summary>
-		/// Copies every value as given. The string setters turn blank strings into null. This
-		/// overload does not create the checkup collection; both computed properties return null
-		/// when it is null.
+		/// Copies every value as given. The string setters turn blank strings into null. Chains
+		/// this(), so the checkup collection starts empty here too.
 		/// </summary>
-		public TempRegistrationOperation(DateTime OperationDate, string Note, long Person_Id, long OperationType_Id, long Inspector_Id, string EPGUStatement_Id, Nullable<bool> IsNotPayment, Nullable<int> PercentDiscountGP, Nullable<int> PercentDiscountSB, Nullable<bool> OtherRegion, Nullable<DateTime> EndDate, string Name, int IssueYear, string GRZNumber, string WorkNumber, string EngineNumber, string TransmissionNumber, string MainAxleNumber, string OtherAxleNumber, string Color, Nullable<DateTime> DeregistrationDate, string DiscardSvrSerie, Nullable<int> DiscardSvrNumber, Nullable<DateTime> DiscardSvrIssueDate, string DiscardSvrIssued, string OsagoSerie, string OsagoNumber, Nullable<DateTime> OsagoStartDate, Nullable<DateTime> OsagoEndDate, bool IsCheckup, Nullable<long> InsuranceCompany_Id, string MarkName, Nullable<long> MarkGroup_Id, string CarNameName, Nullable<long> Category_Id, string StockedActSerie, Nullable<int> StockedActNumber, Nullable<long> StockedActType_Id, Nullable<bool> IsNotGetGosTax, string DiscardPsmSerie, Nullable<int> DiscardPsmNumber, Nullable<DateTime> DiscardPsmIssuedDate, string DiscardPsmIssued, OperationType OperationType, Person Person, Inspector Inspector, TempRegistrationOwner TempRegistrationOwner, TempRegistrationLeasing TempRegistrationLeasing, InsuranceCompany InsuranceCompany, Category Category, Subtype StockedActType)
+		public TempRegistrationOperation(DateTime OperationDate, string Note, long Person_Id, long OperationType_Id, long Inspector_Id, string EPGUStatement_Id, Nullable<bool> IsNotPayment, Nullable<int> PercentDiscountGP, Nullable<int> PercentDiscountSB, Nullable<bool> OtherRegion, Nullable<DateTime> EndDate, string Name, int IssueYear, string GRZNumber, string WorkNumber, string EngineNumber, string TransmissionNumber, string MainAxleNumber, string OtherAxleNumber, string Color, Nullable<DateTime> DeregistrationDate, string DiscardSvrSerie, Nullable<int> DiscardSvrNumber, Nullable<DateTime> DiscardSvrIssueDate, string DiscardSvrIssued, string OsagoSerie, string OsagoNumber, Nullable<DateTime> OsagoStartDate, Nullable<DateTime> OsagoEndDate, bool IsCheckup, Nullable<long> InsuranceCompany_Id, string MarkName, Nullable<long> MarkGroup_Id, string CarNameName, Nullable<long> Category_Id, string StockedActSerie, Nullable<int> StockedActNumber, Nullable<long> StockedActType_Id, Nullable<bool> IsNotGetGosTax, string DiscardPsmSerie, Nullable<int> DiscardPsmNumber, Nullable<DateTime> DiscardPsmIssuedDate, string DiscardPsmIssued, OperationType OperationType, Person Person, Inspector Inspector, TempRegistrationOwner TempRegistrationOwner, TempRegistrationLeasing TempRegistrationLeasing, InsuranceCompany InsuranceCompany, Category Category, Subtype StockedActType) : this()
 		{
 			this.OperationDate = OperationDate;
 			this.Note = Note;
@@ -647,8 +646,8 @@ namespace IS.DaldeNia.Core.Data
 		/// </summary>
 		[Description("ТО")]
 		public System.Collections.Generic.ICollection<CheckupTempRegistrationCarOperation> CheckupTempRegistrationOperation { 
-			// Set to an empty HashSet by the parameterless constructor. It may be null after the
-			// other constructor or after an explicit assignment.
+			// Set to an empty HashSet by both constructors. It may be null after an explicit
+			// assignment.
 			get { return _checkupTempRegistrationOperation; }
 
 			set
