@@ -22,9 +22,9 @@ namespace IS.DaldeNia.Core.Data
 			this.TempRegistrationOperation = new System.Collections.Generic.HashSet<TempRegistrationOperation>();
 		}
 		/// <summary>
-		/// The operations collection is not created here and stays null until it is assigned.
+		/// Chains this(), so the operations collection starts empty here too.
 		/// </summary>
-		public TempRegistrationOwner(string Name, string Address, string Email, string PhoneNumber, string Fax, string Note, bool IsActive, long Inspectorate_Id, string Inn, string Kpp, string Ogrn, Nullable<bool> IsTalnofen, Inspectorate Inspectorate)
+		public TempRegistrationOwner(string Name, string Address, string Email, string PhoneNumber, string Fax, string Note, bool IsActive, long Inspectorate_Id, string Inn, string Kpp, string Ogrn, Nullable<bool> IsTalnofen, Inspectorate Inspectorate) : this()
 		{
 			this.Name = Name;
 			this.Address = Address;
