@@ -25,14 +25,14 @@ namespace IS.DaldeNia.Core.Data
 		
 		/// <summary>
 		/// The collection is created up front so callers can add blocks without a null check; the
-		/// other constructor does not create it, leaving TradingSpecialDocumentBlock null there.
+		/// other constructor chains this one.
 		/// </summary>
 		public TradingOrganizationIssueWaybill() 
 		{
 			TradingSpecialDocumentBlock = new HashSet<TradingSpecialDocumentBlock>();
 		}
 
-		public TradingOrganizationIssueWaybill(DateTime OperationDate, string Note, long Person_Id, long OperationType_Id, long Inspector_Id, string EPGUStatement_Id, bool? IsNotPayment, int? PercentDiscountGP, int? PercentDiscountSB, bool? OtherRegion, string ReceivingPerson, string Number, DateTime DocumentDate, long JuridicalPersonOrganizationType_Id, OperationType OperationType, Person Person, Inspector Inspector, JuridicalPersonOrganizationType JuridicalPersonOrganizationType)
+		public TradingOrganizationIssueWaybill(DateTime OperationDate, string Note, long Person_Id, long OperationType_Id, long Inspector_Id, string EPGUStatement_Id, bool? IsNotPayment, int? PercentDiscountGP, int? PercentDiscountSB, bool? OtherRegion, string ReceivingPerson, string Number, DateTime DocumentDate, long JuridicalPersonOrganizationType_Id, OperationType OperationType, Person Person, Inspector Inspector, JuridicalPersonOrganizationType JuridicalPersonOrganizationType) : this()
 		{
 			this.OperationDate = OperationDate;
 			this.Note = Note;
