@@ -135,7 +135,7 @@ namespace IS.DaldeNia.Core.Data
             string PhoneForSMS, string RequestInfoText, bool? IsArbitrationManager, string ArbitrationCaseNumber, string DebtorType,
             string EmpoweredIPName, long? LastEPGUStatementStatus_Id, bool? JuridicalIsFilial, string SlotPlace,
             int? DocumentTypeForDuplicate, int? ReasonForDuplicate, bool? NeedSvrIssue, string TotalOtherDocuments,
-            Category Category, Inspector ResponsibleInspector)
+            Category Category, Inspector ResponsibleInspector) : this()
         {
             // Заявка
             this.PguId = PguId;
