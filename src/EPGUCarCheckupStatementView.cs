@@ -810,11 +810,9 @@ namespace IS.DaldeNia.Core.Data
 					// Counts DurationTime units forward and decrements only when the new moment
 					// lands on a weekday, so Saturday and Sunday steps extend the deadline without
 					// using up budget. For example, 2 days from a Friday start go to Saturday,
-					// Sunday, Monday and Tuesday, ending on Tuesday. The loop only ends because n
-					// reaches zero exactly, so it relies on DurationTime being a whole number that
-					// is not negative, and on DurationPeriodType being 1, 2 or 3; any other value
-					// leaves timeLimit unchanged while n never drops.
-					while (n != 0)
+					// Sunday, Monday and Tuesday, ending on Tuesday. A DurationTime of 0 or less, or
+					// a DurationPeriodType other than 1, 2 or 3, leaves timeLimit at the start.
+					while (n > 0 && DurationPeriodType >= 1 && DurationPeriodType <= 3)
 					{
 						if (DurationPeriodType == 1)
 							timeLimit = timeLimit.AddMinutes(1);
@@ -830,20 +828,19 @@ namespace IS.DaldeNia.Core.Data
 					// CheckupDate are stored in local time as well.
 					if (limitTime < DateTime.Now)
 					{
-						int tempDays = 0;
-						// Counts weekend calendar days from the midnight of the deadline day up to
-						// now, so that each of them can be removed as one full day from the
-						// overdue span. A deadline on Friday with now on the following Monday
-						// counts Saturday and Sunday, which is 2.
+						var tempDays = TimeSpan.Zero;
+						// Sums the weekend time between the deadline and now, so that it can be
+						// removed from the overdue span. A deadline on Friday with now on the
+						// following Monday counts all of Saturday and Sunday, which is 2 days.
 						for ( var day = new DateTime(limitTime.Year, limitTime.Month, limitTime.Day); day < DateTime.Now; day = day.AddDays(1) )
 							if (day.DayOfWeek == DayOfWeek.Saturday || day.DayOfWeek == DayOfWeek.Sunday)
-								tempDays++;
+								tempDays += (day.AddDays(1) < DateTime.Now ? day.AddDays(1) : DateTime.Now) - (day > limitTime ? day : limitTime);
 						
 						var t = DateTime.Now - limitTime;
-						// After the weekend days are removed, the remaining span is treated as
+						// After the weekend time is removed, the remaining span is treated as
 						// working time. It is measured in whole 24-hour days, not office hours, so
 						// "рабочих часов" here means hours on weekdays.
-						t = t.Subtract(new TimeSpan(tempDays, 0, 0, 0));
+						t = t.Subtract(tempDays);
 						
 						// The checks go from the smallest unit to the largest so that only the
 						// coarsest non-zero unit is named. The day branch adds hours and the hour
@@ -857,17 +854,16 @@ namespace IS.DaldeNia.Core.Data
 						return "ПРОСРОЧЕН на " + t.Days + " рабочих дней" + (t.Hours == 0 ? ("") : (" " + t.Hours + " часов"));
 					}
 					
-					int tempDays2 = 0;
-					// This mirrors the overdue count but looks forward: weekend days from today's
-					// midnight up to the deadline are removed from the time left. With now on
-					// Friday and the deadline on Tuesday, Saturday and Sunday are counted, giving
-					// 2.
+					var tempDays2 = TimeSpan.Zero;
+					// This mirrors the overdue count but looks forward: weekend time from now up
+					// to the deadline is removed from the time left. With now on Friday and the
+					// deadline on Tuesday, Saturday and Sunday are counted, giving 2 days.
 					for ( var day = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day); day < limitTime; day = day.AddDays(1) )
 						if (day.DayOfWeek == DayOfWeek.Saturday || day.DayOfWeek == DayOfWeek.Sunday)
-							tempDays2++;
+							tempDays2 += (day.AddDays(1) < limitTime ? day.AddDays(1) : limitTime) - (day > DateTime.Now ? day : DateTime.Now);
 						
 					var t2 = limitTime - DateTime.Now;
-					t2 = t2.Subtract(new TimeSpan(tempDays2, 0, 0, 0));
+					t2 = t2.Subtract(tempDays2);
 					
 					if (t2.Days == 0 && t2.Hours == 0 && t2.Minutes == 0)
 						return "Осталось " + t2.Seconds + " рабочих секунд";
@@ -918,16 +914,16 @@ namespace IS.DaldeNia.Core.Data
 					
 					if (x < DateTime.Now)
 					{
-						int tempDays = 0;
+						var tempDays = TimeSpan.Zero;
 						// This follows the same weekend-removal rule as StatusTimeLimit, but
 						// measures from CheckupDate itself with no working-period offset added.
 						// The overdue text is appended under the formatted date on a new line.
 						for ( var day = new DateTime(x.Year, x.Month, x.Day); day < DateTime.Now; day = day.AddDays(1) )
 							if (day.DayOfWeek == DayOfWeek.Saturday || day.DayOfWeek == DayOfWeek.Sunday)
-								tempDays++;
+								tempDays += (day.AddDays(1) < DateTime.Now ? day.AddDays(1) : DateTime.Now) - (day > x ? day : x);
 						
 						var t = DateTime.Now - x;
-						t = t.Subtract(new TimeSpan(tempDays, 0, 0, 0));
+						t = t.Subtract(tempDays);
 						string s = string.Format("{0:dd.MM.yyyy HH:mm}", CheckupDate);
 						
 						string minuteTime = null;
@@ -946,13 +942,13 @@ namespace IS.DaldeNia.Core.Data
 						return s + "\n(" + minuteTime + ")";
 					}
 					
-					int tempDays2 = 0;
+					var tempDays2 = TimeSpan.Zero;
 					for ( var day = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day); day < x; day = day.AddDays(1) )
 						if (day.DayOfWeek == DayOfWeek.Saturday || day.DayOfWeek == DayOfWeek.Sunday)
-							tempDays2++;
+							tempDays2 += (day.AddDays(1) < x ? day.AddDays(1) : x) - (day > DateTime.Now ? day : DateTime.Now);
 					
 					var t2 = x - DateTime.Now;
-					t2 = t2.Subtract(new TimeSpan(tempDays2, 0, 0, 0));
+					t2 = t2.Subtract(tempDays2);
 					
 					string s2 = string.Format("{0:dd.MM.yyyy HH:mm}", CheckupDate);
 					string minuteTime2 = null;
