@@ -484,11 +484,11 @@ namespace IS.DaldeNia.Core.Data
 
                     // Steps forward one unit at a time and counts a step only if it lands on a
                     // weekday. Only DurationPeriodType 1 (minutes), 2 (hours) and 3 (days) move
-                    // the date. DurationTime must reach exactly zero by counting down. Example
+                    // the date; a DurationTime of 0 or less, or another type, keeps the start. Example
                     // with days: DurationTime 2 and a change on Friday at 15:30. Counting starts
                     // Saturday 00:00, Sunday is skipped, Monday counts and Tuesday counts. The
                     // deadline is Tuesday 00:00.
-                    while (tHours != 0)
+                    while (tHours > 0 && DurationPeriodType >= 1 && DurationPeriodType <= 3)
                     {
                         if (DurationPeriodType==1)
                         {
@@ -512,14 +512,14 @@ namespace IS.DaldeNia.Core.Data
 
                     if (tEndDateTime < DateTime.Now)
                     {
-                        int tNoWorkDays = 0;
-                        // Counts Saturdays and Sundays from the deadline's midnight up to now.
-                        // Each one is then removed as a whole day from the overdue span.
+                        var tNoWorkDays = TimeSpan.Zero;
+                        // Sums the Saturday and Sunday time from the deadline up to now. It is
+                        // then removed from the overdue span.
                         for (DateTime iDate = new DateTime(tEndDateTime.Year, tEndDateTime.Month, tEndDateTime.Day); iDate < DateTime.Now; iDate = iDate.AddDays(1))
                         {
                             if (iDate.DayOfWeek == DayOfWeek.Saturday || iDate.DayOfWeek == DayOfWeek.Sunday)
                             {
-                                tNoWorkDays++;
+                                tNoWorkDays += (iDate.AddDays(1) < DateTime.Now ? iDate.AddDays(1) : DateTime.Now) - (iDate > tEndDateTime ? iDate : tEndDateTime);
                             }
                         }
 
@@ -528,7 +528,7 @@ namespace IS.DaldeNia.Core.Data
                         // Example: the deadline is Friday 10:00 and it is now Monday 12:00. The
                         // raw span is 3 days 2 hours. Saturday and Sunday are both counted, so the
                         // result is "1 рабочих дней 2 часов".
-                        tDiff = tDiff.Subtract(new TimeSpan(tNoWorkDays, 0, 0, 0));
+                        tDiff = tDiff.Subtract(tNoWorkDays);
 
                         // Reports only the largest non-zero unit, plus at most the next smaller
                         // one. Sub-second parts are ignored.
@@ -548,21 +548,20 @@ namespace IS.DaldeNia.Core.Data
                     }
                     else
                     {
-                        int tNoWorkDays = 0;
-                        // Same weekend count as above, but from today's midnight up to the
-                        // deadline. Weekends between now and the deadline are removed from the
-                        // time left.
+                        var tNoWorkDays = TimeSpan.Zero;
+                        // Same weekend sum as above, but from now up to the deadline. Weekend
+                        // time between now and the deadline is removed from the time left.
                         for (DateTime iDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day); iDate < tEndDateTime; iDate = iDate.AddDays(1))
                         {
                             if (iDate.DayOfWeek == DayOfWeek.Saturday || iDate.DayOfWeek == DayOfWeek.Sunday)
                             {
-                                tNoWorkDays++;
+                                tNoWorkDays += (iDate.AddDays(1) < tEndDateTime ? iDate.AddDays(1) : tEndDateTime) - (iDate > DateTime.Now ? iDate : DateTime.Now);
                             }
                         }
 
                         TimeSpan tDiff = tEndDateTime - DateTime.Now;
 
-                        tDiff = tDiff.Subtract(new TimeSpan(tNoWorkDays, 0, 0, 0));
+                        tDiff = tDiff.Subtract(tNoWorkDays);
 
                         if (tDiff.Days == 0 && tDiff.Hours == 0 && tDiff.Minutes == 0)
                         {
