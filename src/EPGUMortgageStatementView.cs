@@ -237,8 +237,8 @@ namespace IS.DaldeNia.Core.Data
                     if (!(StatusName == "Услуга оказана") && OrderNumber != 10)
                     {
                         // DurationTime is read as minutes, hours or days, depending on
-                        // DurationPeriodType 1, 2 or 3. Zero skips the loop, so the deadline
-                        // equals the start.
+                        // DurationPeriodType 1, 2 or 3. Zero or less, or another type, skips the
+                        // loop, so the deadline equals the start.
                         var days = Convert.ToDouble(DurationTime);
                         // The copy keeps the time down to whole seconds, so sub-second ticks never
                         // reach the remaining-time text.
@@ -257,7 +257,7 @@ namespace IS.DaldeNia.Core.Data
                         // Saturday 00:00. The steps then land on Sunday (not counted), Monday and
                         // Tuesday, so the deadline is Tuesday 00:00. With type 2 and 1 hour, a
                         // change on Friday 23:30 steps through the weekend and gives Monday 00:30.
-                        while (days != 0)
+                        while (days > 0 && DurationPeriodType >= 1 && DurationPeriodType <= 3)
                         {
                             if (DurationPeriodType == 1)
                             {
@@ -284,19 +284,19 @@ namespace IS.DaldeNia.Core.Data
                         // Past the deadline, the text shows overdue time instead of time left.
                         if (deadline < DateTime.Now)
                         {
-                            int exclude = 0;
-                            // Counts whole Saturdays and Sundays from the deadline's midnight up
-                            // to now. Each one found takes a full day off the elapsed span.
+                            var exclude = TimeSpan.Zero;
+                            // Sums the Saturday and Sunday time from the deadline up to now and
+                            // takes it off the elapsed span.
                             for (var item = new DateTime(deadline.Year, deadline.Month, deadline.Day); item < DateTime.Now; item = item.AddDays(1))
                             {
                                 if (item.DayOfWeek == DayOfWeek.Saturday || item.DayOfWeek == DayOfWeek.Sunday)
                                 {
-                                    exclude++;
+                                    exclude += (item.AddDays(1) < DateTime.Now ? item.AddDays(1) : DateTime.Now) - (item > deadline ? item : deadline);
                                 }
                             }
 
                             TimeSpan l = DateTime.Now - deadline;
-                            l = l.Subtract(new TimeSpan(exclude, 0, 0, 0));
+                            l = l.Subtract(exclude);
                             // Picks the largest non-zero unit. Days also show the hours, and hours
                             // also show the minutes. Lower units are dropped.
                             if (l.Days == 0 && l.Hours == 0 && l.Minutes == 0)
@@ -318,18 +318,18 @@ namespace IS.DaldeNia.Core.Data
 
                         }
 
-                        var passedDays = 0;
-                        // Mirrors the overdue branch: every weekend day between today's midnight
-                        // and the deadline takes one day off the remaining span.
+                        var passedDays = TimeSpan.Zero;
+                        // Mirrors the overdue branch: weekend time between now and the deadline
+                        // is taken off the remaining span.
                         for (var item = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day); item < deadline; item = item.AddDays(1))
                         {
                             if (item.DayOfWeek == DayOfWeek.Saturday || item.DayOfWeek == DayOfWeek.Sunday)
                             {
-                                passedDays++;
+                                passedDays += (item.AddDays(1) < deadline ? item.AddDays(1) : deadline) - (item > DateTime.Now ? item : DateTime.Now);
                             }
                         }
                         TimeSpan span = deadline - DateTime.Now;
-                        span = span.Subtract(new TimeSpan(passedDays, 0, 0, 0));
+                        span = span.Subtract(passedDays);
                         // Uses the same unit choice as the overdue text. For example, a span of 1
                         // day 3 hours gives "Осталось 1 рабочих дней 3 часов".
                         if (span.Days == 0 && span.Hours == 0 && span.Minutes == 0)
