@@ -25,7 +25,8 @@ namespace IS.DaldeNia.Core.Data
         /// <summary>
         /// The full constructor is used by GetNewVersion to produce a copy. Fields are assigned
         /// through the property setters, so blank strings become null and a change notification
-        /// fires for each one.
+        /// fires for each one. It chains the parameterless constructor, so the branch collection
+        /// starts empty.
         /// </summary>
         public JuridicalPerson(
             string Inn, 
@@ -109,7 +110,7 @@ namespace IS.DaldeNia.Core.Data
             JuridicalPersonOrganizationType JuridicalPersonOrganizationType,
             JuridicalPerson JuridicalPersonParentCompany, 
             IdentityDocumentType SupervisorIdentityDocumentType
-            )
+            ) : this()
         {
             //Person
             base.Inn = Inn;
