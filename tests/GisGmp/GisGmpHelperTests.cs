@@ -14,7 +14,7 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
         private const string Kpp = "770101001";
         private const string Inn12 = "770123456789";
 
-        // J11: legal entity, old ("2") and new ("200") format
+        // Legal entity, old ("2") and new ("200") format
         [Theory]
         [InlineData("1.16.7", "2" + Inn10 + Kpp)]
         [InlineData(null, "200" + Inn10 + Kpp)]
@@ -30,7 +30,7 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
             Assert.Equal("Не удается создать идентификатор ЮЛ. Длина КПП должна быть равна 9.", ex.Message);
         }
 
-        // J11: sole trader, none in the old format
+        // Sole trader, none in the old format
         [Theory]
         [InlineData("1.15", "")]
         [InlineData(null, "4000000000" + Inn12)]
@@ -39,7 +39,7 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
             Assert.Equal(expected, GISGMPHelper.GetIndividualIdentifier(Inn12, version));
         }
 
-        // J11: person by identity document; local code -> GIS GMP code; passport is always 643
+        // Person by identity document; local code -> GIS GMP code; passport is always 643
         [Theory]
         [InlineData(21, 840, null, "1010000000004506123456")]
         [InlineData(21, 840, "1.16", "0100000000004506123456643")]
@@ -67,7 +67,7 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
             Assert.Equal(String.Empty, GISGMPHelper.GetIdentityTypeName(12));
         }
 
-        // J11: a sole trader's statement gives the document, sole trader and INN identifiers (new format)
+        // A sole trader's statement gives the document, sole trader and INN identifiers (new format)
         [Fact]
         public void GetEPGUStatementIdentity_SoleTrader_NewFormat()
         {
@@ -83,7 +83,7 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
             Assert.Equal(new List<string> { "1010000000004506123456", "4000000000" + Inn12, "1210000000" + Inn12 }, ids);
         }
 
-        // J11: a legal entity gets its main KPP identifier; a bad additional KPP is skipped
+        // A legal entity gets its main KPP identifier; a bad additional KPP is skipped
         [Theory]
         [InlineData("770101002", 2)]
         [InlineData("7701", 1)]
@@ -94,7 +94,7 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
             Assert.Equal(new List<string> { "2" + Inn10 + Kpp, "2" + Inn10 + "770101002" }.GetRange(0, expectedCount), ids);
         }
 
-        // J12: weights 1..10, mod 11; a remainder of 10 repeats with weights shifted by 2; 10 again gives 0
+        // Weights 1..10, mod 11; a remainder of 10 repeats with weights shifted by 2; 10 again gives 0
         [Theory]
         [InlineData("100000000000000000000000", false, 1)]
         [InlineData("000000000100000000000000", false, 2)]
@@ -113,7 +113,6 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
             Assert.Equal("Ошибка при расчете УИН.", ex.Message);
         }
 
-        // J13
         [Theory]
         [InlineData("1.15", true, false, false, true)]
         [InlineData("1.15", true, false, true, false)]

@@ -86,7 +86,6 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
             Assert.Equal(_certificate.Thumbprint, cms.SignerInfos[0].Certificate.Thumbprint);
         }
 
-        // J14
         [Fact]
         public void Deserialize_ReadsRecords()
         {
@@ -118,7 +117,7 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
             Assert.True(ex.Message.Length > ("Ошибка при десериализации." + Environment.NewLine).Length);
         }
 
-        // J15: signed zip; the .sig entry is a detached CMS signature of the zipped file
+        // Signed zip; the .sig entry is a detached CMS signature of the zipped file
         [Fact]
         public void CreateZipFileWithSigner_Signed_SigVerifies()
         {
@@ -145,7 +144,7 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
             Assert.Equal(data, entries["a.bin"]);
         }
 
-        // J15: the query goes through an (unnamed) memory-mapped file as UTF-8, next to the given signature
+        // The query goes through an (unnamed) memory-mapped file as UTF-8, next to the given signature
         [Fact]
         public void CreateZipFileWithSignerCades_Query_ZipsUtf8AndGivenSignature()
         {
@@ -156,7 +155,7 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
             Assert.Equal(signature, entries["query.xml.sig"]);
         }
 
-        // J15: a query signed with the server's certificate; off Windows that is looked up in the current user's store
+        // A query signed with the server's certificate; off Windows that is looked up in the current user's store
         [Fact]
         public void CreateZipFileWithSigner_Query_SigVerifies()
         {
@@ -166,7 +165,7 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
             AssertDetachedSignature(entries["query.xml.sig"], entries["query.xml"]);
         }
 
-        // J15: a status file with its own annotation and isSign: the annotation is the .sig entry
+        // A status file with its own annotation and isSign: the annotation is the .sig entry
         [Fact]
         public void CreateZipFileWithSigner_StatusFileWithAnnotation_KeepsAnnotationAsSig()
         {

@@ -10,7 +10,7 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
 {
     public class SmevLogTests
     {
-        // J16: log type -> request name and provider
+        // Log type -> request name and provider
         [Theory]
         [InlineData("ФНСШАФЛ/ЕГРИППолные", "Полная выписка из налоговой", "ФНС")]
         [InlineData("ГИС ГМП Платежи(Авто)", "Предоставление информации об уплате", "ГИС ГМП Платежи(Авто)")]
@@ -24,7 +24,7 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
             Assert.Equal(providerName, request.InformationProviderName);
         }
 
-        // J16: 17 report rows; each log type is counted once and is a known log type
+        // 17 report rows; each log type is counted once and is a known log type
         [Fact]
         public void SmevXmlReportParameters_RowsUseKnownLogTypesOnce()
         {
@@ -38,7 +38,7 @@ namespace IS.DaldeNia.Core.Data.Tests.GisGmp
             Assert.All(SmevXmlReportParameters.Parameters, p => Assert.True(p.IsOutRequest));
         }
 
-        // J17: time since the last response, in both views
+        // Time since the last response, in both views
         [Theory]
         [InlineData(1, 2, 5, "1 д. 2 ч. 5 мин. назад")]
         [InlineData(0, 2, 5, "2 ч. 5 мин. назад")]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace IS.DaldeNia.Core.Data.Tests.TaxXml
 {
-    /// <summary>J22: the tax office's import protocol.</summary>
+    /// <summary>The tax office's import protocol.</summary>
     public class ImportProtocolTests
     {
         private static string Protocol(string typeInfo, string errorId) =>

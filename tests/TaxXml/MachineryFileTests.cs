@@ -8,7 +8,7 @@ using Xunit;
 
 namespace IS.DaldeNia.Core.Data.Tests.TaxXml
 {
-    /// <summary>J21: the machinery file for the tax office (КНД 1114009, format 4.01).</summary>
+    /// <summary>The machinery file for the tax office (КНД 1114009, format 4.01).</summary>
     public class MachineryFileTests
     {
         private static ФайлДокументСвТС Vehicle() => new ФайлДокументСвТС

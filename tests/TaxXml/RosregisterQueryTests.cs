@@ -4,7 +4,7 @@ using Xunit;
 
 namespace IS.DaldeNia.Core.Data.Tests.TaxXml
 {
-    /// <summary>J28: Rosreestr (EGRN) request parameters.</summary>
+    /// <summary>Rosreestr (EGRN) request parameters.</summary>
     public class RosregisterQueryTests
     {
         private static CadastrNumberRequestRosregisterParam Cadastr() => new CadastrNumberRequestRosregisterParam

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace IS.DaldeNia.Core.Data.Tests.TaxXml
 {
-    /// <summary>J29: FNS register contracts (EGRIP request, EGRUL fragment).</summary>
+    /// <summary>FNS register contracts (EGRIP request, EGRUL fragment).</summary>
     public class SmevContractsTests
     {
         private const string UlNs = "urn://x-artefacts-fns-vipul-tosmv-ru/311-14/4.0.5";
