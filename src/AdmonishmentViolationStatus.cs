@@ -19,7 +19,7 @@ public class AdmonishmentViolationStatus : Platform.Core.Data.DomainObject
 		set
 		{
 			// Whitespace-only names become null, so the Required check fails on them.
-			_name = System.String.IsNullOrWhiteSpace(value)?(string)null:value;
+			_name = System.String.IsNullOrWhiteSpace(value)?null:value;
 			OnPropertyChanged("Name");
 		}
 	}

@@ -35,7 +35,7 @@ namespace IS.DaldeNia.Core.Data
 			set
 			{
 				// Blank input is stored as null rather than as an empty string.
-				_number = System.String.IsNullOrWhiteSpace(value) ? (string)null : value;
+				_number = System.String.IsNullOrWhiteSpace(value) ? null : value;
 				OnPropertyChanged("Number");
 			}
 		}
@@ -48,7 +48,7 @@ namespace IS.DaldeNia.Core.Data
 			get { return _issued; }
 			set
 			{
-				_issued = System.String.IsNullOrWhiteSpace(value) ? (string)null : value;
+				_issued = System.String.IsNullOrWhiteSpace(value) ? null : value;
 				OnPropertyChanged("Issued");
 			}
 		}
@@ -87,7 +87,7 @@ namespace IS.DaldeNia.Core.Data
 			get { return _aggregateDocumentTypeName; }
 			set
 			{
-				_aggregateDocumentTypeName = System.String.IsNullOrWhiteSpace(value) ? (string)null : value;
+				_aggregateDocumentTypeName = System.String.IsNullOrWhiteSpace(value) ? null : value;
 				OnPropertyChanged("AggregateDocumentTypeName");
 			}
 		}

@@ -20,7 +20,7 @@ public class AggregateDocumentType : Platform.Core.Data.DomainObject
 		set
 		{
 			// Whitespace-only names are stored as null, which fails Required.
-			_name = System.String.IsNullOrWhiteSpace(value)?(string)null:value;
+			_name = System.String.IsNullOrWhiteSpace(value)?null:value;
 			OnPropertyChanged("Name");
 		}
 	}

@@ -20,7 +20,7 @@ public class AggregateType : Platform.Core.Data.DomainObject
 		set
 		{
 			// Blank values become null, so Required rejects them.
-			_name = System.String.IsNullOrWhiteSpace(value)?(string)null:value;
+			_name = System.String.IsNullOrWhiteSpace(value)?null:value;
 			OnPropertyChanged("Name");
 		}
 	}

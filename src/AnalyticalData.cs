@@ -52,7 +52,7 @@ public class AnalyticalData : Platform.Core.Data.InspectorateDomainObject
 		set
 		{
 			// Blank data text is stored as null.
-			_information = System.String.IsNullOrWhiteSpace(value)?(string)null:value;
+			_information = System.String.IsNullOrWhiteSpace(value)?null:value;
 			OnPropertyChanged("Information");
 		}
 	}

@@ -153,7 +153,7 @@ namespace IS.DaldeNia.Core.Data
         /// Exposes the parent only by id for serialization in place of the ignored reference; null
         /// for a root group.
         /// </summary>
-        public long? ParentId { get { return ParentAttractionMarkGroup != null ? (long?)ParentAttractionMarkGroup.Id : null; } }
+        public long? ParentId { get { return ParentAttractionMarkGroup != null ? ParentAttractionMarkGroup.Id : null; } }
     
         public override string ToString()
         {

@@ -40,7 +40,7 @@ namespace IS.DaldeNia.Core.Data
 			{
 				// Whitespace-only input is stored as null, so the Required check rejects a blank
 				// code instead of accepting spaces.
-				_code = string.IsNullOrWhiteSpace(value) ? (string)null : value;
+				_code = string.IsNullOrWhiteSpace(value) ? null : value;
 				OnPropertyChanged("Code");
 			}
 		}
@@ -58,7 +58,7 @@ namespace IS.DaldeNia.Core.Data
 			{
 				// Blank notes become null rather than an empty string, so empty and missing notes
 				// are stored the same way.
-				_note = string.IsNullOrWhiteSpace(value) ? (string)null : value;
+				_note = string.IsNullOrWhiteSpace(value) ? null : value;
 
 				OnPropertyChanged("Note");
 			}

@@ -75,7 +75,7 @@ namespace IS.DaldeNia.Core.Data
 			get { return _issued; }
 			set
 			{
-				_issued = string.IsNullOrWhiteSpace(value) ? (string)null : value;
+				_issued = string.IsNullOrWhiteSpace(value) ? null : value;
 
 				OnPropertyChanged("Issued");
 			}
@@ -123,7 +123,7 @@ namespace IS.DaldeNia.Core.Data
 			get { return _uRL; }
 			set
 			{
-				_uRL = string.IsNullOrWhiteSpace(value) ? (string)null : value;
+				_uRL = string.IsNullOrWhiteSpace(value) ? null : value;
 
 				OnPropertyChanged("URL");
 			}

@@ -33,7 +33,7 @@ namespace IS.DaldeNia.Core.Data
 			set
 			{
 				// Blank names become null, so Required rejects names made only of whitespace.
-				_name = string.IsNullOrWhiteSpace(value) ? (string)null : value;
+				_name = string.IsNullOrWhiteSpace(value) ? null : value;
 				OnPropertyChanged("Name");
 			}
 		}

@@ -104,7 +104,7 @@ namespace IS.DaldeNia.Core.Data
 			{
 				// Blank series becomes null, so an absent previous certificate is stored as null,
 				// not as an empty string.
-				_serieCertificateBefore = string.IsNullOrWhiteSpace(value) ? (string)null : value;
+				_serieCertificateBefore = string.IsNullOrWhiteSpace(value) ? null : value;
 
 				OnPropertyChanged("SerieCertificateBefore");
 			}
@@ -137,7 +137,7 @@ namespace IS.DaldeNia.Core.Data
 			get { return _issueCertificateBefore; }
 			set
 			{
-				_issueCertificateBefore = string.IsNullOrWhiteSpace(value) ? (string)null : value;
+				_issueCertificateBefore = string.IsNullOrWhiteSpace(value) ? null : value;
 
 				OnPropertyChanged("IssueCertificateBefore");
 			}
@@ -184,7 +184,7 @@ namespace IS.DaldeNia.Core.Data
 			get { return _categoryCertificateBefore; }
 			set
 			{
-				_categoryCertificateBefore = string.IsNullOrWhiteSpace(value) ? (string)null : value;
+				_categoryCertificateBefore = string.IsNullOrWhiteSpace(value) ? null : value;
 
 				OnPropertyChanged("CategoryCertificateBefore");
 			}
@@ -202,7 +202,7 @@ namespace IS.DaldeNia.Core.Data
 			{
 				// Limited to 4000 characters, unlike the 1000 of the other previous-certificate
 				// text fields.
-				_qualificationCertificateBefore = string.IsNullOrWhiteSpace(value) ? (string)null : value;
+				_qualificationCertificateBefore = string.IsNullOrWhiteSpace(value) ? null : value;
 
 				OnPropertyChanged("QualificationCertificateBefore");
 			}

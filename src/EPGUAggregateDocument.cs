@@ -24,7 +24,7 @@ namespace IS.DaldeNia.Core.Data
 		private long? _aggregateType_Id;
 		private EPGUCarRegistrationStatement _ePGUCarRegistrationStatement;
 		private AggregateType _aggregateType;
-		private long _numberForPhotocopy = (long)0;
+		private long _numberForPhotocopy = 0;
 		#endregion
 		#region Конструкторы
 			/// <summary>

@@ -23,7 +23,7 @@ namespace IS.DaldeNia.Core.Data
 		private long? _ePGUAttractionStatement_Id;
 		private int? _docIndex;
 		private EPGUAttractionStatement _ePGUAttractionStatement;
-		private long _numberForPhotocopy = (long)0;
+		private long _numberForPhotocopy = 0;
 		#endregion
 		#region Конструкторы
 			/// <summary>

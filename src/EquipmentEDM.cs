@@ -980,7 +980,7 @@ namespace IS.DaldeNia.Core.Data
         {
             get
             {
-                return ParentEquipmentMarkGroup == null ? (Nullable<long>)null : ParentEquipmentMarkGroup.Id;
+                return ParentEquipmentMarkGroup == null ? null : ParentEquipmentMarkGroup.Id;
             } 
         }
 

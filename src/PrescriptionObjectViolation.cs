@@ -128,7 +128,7 @@ public class PrescriptionObjectViolation : DomainObject
 
     [Description("Марка")]
     [Required(ErrorMessage = "Не заполнено поле Марка")]
-	[StringLength((int)1000, ErrorMessage = "Превышена длина поля Марка. Длина поля не должна превышать 1000 символов.")]
+	[StringLength(1000, ErrorMessage = "Превышена длина поля Марка. Длина поля не должна превышать 1000 символов.")]
     public string Mark
     {
       get { return _mark; }
@@ -144,7 +144,7 @@ public class PrescriptionObjectViolation : DomainObject
     	
     [Description("Наименование")]
     [Required(ErrorMessage = "Не заполнено поле Наименование")]
-	[StringLength((int)1000, ErrorMessage = "Превышена длина поля Наименование. Длина поля не должна превышать 1000 символов.")]
+	[StringLength(1000, ErrorMessage = "Превышена длина поля Наименование. Длина поля не должна превышать 1000 символов.")]
     public string Name
     {
       get { return _name; }
@@ -156,7 +156,7 @@ public class PrescriptionObjectViolation : DomainObject
     }
     	
     [Description("Заводской номер")]
-	[StringLength((int)1000, ErrorMessage = "Превышена длина поля Заводской номер. Длина поля не должна превышать 1000 символов.")]
+	[StringLength(1000, ErrorMessage = "Превышена длина поля Заводской номер. Длина поля не должна превышать 1000 символов.")]
     public string WorkNumber
     {
       get { return _workNumber; }
@@ -179,7 +179,7 @@ public class PrescriptionObjectViolation : DomainObject
     }
     	
     [Description("Серия паспорта (для оборудования)")]
-	[StringLength((int)1000, ErrorMessage = "Превышена длина поля Серия паспорта (для оборудования). Длина поля не должна превышать 1000 символов.")]
+	[StringLength(1000, ErrorMessage = "Превышена длина поля Серия паспорта (для оборудования). Длина поля не должна превышать 1000 символов.")]
     public string PassportSerie
     {
       get { return _passportSerie; }
@@ -191,7 +191,7 @@ public class PrescriptionObjectViolation : DomainObject
     }
     	
     [Description("Номер паспорта (для оборудования)")]
-	[StringLength((int)1000, ErrorMessage = "Превышена длина поля Номер паспорта (для оборудования). Длина поля не должна превышать 1000 символов.")]
+	[StringLength(1000, ErrorMessage = "Превышена длина поля Номер паспорта (для оборудования). Длина поля не должна превышать 1000 символов.")]
     public string PassportNumber
     {
       get { return _passportNumber; }
@@ -203,7 +203,7 @@ public class PrescriptionObjectViolation : DomainObject
     }
     	
     [Description("Место установки")]
-	[StringLength((int)1000, ErrorMessage = "Превышена длина поля Место установки. Длина поля не должна превышать 1000 символов.")]
+	[StringLength(1000, ErrorMessage = "Превышена длина поля Место установки. Длина поля не должна превышать 1000 символов.")]
     public string InstallationPosition
     {
       get { return _installationPosition; }
@@ -226,7 +226,7 @@ public class PrescriptionObjectViolation : DomainObject
     }
     	
     [Description("ФИО владельца")]
-	[StringLength((int)1000, ErrorMessage = "Превышена длина поля ФИО владельца. Длина поля не должна превышать 1000 символов.")]
+	[StringLength(1000, ErrorMessage = "Превышена длина поля ФИО владельца. Длина поля не должна превышать 1000 символов.")]
     public string OwnerName
     {
       get { return _ownerName; }
@@ -238,7 +238,7 @@ public class PrescriptionObjectViolation : DomainObject
     }
     	
     [Description("Адрес владельца")]
-	[StringLength((int)1000, ErrorMessage = "Превышена длина поля Адрес владельца. Длина поля не должна превышать 1000 символов.")]
+	[StringLength(1000, ErrorMessage = "Превышена длина поля Адрес владельца. Длина поля не должна превышать 1000 символов.")]
     public string OwnerAddress
     {
       get { return _ownerAddress; }
@@ -250,7 +250,7 @@ public class PrescriptionObjectViolation : DomainObject
     }
     	
     [Description("ГРЗ (для машины)")]
-	[StringLength((int)1000, ErrorMessage = "Превышена длина поля ГРЗ (для машины). Длина поля не должна превышать 1000 символов.")]
+	[StringLength(1000, ErrorMessage = "Превышена длина поля ГРЗ (для машины). Длина поля не должна превышать 1000 символов.")]
     public string Grz
     {
       get { return _grz; }
@@ -296,7 +296,7 @@ public class PrescriptionObjectViolation : DomainObject
     }
     	
     [Description("Инспекция")]
-	[StringLength((int)1000, ErrorMessage = "Превышена длина поля Инспекция. Длина поля не должна превышать 1000 символов.")]
+	[StringLength(1000, ErrorMessage = "Превышена длина поля Инспекция. Длина поля не должна превышать 1000 символов.")]
     public string InspectorateName
     {
       get { return _inspectorateName; }
@@ -331,7 +331,7 @@ public class PrescriptionObjectViolation : DomainObject
     }
     	
     [Description("Регистрационный номер")]
-	[StringLength((int)1000, ErrorMessage = "Превышена длина поля Регистрационный номер. Длина поля не должна превышать 1000 символов.")]
+	[StringLength(1000, ErrorMessage = "Превышена длина поля Регистрационный номер. Длина поля не должна превышать 1000 символов.")]
     public string RegistrationNumber
     {
       get { return _registrationNumber; }

@@ -27,7 +27,7 @@ public class ViolationTemplate : Platform.Core.Data.DomainObject
 		set
 		{
 			// Blank or whitespace-only input is stored as null, so the Required check rejects it.
-			_name = System.String.IsNullOrWhiteSpace(value)?(string)null:value;
+			_name = System.String.IsNullOrWhiteSpace(value)?null:value;
 			OnPropertyChanged("Name");
 		}
 	}
@@ -42,7 +42,7 @@ public class ViolationTemplate : Platform.Core.Data.DomainObject
 		get { return _template; }
 		set
 		{
-			_template = System.String.IsNullOrWhiteSpace(value)?(string)null:value;
+			_template = System.String.IsNullOrWhiteSpace(value)?null:value;
 			OnPropertyChanged("Template");
 		}
 	}

@@ -74,7 +74,7 @@ namespace IS.DaldeNia.Platform.Common
         /// </summary>
         public static decimal? Round(decimal? value)
         {
-            return value.HasValue ? Math.Round(value.Value, 2, MidpointRounding.AwayFromZero) : (decimal?)null;
+            return value.HasValue ? Math.Round(value.Value, 2, MidpointRounding.AwayFromZero) : null;
         }
     }
 
