@@ -29,37 +29,36 @@ namespace IS.DaldeNia.Core.Data
 
             if (model != null)
             {
-                var type = (IIdType)model;
-                Model.OperationDate = type.IDDesDate;
-                Model.InspectorateName = type.Organ;
-                Model.InspectorateAddress = type.OrganAdr;
-                Model.InspectorFullName = type.OrganSignFIO;
-                Model.PersonName = type.DebtorName;
-                Model.PersonAddress = type.DebtorAdr;
-                Model.ExternalKey = (type.ExternalKey);
-                Model.debtorINN = type.DebtorINN;
-                Model.AdmResolutionSerieNumber = type.IdDeloNo;
-                Model.debtorKPP = type.DebtorKPP;
-                Model.debtorOGRN = type.DebtorOgrn;
-                Model.ClaimerAdr = type.ClaimerAdr;
+                Model.OperationDate = model.IDDesDate;
+                Model.InspectorateName = model.Organ;
+                Model.InspectorateAddress = model.OrganAdr;
+                Model.InspectorFullName = model.OrganSignFIO;
+                Model.PersonName = model.DebtorName;
+                Model.PersonAddress = model.DebtorAdr;
+                Model.ExternalKey = (model.ExternalKey);
+                Model.debtorINN = model.DebtorINN;
+                Model.AdmResolutionSerieNumber = model.IdDeloNo;
+                Model.debtorKPP = model.DebtorKPP;
+                Model.debtorOGRN = model.DebtorOgrn;
+                Model.ClaimerAdr = model.ClaimerAdr;
                 // Dates up to year 1900 are skipped, which leaves the current value in Model.
-                if (type.DebtorRegDate.Year > 1900)
+                if (model.DebtorRegDate.Year > 1900)
                 {
-                    Model.debtorRegDate = type.DebtorRegDate;
+                    Model.debtorRegDate = model.DebtorRegDate;
                 }
 
-                Model.DebtorRegPlace = type.DebtorRegPlace;
-                Model.Punishment = type.DebtorEstate;
-                Model.iDSum = type.IDSum;
-                Model.ClaimerName = type.ClaimerName;
-                Model.OrganCode = type.OrganCode;
-                if (type.DebtorBirthDate.Year > 1900)
+                Model.DebtorRegPlace = model.DebtorRegPlace;
+                Model.Punishment = model.DebtorEstate;
+                Model.iDSum = model.IDSum;
+                Model.ClaimerName = model.ClaimerName;
+                Model.OrganCode = model.OrganCode;
+                if (model.DebtorBirthDate.Year > 1900)
                 {
-                    Model.PersonBirthDate = type.DebtorBirthDate;
+                    Model.PersonBirthDate = model.DebtorBirthDate;
                 }
                 // Item1 maps to "1" and Item3 to "3"; every other type maps to "2" and sets
                 // IsPhysical to true.
-                switch (type.DebtorType)
+                switch (model.DebtorType)
                 {
                     case DCrdrTypeType.Item1:
                     {
@@ -79,13 +78,13 @@ namespace IS.DaldeNia.Core.Data
                     }
 
                 }
-                Model.ArticleViolationsNumberResolution = type.DebtorEstate;
-                Model.iDSum = type.IDSum;
+                Model.ArticleViolationsNumberResolution = model.DebtorEstate;
+                Model.iDSum = model.IDSum;
                 // Payment details are copied only when exactly one set is present; none or several
                 // leave them unset.
-                if (type.IdPaymentPropertiesId != null && type.IdPaymentPropertiesId.Length == 1)
+                if (model.IdPaymentPropertiesId != null && model.IdPaymentPropertiesId.Length == 1)
                 {
-                    var p = type.IdPaymentPropertiesId[0];
+                    var p = model.IdPaymentPropertiesId[0];
                     Model.RecpName = p.RecpName;
                     Model.KBK = p.Kbk;
                     Model.OKTMO = p.Oktmo;
@@ -93,7 +92,7 @@ namespace IS.DaldeNia.Core.Data
                     Model.rekvSum = p.RekvSum;
                 }
 
-                Model.ActivateDate = type.AktDate;
+                Model.ActivateDate = model.AktDate;
                 
             }
         }                

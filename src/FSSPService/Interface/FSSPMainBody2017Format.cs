@@ -21,56 +21,54 @@ namespace IS.DaldeNia.Core.Data.FSSPService.Interface
             global::SMEVDomain.FSSP_MO_NEW.IIdType doc = IS.Core.Data.SMEVHelper.Deserialize<global::SMEVDomain.FSSP_MO_NEW.IIdType>(query);
             if (doc != null)
             {
-                var docIID = doc as global::SMEVDomain.FSSP_MO_NEW.IIdType;
-
-                Model.OperationDate = docIID.IDDesDate;
-                Model.InspectorateName = docIID.Organ;
-                Model.InspectorateAddress = docIID.OrganAdr;
-                Model.InspectorFullName = docIID.OrganSignFIO;
-                Model.PersonName = docIID.DebtorName;
-                Model.PersonAddress = docIID.DebtorAdr;
-                Model.ExternalKey = docIID.ExternalKey;
-                Model.debtorINN = docIID.DebtorINN;
-                Model.AdmResolutionSerieNumber = docIID.IdDeloNo;
-                Model.debtorKPP = docIID.DebtorKPP;
-                Model.debtorOGRN = docIID.DebtorOgrn;
-                Model.ClaimerAdr = docIID.ClaimerAdr;
+                Model.OperationDate = doc.IDDesDate;
+                Model.InspectorateName = doc.Organ;
+                Model.InspectorateAddress = doc.OrganAdr;
+                Model.InspectorFullName = doc.OrganSignFIO;
+                Model.PersonName = doc.DebtorName;
+                Model.PersonAddress = doc.DebtorAdr;
+                Model.ExternalKey = doc.ExternalKey;
+                Model.debtorINN = doc.DebtorINN;
+                Model.AdmResolutionSerieNumber = doc.IdDeloNo;
+                Model.debtorKPP = doc.DebtorKPP;
+                Model.debtorOGRN = doc.DebtorOgrn;
+                Model.ClaimerAdr = doc.ClaimerAdr;
 
                 // Dates in year 1900 or earlier are treated as not supplied and leave the model's
                 // value as it was.
-                if (docIID.DebtorRegDate.Year > 1900)
-                    Model.debtorRegDate = docIID.DebtorRegDate;
-                Model.DebtorRegPlace = docIID.DebtorRegPlace;
+                if (doc.DebtorRegDate.Year > 1900)
+                    Model.debtorRegDate = doc.DebtorRegDate;
+                Model.DebtorRegPlace = doc.DebtorRegPlace;
 
-                Model.Punishment = docIID.DebtorEstate;
-                Model.iDSum = docIID.IDSum;
-                Model.ClaimerName = docIID.ClaimerName;
-                Model.OrganCode = docIID.OrganCode;
-                if (docIID.DebtorBirthDate.Year > 1900)
-                    Model.PersonBirthDate = docIID.DebtorBirthDate;
+                Model.Punishment = doc.DebtorEstate;
+                Model.iDSum = doc.IDSum;
+                Model.ClaimerName = doc.ClaimerName;
+                Model.OrganCode = doc.OrganCode;
+                if (doc.DebtorBirthDate.Year > 1900)
+                    Model.PersonBirthDate = doc.DebtorBirthDate;
 
                 // Debtor type Item1 maps to "1" and Item3 to "3"; every other type becomes "2" and
                 // also marks the person as physical.
-                if (docIID.DebtorType == global::SMEVDomain.FSSP_MO_NEW.DCrdrTypeType.Item1)
+                if (doc.DebtorType == global::SMEVDomain.FSSP_MO_NEW.DCrdrTypeType.Item1)
                     Model.ClaimerType = "1";
-                else if (docIID.DebtorType == global::SMEVDomain.FSSP_MO_NEW.DCrdrTypeType.Item3)
+                else if (doc.DebtorType == global::SMEVDomain.FSSP_MO_NEW.DCrdrTypeType.Item3)
                     Model.ClaimerType = "3";
                 else
                 {
                     Model.ClaimerType = "2";
                     Model.IsPhysical = true;
                 }
-                Model.ArticleViolationsNumberResolution = docIID.DebtorEstate;
+                Model.ArticleViolationsNumberResolution = doc.DebtorEstate;
                 
-                Model.iDSum = docIID.IDSum;
+                Model.iDSum = doc.IDSum;
 
                 // Payment details are read only when exactly one block is present; none or several
                 // leave the recipient, KBK, OKTMO and UIN untouched.
-                if (docIID.DetIdPaymentPropertiesId != null && docIID.DetIdPaymentPropertiesId.Length == 1)
+                if (doc.DetIdPaymentPropertiesId != null && doc.DetIdPaymentPropertiesId.Length == 1)
                 {
                     // If the single item is not of the payment properties type, the cast yields
                     // null and the next line throws.
-                    var docIPP = docIID.DetIdPaymentPropertiesId[0].Item as global::SMEVDomain.FSSP_MO_NEW.IdPaymentPropertiesIdType;
+                    var docIPP = doc.DetIdPaymentPropertiesId[0].Item as global::SMEVDomain.FSSP_MO_NEW.IdPaymentPropertiesIdType;
                     Model.RecpName = docIPP.RecpName;
                     Model.KBK = docIPP.Kbk;
                     Model.OKTMO = docIPP.Oktmo;
@@ -78,7 +76,7 @@ namespace IS.DaldeNia.Core.Data.FSSPService.Interface
                     Model.rekvSum = docIPP.RekvSum;
                 }
 
-                Model.ActivateDate = docIID.AktDate;
+                Model.ActivateDate = doc.AktDate;
             }
         }
     }
