@@ -789,7 +789,7 @@ namespace IS.DaldeNia.Core.Data
 				// and region null, so no input is lost.
 				serie = operation.GRZNumber;
 			}
-			var carView = new CarView
+			return new CarView
 			{
 				CarName = operation.Name,
 				Mark = operation.MarkName,
@@ -804,7 +804,6 @@ namespace IS.DaldeNia.Core.Data
 				MainAxleNumber = operation.MainAxleNumber,
 				OtherAxleNumbers = operation.OtherAxleNumber
 			};
-			return carView;
 			
 		}
 

@@ -117,9 +117,7 @@ namespace IS.Core.Data
                 _zipoutStream.Close();
                 _memoryStream.Position = 0;
 
-                byte[] responseObj = _memoryStream.ToArray();
-
-                return responseObj;
+                return _memoryStream.ToArray();
             }
             else
             {
@@ -169,8 +167,7 @@ namespace IS.Core.Data
                 _zipoutStream.Close();
                 _memoryStream.Position = 0;
 
-                byte[] responseObj = _memoryStream.ToArray();
-                return responseObj;
+                return _memoryStream.ToArray();
             }
             else
             {
@@ -207,8 +204,7 @@ namespace IS.Core.Data
                 _zipoutStream.Close();
                 _memoryStream.Position = 0;
 
-                byte[] responseObj = _memoryStream.ToArray();
-                return responseObj;
+                return _memoryStream.ToArray();
             }
             else
             {
@@ -271,9 +267,7 @@ namespace IS.Core.Data
                 _zipoutStream.Close();
                 _memoryStream.Position = 0;
 
-                byte[] responseObj = _memoryStream.ToArray();
-               
-                return responseObj;
+                return _memoryStream.ToArray();
             }
             else
             {
@@ -335,9 +329,7 @@ namespace IS.Core.Data
                 _zipoutStream.Close();
                 _memoryStream.Position = 0;
 
-                byte[] responseObj = _memoryStream.ToArray();
-
-                return responseObj;
+                return _memoryStream.ToArray();
             }
             else
             {
