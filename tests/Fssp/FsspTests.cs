@@ -38,7 +38,7 @@ namespace IS.DaldeNia.Core.Data.Tests.Fssp
 
         static IFSSPFormatRequestID IdFormat(bool is2018)
         {
-            return is2018 ? (IFSSPFormatRequestID)new FSSPMainBody2018Format() : new FSSPMainBody2017Format();
+            return is2018 ? new FSSPMainBody2018Format() : new FSSPMainBody2017Format();
         }
 
         static FSSPRequestService ReadId(bool is2018, string xml, FSSPRequestService model = null)
@@ -170,7 +170,7 @@ namespace IS.DaldeNia.Core.Data.Tests.Fssp
                 + string.Format(CancelHead, "I_OP_CS_NOTECALL_ENDDBT") + "<DeloType>ИП</DeloType><DeloNum>123/21/77001-ИП</DeloNum>"
                 + string.Format(CancelAuthor, "3") + "<IDNumber>ФС 000001</IDNumber><IDDate>2020-01-02</IDDate>"
                 + "<DebtorName>Иванов И.И.</DebtorName><SumNew>150.50</SumNew></IRequestOther>";
-            IFSSPFormatCancel format = version == 2017 ? (IFSSPFormatCancel)new FSSPCancelFormat_v2017() : new FSSPCancelFormat_v2018();
+            IFSSPFormatCancel format = version == 2017 ? new FSSPCancelFormat_v2017() : new FSSPCancelFormat_v2018();
             var model = new FSSPRequestServiceCancel();
 
             format.GetFsspRequestServiceCancelFromStringQuery(xml, ref model, typeCancel);
