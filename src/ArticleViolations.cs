@@ -333,19 +333,19 @@ namespace IS.DaldeNia.Core.Data
                 {
                     // Ids 1 to 4 map to fixed abbreviations, and any other id gives an empty
                     // string. These ids must stay in line with the TypePerson records.
-                    if (this.TypePerson.Id == 4)
+                    if (this.TypePerson.Id == Consts.TypePersonConsts.IndividualEntrepreneur)
                     {
                         return "ИП";
                     }
-                    if (this.TypePerson.Id == 2)
+                    if (this.TypePerson.Id == Consts.TypePersonConsts.Juridical)
                     {
                         return "ЮЛ";
                     }
-                    if (this.TypePerson.Id == 1)
+                    if (this.TypePerson.Id == Consts.TypePersonConsts.Official)
                     {
                         return "ДЛ";
                     }
-                    if (this.TypePerson.Id == 3)
+                    if (this.TypePerson.Id == Consts.TypePersonConsts.Physical)
                     {
                         return "ФЛ";
                     }

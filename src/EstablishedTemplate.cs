@@ -153,19 +153,19 @@ namespace IS.DaldeNia.Core.Data
                 {
                     // Same Id-to-abbreviation mapping as ArticleViolations.PersonTypeString; if
                     // one changes, the other must change with it.
-                    if(ArticleViolations.TypePerson.Id == 4)
+                    if(ArticleViolations.TypePerson.Id == Consts.TypePersonConsts.IndividualEntrepreneur)
                     {
                         return "ИП";
                     }
-                    if(ArticleViolations.TypePerson.Id == 2)
+                    if(ArticleViolations.TypePerson.Id == Consts.TypePersonConsts.Juridical)
                     {
                         return "ЮЛ";
                     }
-                    if(ArticleViolations.TypePerson.Id == 1)
+                    if(ArticleViolations.TypePerson.Id == Consts.TypePersonConsts.Official)
                     {
                         return "ДЛ";
                     }
-                    if (ArticleViolations.TypePerson.Id == 3)
+                    if (ArticleViolations.TypePerson.Id == Consts.TypePersonConsts.Physical)
                     {
                         return "ФЛ";
                     }

@@ -82,19 +82,19 @@ public class ViolationTemplate : Platform.Core.Data.DomainObject
 		{
 			if (this.ArticleViolations != null && this.ArticleViolations.TypePerson != null)
 			{
-				if (this.ArticleViolations.TypePerson.Id == 4)
+				if (this.ArticleViolations.TypePerson.Id == Consts.TypePersonConsts.IndividualEntrepreneur)
 				{
 					return "ИП";
 				}
-				else if (this.ArticleViolations.TypePerson.Id == 2)
+				else if (this.ArticleViolations.TypePerson.Id == Consts.TypePersonConsts.Juridical)
 				{
 					return "ЮЛ";
 				}
-				else if (this.ArticleViolations.TypePerson.Id == 1)
+				else if (this.ArticleViolations.TypePerson.Id == Consts.TypePersonConsts.Official)
 				{
 					return "ДЛ";
 				}
-				else if (this.ArticleViolations.TypePerson.Id == 3)
+				else if (this.ArticleViolations.TypePerson.Id == Consts.TypePersonConsts.Physical)
 				{
 					return "ФЛ";
 				}
