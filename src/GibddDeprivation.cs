@@ -612,11 +612,11 @@ namespace IS.DaldeNia.Core.Data
             get
             {
                 // Value 1 gives "administrative punishment". The comparison is false for null.
-                if (PunishmentCaseType == 1)
+                if (PunishmentCaseType == Consts.AdministrativeViolation.PunishmentCaseTypeConsts.AdminstrativeCase)
                     return "Административное наказание";
                 // Value 2 gives "criminal punishment". Every other value falls through to "type
                 // not specified".
-                if (PunishmentCaseType == 2)
+                if (PunishmentCaseType == Consts.AdministrativeViolation.PunishmentCaseTypeConsts.CriminalCase)
                     return "Уголовное наказание";
                 return "Тип не указан";
             }
