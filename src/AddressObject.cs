@@ -36,28 +36,28 @@ namespace IS.DaldeNia.Core.Data
             {
                 // Level 1 is not stored as the entry itself but converted into a Region with a
                 // numeric code.
-                case 1:
+                case (int)EnumAddressObjectLevel.Region:
                     int regionCode;
                     // A region code that does not parse as an integer leaves Region unchanged and
                     // still returns without error.
                     if (int.TryParse(address.RegionCode, out regionCode))
                         Region = new Region {Code = regionCode, Name = address.FullName};
                     return;
-                case 3:
+                case (int)EnumAddressObjectLevel.RegionDistict:
                     RegionDistrict = address;
                     return;
-                case 4:
+                case (int)EnumAddressObjectLevel.City:
                     City = address;
                     return;
-                case 6:
+                case (int)EnumAddressObjectLevel.Vilage:
                     Village = address;
                     return;
                 // Level 65 sits between the village and street levels despite its larger number,
                 // so ordering by level value does not match address order.
-                case 65:
+                case (int)EnumAddressObjectLevel.PlanStruct:
                     PlanningStructure = address;
                     return;
-                case 7:
+                case (int)EnumAddressObjectLevel.Street:
                     Street = address;
                     return;
             }
