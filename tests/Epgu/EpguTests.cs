@@ -19,7 +19,7 @@ namespace IS.DaldeNia.Core.Data.Tests.Epgu
             };
         }
 
-        // J23. 10 working days counted from the midnight after the change: whatever today's
+        // 10 working days counted from the midnight after the change: whatever today's
         // weekday, 8 to 10 whole working days are left (11 to 14 calendar days).
         [Fact]
         public void StatusTimeLimit_DueLater_CountsWorkingDaysLeft()
@@ -29,7 +29,7 @@ namespace IS.DaldeNia.Core.Data.Tests.Epgu
             Assert.Matches("^Осталось ([89]|10) рабочих дней", text);
         }
 
-        // J23. One working day after a change 4 weeks ago: the 26 calendar days since are cut
+        // One working day after a change 4 weeks ago: the 26 calendar days since are cut
         // to 18 to 20 working days, whatever today's weekday.
         [Fact]
         public void StatusTimeLimit_Overdue_SkipsWeekends()
@@ -59,7 +59,7 @@ namespace IS.DaldeNia.Core.Data.Tests.Epgu
             Assert.Equal("Статус: Ожидание оригиналов\nc ", view.StatementInfo);
         }
 
-        // J23. These two views have no claim number (reading it throws), so CustomPguId is PguId.
+        // These two views have no claim number (reading it throws), so CustomPguId is PguId.
         [Fact]
         public void CustomPguId_ViewsWithoutClaimNumber_GivesPguId()
         {
@@ -67,7 +67,7 @@ namespace IS.DaldeNia.Core.Data.Tests.Epgu
             Assert.Equal("2", new EPGUMortgageStatementView { PguId = "2" }.CustomPguId);
         }
 
-        // J23. The parts go to the parser in the order index, region, district, region district,
+        // The parts go to the parser in the order index, region, district, region district,
         // city, city area, village, street, house, building, apartment; blank parts are left out.
         [Fact]
         public void PhysicalAddressString_JoinsPartsInOrder()
@@ -82,7 +82,6 @@ namespace IS.DaldeNia.Core.Data.Tests.Epgu
             Assert.Equal("150000, Ярославская обл., Ярославль, ул. Свободы, 1, 2, 3", statement.PhysicalAddressString);
         }
 
-        // J24.
         [Fact]
         public void AddNext_Duplicate_Throws()
         {
@@ -106,7 +105,6 @@ namespace IS.DaldeNia.Core.Data.Tests.Epgu
             Assert.Equal(2, status.NextStatuses.Count);
         }
 
-        // J24.
         [Fact]
         public void ListStatementTypes_Suspended_GivesWaitingStatuses()
         {
@@ -119,7 +117,6 @@ namespace IS.DaldeNia.Core.Data.Tests.Epgu
                                  "1060.1D", "1060.2D", "1060.3D", "1060.4D", "1060.5D" }, codes);
         }
 
-        // J25.
         [Theory]
         [InlineData(48, true, "СтатусыЕПГУ48.png")]
         [InlineData(48, false, "СтатусыВручную48.png")]
@@ -140,7 +137,6 @@ namespace IS.DaldeNia.Core.Data.Tests.Epgu
             Assert.Throws<ApplicationException>(() => EpguRegionStatusModelDictionary.GetModelForMoscowCity("Unknown"));
         }
 
-        // J26.
         [Theory]
         [InlineData("EPGUCarRegistrationStatementDriversLicense", "Водительское удостоверение")]
         [InlineData("EPGUCarRegistrationStatementUnknownPaper", "EPGUCarRegistrationStatementUnknownPaper")]
@@ -151,7 +147,7 @@ namespace IS.DaldeNia.Core.Data.Tests.Epgu
             Assert.Equal(expected, photocopy.ObjectTypeName);
         }
 
-        // J27. Certificate statements are physical whatever they hold, and their juridical
+        // Certificate statements are physical whatever they hold, and their juridical
         // members (which throw) are not read.
         [Fact]
         public void StatementWithPersonDTO_FromCertificateStatement_IsPhysicalWithoutJuridical()

@@ -15,7 +15,7 @@ using PlatformOperationTypes = IS.DaldeNia.Platform.Core.Data.Consts.OperationTy
 namespace RecordsTests
 {
     /// <summary>
-    /// Operations, special products, money, reports and display values: J8–J10, J30, J32.
+    /// Operations, special products, money, reports and display values.
     /// </summary>
     public class OperationsTests
     {
@@ -24,7 +24,7 @@ namespace RecordsTests
             return new OperationSpecialDocument { SpecialDocumentType_Id = typeId };
         }
 
-        // J8: a registration needs its Drat document, an edit its parent operation.
+        // A registration needs its Drat document, an edit its parent operation.
         [Fact]
         public void AttractionOperation_Validate_RegistrationWithoutDrat()
         {
@@ -55,7 +55,7 @@ namespace RecordsTests
             Assert.Empty(operation.Validate(new ValidationContext(operation)));
         }
 
-        // J8: the linked document of one type is picked alone; two of them are an error.
+        // The linked document of one type is picked alone; two of them are an error.
         [Fact]
         public void AdministrativeViolation_PicksDocumentByType()
         {
@@ -166,7 +166,7 @@ namespace RecordsTests
             Assert.Same(removal, mortgage.CurrentRemoval);
         }
 
-        // J9: a surrendered product is built from each kind of document.
+        // A surrendered product is built from each kind of document.
         [Theory]
         [MemberData(nameof(SurrenderedDocuments))]
         public void SurrenderedGrz_CreateInstance_OnEachDocumentKind(string kind, IOperationDocument document, DateTime surrenderDate)
@@ -211,7 +211,7 @@ namespace RecordsTests
             Assert.Equal(new[] { "Списан", "Сдан" }, list.Select(x => x.Production.State));
         }
 
-        // J9: a range of numbers counts both ends.
+        // A range of numbers counts both ends.
         [Fact]
         public void TradingSpecialDocumentBlock_RangeIsInclusiveAndMasked()
         {
@@ -222,7 +222,7 @@ namespace RecordsTests
             Assert.Equal("000149", block.EndNumberWithMask);
         }
 
-        // J10: the special document price is 0.3 % of the agreement price, not rounded.
+        // The special document price is 0.3 % of the agreement price, not rounded.
         [Theory]
         [InlineData(12345.67, 37.03701)]
         [InlineData(null, 0.0)]
@@ -233,7 +233,7 @@ namespace RecordsTests
             Assert.Equal((decimal)price, operation.GetSpecialDocumentPrice());
         }
 
-        // J10: GIS GMP amounts are kept in kopecks and shown in roubles.
+        // GIS GMP amounts are kept in kopecks and shown in roubles.
         [Fact]
         public void GISGMPCharge_Money_KopecksAndRoubles()
         {
@@ -271,7 +271,7 @@ namespace RecordsTests
             Assert.Equal(text, charge.ChangeStatusText);
         }
 
-        // J30: the report record's status, type and note.
+        // The report record's status, type and note.
         [Theory]
         [InlineData(0, "Идёт формирование")]
         [InlineData(3, "Ошибка формирования")]
@@ -308,7 +308,7 @@ namespace RecordsTests
             Assert.Equal("коротко", report.Note);
         }
 
-        // J32: display values.
+        // Display values.
         [Theory]
         [InlineData(1L, "12.3 (ДЛ)")]
         [InlineData(2L, "12.3 (ЮЛ)")]

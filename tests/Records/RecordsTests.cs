@@ -10,7 +10,7 @@ using Xunit;
 namespace RecordsTests
 {
     /// <summary>
-    /// Records and vehicles: J1–J7.
+    /// Records and vehicles.
     /// </summary>
     public class RecordsTests
     {
@@ -21,7 +21,7 @@ namespace RecordsTests
             return results;
         }
 
-        // J1: the DataAnnotations of a record carry the texts the registry shows.
+        // The DataAnnotations of a record carry the texts the registry shows.
         [Fact]
         public void Record_DataAnnotations_ReportMissingAndTooLongFields()
         {
@@ -45,7 +45,7 @@ namespace RecordsTests
             };
         }
 
-        // J2: a new version of a person copies its fields with the version raised by one.
+        // A new version of a person copies its fields with the version raised by one.
         [Fact]
         public void PhysicalPerson_GetNewVersion_CopiesWithVersionPlusOne()
         {
@@ -82,7 +82,7 @@ namespace RecordsTests
             Assert.Equal(expected, new JuridicalPerson { JuridicalPersonType_Id = typeId }.GetPersonType(isForEcis));
         }
 
-        // J2: CopyTo moves the unit data onto another operation and leaves its identity alone.
+        // CopyTo moves the unit data onto another operation and leaves its identity alone.
         [Fact]
         public void CarOperation_CopyTo_CopiesUnitData()
         {
@@ -99,7 +99,7 @@ namespace RecordsTests
             Assert.Equal("АВ", target.GrzSerie);
         }
 
-        // J2: Clone keeps the Id, CopyTo does not.
+        // Clone keeps the Id, CopyTo does not.
         [Fact]
         public void TradingSpecialDocumentBlock_CloneKeepsId_CopyToKeepsTargetId()
         {
@@ -121,7 +121,7 @@ namespace RecordsTests
             }
         }
 
-        // J3: items of one list share the selection kept in that list.
+        // Items of one list share the selection kept in that list.
         [Fact]
         public void CheckedItem_SharesSelectionThroughList()
         {
@@ -170,7 +170,7 @@ namespace RecordsTests
             Assert.Empty(selected);
         }
 
-        // J4: engine power in kW and hp, 3 places, null as 0.
+        // Engine power in kW and hp, 3 places, null as 0.
         [Theory]
         [InlineData(0.5, 0.680)]
         [InlineData(null, 0.0)]
@@ -199,7 +199,7 @@ namespace RecordsTests
             Assert.False(statement.IsLsDifferent);
         }
 
-        // J5: placeholder texts stand for "no number".
+        // Placeholder texts stand for "no number".
         [Theory]
         [InlineData("  ", true)]
         [InlineData("Б/Н", true)]
@@ -215,7 +215,7 @@ namespace RecordsTests
             Assert.Equal(isPlaceholder, CarOperation.IsNotAggregateNumber(number));
         }
 
-        // J5: a presented document counts only when all its parts are there.
+        // A presented document counts only when all its parts are there.
         [Fact]
         public void Car_CheckPSM_NeedsEveryPart()
         {
@@ -226,7 +226,7 @@ namespace RecordsTests
             Assert.True(car.CheckPSM());
         }
 
-        // J5: a record built through its full constructor takes children at once.
+        // A record built through its full constructor takes children at once.
         [Fact]
         public void FullConstructor_RecordsTakeChildrenAtOnce()
         {
@@ -247,7 +247,7 @@ namespace RecordsTests
             Assert.Single(result.CheckupRegisteredAttractionOperation);
         }
 
-        // J6: the reissued plate is cut by fixed positions; a failure gives null.
+        // The reissued plate is cut by fixed positions; a failure gives null.
         [Theory]
         [InlineData("1234 АВ 77", "АВ", 1234, 77)]
         [InlineData("12", null, null, null)]
@@ -261,7 +261,7 @@ namespace RecordsTests
             Assert.Equal(code, operation.ReissueGRZCode);
         }
 
-        // J6: a matching plate is split, any other is kept whole as the series.
+        // A matching plate is split, any other is kept whole as the series.
         [Theory]
         [InlineData("0512 ТК 35", "ТК", 512, 35)]
         [InlineData("ТРАНЗИТ 12", "ТРАНЗИТ 12", null, null)]
@@ -285,7 +285,7 @@ namespace RecordsTests
             Assert.Equal("0512 ТК 35", new CarView { GrzNumber = 512, GrzSerie = "ТК", GrzRegion = 35 }.GrzSerieNumber);
         }
 
-        // J7: each FIAS level goes to its slot; level 1 becomes a Region.
+        // Each FIAS level goes to its slot; level 1 becomes a Region.
         [Theory]
         [InlineData(3, "RegionDistrict")]
         [InlineData(4, "City")]
@@ -315,7 +315,7 @@ namespace RecordsTests
             Assert.Equal("Неизвестный уровень адресного объекта.", error.Message);
         }
 
-        // J7: the Rosreestr address refuses a wrong length and keeps the old value.
+        // The Rosreestr address refuses a wrong length and keeps the old value.
         [Fact]
         public void RosRegisterAddress_RefusesWrongLength()
         {
