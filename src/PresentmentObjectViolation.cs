@@ -124,7 +124,7 @@ public class PresentmentObjectViolation : DomainObject
     ///ГРЗ
     /// </summary>
     [Description("ГРЗ")]
-	[StringLength((int)100, ErrorMessage = "Превышена длина поля ГРЗ. Длина поля не должна превышать 100 символов.")]
+	[StringLength(100, ErrorMessage = "Превышена длина поля ГРЗ. Длина поля не должна превышать 100 символов.")]
     public string Grz
     {
       get { return _grz; }
@@ -142,7 +142,7 @@ public class PresentmentObjectViolation : DomainObject
     /// </summary>
     [Description("Наименование машины")]
 	[Required(ErrorMessage = "Не заполнено поле Наименование машины")]
-    [StringLength((int)1000, ErrorMessage = "Превышена длина поля Наименование машины. Длина поля не должна превышать 1000 символов.")]
+    [StringLength(1000, ErrorMessage = "Превышена длина поля Наименование машины. Длина поля не должна превышать 1000 символов.")]
     public string Name
     {
       get { return _name; }
@@ -158,7 +158,7 @@ public class PresentmentObjectViolation : DomainObject
     /// </summary>
     [Description("Марка машины")]
 	[Required(ErrorMessage = "Не заполнено поле Марка машины")]
-    [StringLength((int)1000, ErrorMessage = "Превышена длина поля Марка машины. Длина поля не должна превышать 1000 символов.")]
+    [StringLength(1000, ErrorMessage = "Превышена длина поля Марка машины. Длина поля не должна превышать 1000 символов.")]
     public string Mark
     {
       get { return _mark; }
@@ -173,7 +173,7 @@ public class PresentmentObjectViolation : DomainObject
     ///Заводской номер
     /// </summary>
     [Description("Заводской номер")]
-	[StringLength((int)1000, ErrorMessage = "Превышена длина поля Заводской номер. Длина поля не должна превышать 1000 символов.")]
+	[StringLength(1000, ErrorMessage = "Превышена длина поля Заводской номер. Длина поля не должна превышать 1000 символов.")]
     public string WorkNumber
     {
       get { return _workNumber; }
@@ -188,7 +188,7 @@ public class PresentmentObjectViolation : DomainObject
     ///Наименование инспекции
     /// </summary>
     [Description("Наименование инспекции")]
-	[StringLength((int)1000, ErrorMessage = "Превышена длина поля Наименование инспекции. Длина поля не должна превышать 1000 символов.")]
+	[StringLength(1000, ErrorMessage = "Превышена длина поля Наименование инспекции. Длина поля не должна превышать 1000 символов.")]
     public string InspectorateName
     {
       get { return _inspectorateName; }
@@ -203,7 +203,7 @@ public class PresentmentObjectViolation : DomainObject
     ///ФИО владелеца
     /// </summary>
     [Description("ФИО владелеца")]
-	[StringLength((int)1000, ErrorMessage = "Превышена длина поля ФИО владелеца. Длина поля не должна превышать 1000 символов.")]
+	[StringLength(1000, ErrorMessage = "Превышена длина поля ФИО владелеца. Длина поля не должна превышать 1000 символов.")]
     public string OwnerName
     {
       get { return _ownerName; }
@@ -218,7 +218,7 @@ public class PresentmentObjectViolation : DomainObject
     ///Адрес владельца
     /// </summary>
     [Description("Адрес владельца")]
-	[StringLength((int)1000, ErrorMessage = "Превышена длина поля Адрес владельца. Длина поля не должна превышать 1000 символов.")]
+	[StringLength(1000, ErrorMessage = "Превышена длина поля Адрес владельца. Длина поля не должна превышать 1000 символов.")]
     public string OwnerAddress
     {
       get { return _ownerAddress; }
@@ -247,7 +247,7 @@ public class PresentmentObjectViolation : DomainObject
     ///Серия паспорта (для оборудования)
     /// </summary>
     [Description("Серия паспорта (для оборудования)")]
-	[StringLength((int)1000, ErrorMessage = "Превышена длина поля Серия паспорта (для оборудования). Длина поля не должна превышать 1000 символов.")]
+	[StringLength(1000, ErrorMessage = "Превышена длина поля Серия паспорта (для оборудования). Длина поля не должна превышать 1000 символов.")]
     public string PassportSerie
     {
       get { return _passportSerie; }
@@ -262,7 +262,7 @@ public class PresentmentObjectViolation : DomainObject
     ///Номер паспорта (для оборудования)
     /// </summary>
     [Description("Номер паспорта (для оборудования)")]
-	[StringLength((int)1000, ErrorMessage = "Превышена длина поля Номер паспорта (для оборудования). Длина поля не должна превышать 1000 символов.")]
+	[StringLength(1000, ErrorMessage = "Превышена длина поля Номер паспорта (для оборудования). Длина поля не должна превышать 1000 символов.")]
     public string PassportNumber
     {
       get { return _passportNumber; }
@@ -277,7 +277,7 @@ public class PresentmentObjectViolation : DomainObject
     ///Место установки
     /// </summary>
     [Description("Место установки")]
-	[StringLength((int)1000, ErrorMessage = "Превышена длина поля Место установки. Длина поля не должна превышать 1000 символов.")]
+	[StringLength(1000, ErrorMessage = "Превышена длина поля Место установки. Длина поля не должна превышать 1000 символов.")]
     public string InstallationPosition
     {
       get { return _installationPosition; }
@@ -378,7 +378,7 @@ public class PresentmentObjectViolation : DomainObject
     ///Регистрационный номер
     /// </summary>
     [Description("Регистрационный номер")]
-	[StringLength((int)1000, ErrorMessage = "Превышена длина поля Регистрационный номер. Длина поля не должна превышать 1000 символов.")]
+	[StringLength(1000, ErrorMessage = "Превышена длина поля Регистрационный номер. Длина поля не должна превышать 1000 символов.")]
     public string RegistrationNumber
     {
       get { return _registrationNumber; }
