@@ -190,6 +190,7 @@ namespace IS.DaldeNia.Core.Data
         /// Every Juridical* field throws on read, because a temporary permit is never issued to a
         /// company. The setter accepts and discards the value, so writing the field does not fail.
         /// </summary>
+        [JsonIgnore]
         [NotToUpper]
         public string JuridicalIndex
         {
@@ -203,6 +204,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [NotToUpper]
         public long? JuridicalActivityType
         {
@@ -216,6 +218,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [NotToUpper]
         public string JuridicalInn
         {
@@ -229,6 +232,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [NotToUpper]
         public string JuridicalOgrn
         {
@@ -242,6 +246,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [NotToUpper]
         public string JuridicalKpp
         {
@@ -255,6 +260,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [NotToUpper]
         public string JuridicalName
         {
@@ -268,6 +274,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [NotToUpper]
         public string JuridicalPhone
         {
@@ -281,6 +288,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [NotToUpper]
         public string JuridicalEmail
         {
@@ -294,6 +302,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [NotToUpper]
         public string JuridicalRegion
         {
@@ -307,6 +316,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [NotToUpper]
         public string JuridicalRegionDistrict
         {
@@ -320,6 +330,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [NotToUpper]
         public string JuridicalCity
         {
@@ -333,6 +344,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [NotToUpper]
         public string JuridicalVillage
         {
@@ -346,6 +358,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [NotToUpper]
         public string JuridicalStreet
         {
@@ -359,6 +372,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [NotToUpper]
         public string JuridicalHouseNumber
         {
@@ -372,6 +386,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [NotToUpper]
         public string JuridicalBuilding
         {
@@ -385,6 +400,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [NotToUpper]
         public string JuridicalApartmentNumber
         {

@@ -70,6 +70,14 @@ namespace IS.DaldeNia.Core.Data.Tests.Epgu
         // The parts go to the parser in the order index, region, district, region district,
         // city, city area, village, street, house, building, apartment; blank parts are left out.
         [Fact]
+        public void TimeResolutionIssue_SerializesToJsonWithoutJuridicalFields()
+        {
+            var view = Newtonsoft.Json.JsonConvert.SerializeObject(new EPGUTimeResolutionIssueStatementView { PguId = "7" });
+            Assert.Contains("\"PguId\":\"7\"", view);
+            Assert.DoesNotContain("JuridicalInn", view);
+        }
+
+        [Fact]
         public void PhysicalAddressString_JoinsPartsInOrder()
         {
             var statement = new EPGUCarRegistrationStatement
