@@ -749,6 +749,7 @@ namespace IS.DaldeNia.Core.Data
         /// NotToUpper is applied to every interface-only member in this region. Any new member
         /// added alongside these should carry the same attribute so it is treated the same way.
         /// </summary>
+        [JsonIgnore]
         [Platform.Common.Attributes.NotToUpper]
         public long? JuridicalActivityType
         {
@@ -765,6 +766,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [Platform.Common.Attributes.NotToUpper]
         public string JuridicalInn
         {
@@ -789,6 +791,7 @@ namespace IS.DaldeNia.Core.Data
             set { }
         }
 
+        [JsonIgnore]
         [Platform.Common.Attributes.NotToUpper]
         public string JuridicalOgrn
         {
@@ -801,6 +804,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [Platform.Common.Attributes.NotToUpper]
         public string JuridicalKpp
         {
@@ -813,6 +817,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [Platform.Common.Attributes.NotToUpper]
         public string JuridicalName
         {
@@ -825,6 +830,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [Platform.Common.Attributes.NotToUpper]
         public string JuridicalPhone
         {
@@ -837,6 +843,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [Platform.Common.Attributes.NotToUpper]
         public string JuridicalEmail
         {
@@ -849,6 +856,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [Platform.Common.Attributes.NotToUpper]
         public string JuridicalIndex
         {
@@ -861,6 +869,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [Platform.Common.Attributes.NotToUpper]
         public string JuridicalRegion
         {
@@ -873,6 +882,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [Platform.Common.Attributes.NotToUpper]
         public string JuridicalRegionDistrict
         {
@@ -885,6 +895,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [Platform.Common.Attributes.NotToUpper]
         public string JuridicalCity
         {
@@ -897,6 +908,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [Platform.Common.Attributes.NotToUpper]
         public string JuridicalVillage
         {
@@ -909,6 +921,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [Platform.Common.Attributes.NotToUpper]
         public string JuridicalStreet
         {
@@ -921,6 +934,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [Platform.Common.Attributes.NotToUpper]
         public string JuridicalHouseNumber
         {
@@ -933,6 +947,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [Platform.Common.Attributes.NotToUpper]
         public string JuridicalBuilding
         {
@@ -945,6 +960,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [Platform.Common.Attributes.NotToUpper]
         public string PhysicalCityArea
         {
@@ -960,6 +976,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [Platform.Common.Attributes.NotToUpper]
         public string JuridicalCityArea
         {
@@ -972,6 +989,7 @@ namespace IS.DaldeNia.Core.Data
             }
         }
 
+        [JsonIgnore]
         [Platform.Common.Attributes.NotToUpper]
         public string JuridicalApartmentNumber
         {
@@ -986,8 +1004,6 @@ namespace IS.DaldeNia.Core.Data
 
         /// <summary>
         /// [JsonIgnore] keeps Newtonsoft.Json from calling this throwing getter while serializing.
-        /// The juridical members outside the Вр. разрешение region have no [JsonIgnore], so
-        /// serializing through them depends on how the serializer is configured.
         /// </summary>
         [JsonIgnore]
         [Platform.Common.Attributes.NotToUpper]

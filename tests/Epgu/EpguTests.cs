@@ -73,8 +73,9 @@ namespace IS.DaldeNia.Core.Data.Tests.Epgu
         public void TimeResolutionIssue_SerializesToJsonWithoutJuridicalFields()
         {
             var view = Newtonsoft.Json.JsonConvert.SerializeObject(new EPGUTimeResolutionIssueStatementView { PguId = "7" });
+            var statement = Newtonsoft.Json.JsonConvert.SerializeObject(new EPGUTimeResolutionIssueStatement());
             Assert.Contains("\"PguId\":\"7\"", view);
-            Assert.DoesNotContain("JuridicalInn", view);
+            Assert.DoesNotContain("JuridicalInn", view + statement);
         }
 
         [Fact]
