@@ -25,8 +25,7 @@ namespace IS.DaldeNia.Core.Data
     {
         /// <summary>
         /// Built on first access, and the same list instance is shared afterwards. Codes are not
-        /// contiguous: 20, 23, 43, 63, 64, 68, 72, 74, 77, 80, 81, 84, 85, 88, 90 and 91 have no
-        /// entry.
+        /// contiguous: 80, 81, 84, 85, 88, 90 and 91 have no entry.
         /// </summary>
         private static List<RegionView> _regionList;
         public static List<RegionView> RegionList
@@ -56,8 +55,10 @@ namespace IS.DaldeNia.Core.Data
                     _regionList.Add(new RegionView(17, "Республика Тыва"));
                     _regionList.Add(new RegionView(18, "Удмуртская Республика"));
                     _regionList.Add(new RegionView(19, "Республика Хакасия"));
+                    _regionList.Add(new RegionView(20, "Чеченская Республика"));
                     _regionList.Add(new RegionView(21, "Республика Чувашия"));
                     _regionList.Add(new RegionView(22, "Алтайский край"));
+                    _regionList.Add(new RegionView(23, "Краснодарский край"));
                     _regionList.Add(new RegionView(24, "Красноярский край"));
                     _regionList.Add(new RegionView(25, "Приморский край"));
                     _regionList.Add(new RegionView(26, "Ставропольский край"));
@@ -77,6 +78,7 @@ namespace IS.DaldeNia.Core.Data
                     _regionList.Add(new RegionView(40, "Калужская область"));
                     _regionList.Add(new RegionView(41, "Камчатский край"));
                     _regionList.Add(new RegionView(42, "Кемеровская область"));
+                    _regionList.Add(new RegionView(43, "Кировская область"));
                     _regionList.Add(new RegionView(44, "Костромская область"));
                     _regionList.Add(new RegionView(45, "Курганская область"));
                     _regionList.Add(new RegionView(46, "Курская область"));
@@ -96,15 +98,21 @@ namespace IS.DaldeNia.Core.Data
                     _regionList.Add(new RegionView(60, "Псковская область"));
                     _regionList.Add(new RegionView(61, "Ростовская область"));
                     _regionList.Add(new RegionView(62, "Рязанская область"));
+                    _regionList.Add(new RegionView(63, "Самарская область"));
+                    _regionList.Add(new RegionView(64, "Саратовская область"));
                     _regionList.Add(new RegionView(65, "Сахалинская область"));
                     _regionList.Add(new RegionView(66, "Свердловская область"));
                     _regionList.Add(new RegionView(67, "Смоленская область"));
+                    _regionList.Add(new RegionView(68, "Тамбовская область"));
                     _regionList.Add(new RegionView(69, "Тверская область"));
                     _regionList.Add(new RegionView(70, "Томская область"));
                     _regionList.Add(new RegionView(71, "Тульская область"));
+                    _regionList.Add(new RegionView(72, "Тюменская область"));
                     _regionList.Add(new RegionView(73, "Ульяновская область"));
+                    _regionList.Add(new RegionView(74, "Челябинская область"));
                     _regionList.Add(new RegionView(75, "Забайкальский край"));
                     _regionList.Add(new RegionView(76, "Ярославская область"));
+                    _regionList.Add(new RegionView(77, "г. Москва"));
                     _regionList.Add(new RegionView(78, "г. Санкт-Петербург"));
                     _regionList.Add(new RegionView(79, "Еврейская АО"));
                     _regionList.Add(new RegionView(82, "Республика Крым"));
@@ -119,7 +127,7 @@ namespace IS.DaldeNia.Core.Data
         }
 
         /// <summary>
-        /// Returns null for a code with no entry, for example 77. It throws if a code appears more
+        /// Returns null for a code with no entry, for example 80. It throws if a code appears more
         /// than once.
         /// </summary>
         public static string GetRegionName(int code)

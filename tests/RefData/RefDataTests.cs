@@ -19,7 +19,9 @@ namespace IS.DaldeNia.Core.Data.Tests.RefData
         public void RegionAndMonthLookups()
         {
             Assert.Equal("Республика Адыгея", RegionHelper.GetRegionName(1));
-            Assert.Null(RegionHelper.GetRegionName(20));
+            Assert.Equal("Чеченская Республика", RegionHelper.GetRegionName(20));
+            Assert.Equal("г. Москва", RegionHelper.GetRegionName(77));
+            Assert.Null(RegionHelper.GetRegionName(80));
             Assert.Equal("Май", MonthHelper.GetMonth(5));
             Assert.Equal("Мая", MonthHelper.GetMonthGenitive(5));
             Assert.Null(MonthHelper.GetMonth(13));
