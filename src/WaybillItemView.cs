@@ -16,9 +16,9 @@ namespace IS.DaldeNia.Core.Data
         public string AdditionalCharacteristicType { get; set; }
         public string AdditionalCharacteristicSubtype { get; set; }
         /// <summary>
-        /// End minus start, so a range 1 to 10 gives 9, not 10.
+        /// Both ends are counted, so a range 1 to 10 gives 10.
         /// </summary>
-        public int Count { get { return WaybillItemEndNumber - WaybillItemStartNumber; } }
+        public int Count { get { return WaybillItemEndNumber - WaybillItemStartNumber + 1; } }
         public int Remainder { get; set; }
         public decimal Price { get; set; }
     }

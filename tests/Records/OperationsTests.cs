@@ -211,7 +211,7 @@ namespace RecordsTests
             Assert.Equal(new[] { "Списан", "Сдан" }, list.Select(x => x.Production.State));
         }
 
-        // A range of numbers counts both ends.
+        // A range of numbers counts both ends, in a block and in a waybill line.
         [Fact]
         public void TradingSpecialDocumentBlock_RangeIsInclusiveAndMasked()
         {
@@ -220,6 +220,7 @@ namespace RecordsTests
             Assert.Equal(50, block.Count);
             Assert.Equal("000100", block.StartNumberWithMask);
             Assert.Equal("000149", block.EndNumberWithMask);
+            Assert.Equal(1, new WaybillItemView { WaybillItemStartNumber = 5, WaybillItemEndNumber = 5 }.Count);
         }
 
         // The special document price is 0.3 % of the agreement price, not rounded.
