@@ -105,11 +105,10 @@ namespace IS.DaldeNia.Core.Data
             get
             {
                 // This sum adds the separately set counters, not the counts from the stored list.
-                // FNSCountQueries can already include the FNSUL and FNSIP requests, so the same
-                // request may be counted twice. For example, FNSUL=2, FNSIP=1 and FNS=3 add 6 to
-                // the total.
+                // FNSCountQueries holds the FNSUL and FNSIP requests together, so it is left out.
+                // For example, FNSUL=2, FNSIP=1 and FNS=3 add 3 to the total.
                 return ErrorCountQueries + FNSULCountQueries + FNSIPCountQueries + MVDCountQueries + FederalLicenseCountQueries + AccreditationDerCountQueries +
-                AccreditationCerCountQueries + FNSCountQueries + StatusQueries + ChargeQueries + PaymentQueries  + QuittancesQueries + NoAnswewrSmev3
+                AccreditationCerCountQueries + StatusQueries + ChargeQueries + PaymentQueries  + QuittancesQueries + NoAnswewrSmev3
                 ;
             }
         }

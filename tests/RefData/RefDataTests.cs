@@ -179,6 +179,8 @@ namespace IS.DaldeNia.Core.Data.Tests.RefData
             Assert.Equal(3, smev3.GetTotalCountQueries);
             Assert.Equal(1, smev3.GetErrorCountQueries);
             Assert.Equal(2, smev3.GetFNSCountQueries);
+            var counted = new SMEV3Statistics { FNSULCountQueries = 1, FNSIPCountQueries = 1, MVDCountQueries = 1, FNSCountQueries = 2 };
+            Assert.Equal(3, counted.TotalCountQueries);
         }
 
         [Fact]
