@@ -240,7 +240,8 @@ namespace IS.DaldeNia.Core.Data
 
         /// <summary>
         /// The getter adds the stored base TotalErrorCount to the per-kind query counters. Example:
-        /// 2 errors, 5 FNSULCountQueries and 3 StatusQueries give 10. Assigning TotalCount does not
+        /// 2 errors, 5 FNSULCountQueries and 3 StatusQueries give 10. FNSCountQueries holds the
+        /// FNSUL and FNSIP requests together, so it is left out. Assigning TotalCount does not
         /// change what this returns.
         /// </summary>
         public override int TotalCount
@@ -248,7 +249,7 @@ namespace IS.DaldeNia.Core.Data
             get
             {
                 return TotalErrorCount + FNSULCountQueries + FNSIPCountQueries + MVDCountQueries + FederalLicenseCountQueries + AccreditationDerCountQueries +
-                    AccreditationCerCountQueries + FNSCountQueries + StatusQueries + ChargeQueries + PaymentQueries + QuittancesQueries + NoAnswewrSmev3 + FnsDivisionQueries + RefundQueries;
+                    AccreditationCerCountQueries + StatusQueries + ChargeQueries + PaymentQueries + QuittancesQueries + NoAnswewrSmev3 + FnsDivisionQueries + RefundQueries;
             }
         }
 

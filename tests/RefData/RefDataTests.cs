@@ -186,8 +186,8 @@ namespace IS.DaldeNia.Core.Data.Tests.RefData
         [Fact]
         public void Smev3TotalCountsRefundQueries()
         {
-            var smev3 = new SMEV3Statistica { TotalErrorCount = 1, PaymentQueries = 4, RefundQueries = 2 };
-            Assert.Equal(7, smev3.TotalCount);
+            var smev3 = new SMEV3Statistica { TotalErrorCount = 1, PaymentQueries = 4, RefundQueries = 2, FNSULCountQueries = 1, FNSCountQueries = 1 };
+            Assert.Equal(8, smev3.TotalCount);
         }
 
         [Fact]
