@@ -65,8 +65,9 @@ namespace IS.Core.Data
             byte[] encodedStr = System.Text.Encoding.UTF8.GetBytes(query);
             // The query is written into an unnamed memory-mapped file and read back. The bytes that
             // are signed and zipped are the UTF-8 encoding of query, with no BOM.
-            MemoryMappedFile file = MemoryMappedFile.CreateNew(null, encodedStr.Length);
-            file.CreateViewAccessor(0, encodedStr.Length).WriteArray(0, encodedStr, 0, encodedStr.Length);
+            using MemoryMappedFile file = MemoryMappedFile.CreateNew(null, encodedStr.Length);
+            using (var accessor = file.CreateViewAccessor(0, encodedStr.Length))
+                accessor.WriteArray(0, encodedStr, 0, encodedStr.Length);
             byte[] inputBytes = new byte[encodedStr.Length];
             using (var stream = file.CreateViewStream(0, encodedStr.Length))
             {
