@@ -129,8 +129,9 @@ namespace IS.Core.Data
         public static byte[] CreateZipFileWithSignerCades(string filename, string query, string Thumbprint, byte[] encodedSignedCms)
         {
             byte[] encodedStr = System.Text.Encoding.UTF8.GetBytes(query);
-            MemoryMappedFile file = MemoryMappedFile.CreateNew(null, encodedStr.Length);
-            file.CreateViewAccessor(0, encodedStr.Length).WriteArray(0, encodedStr, 0, encodedStr.Length);
+            using MemoryMappedFile file = MemoryMappedFile.CreateNew(null, encodedStr.Length);
+            using (var accessor = file.CreateViewAccessor(0, encodedStr.Length))
+                accessor.WriteArray(0, encodedStr, 0, encodedStr.Length);
             byte[] inputBytes = new byte[encodedStr.Length];
             using (var stream = file.CreateViewStream(0, encodedStr.Length))
             {
