@@ -67,8 +67,6 @@ namespace IS.DaldeNia.Core.Data.Tests.Epgu
             Assert.Equal("2", new EPGUMortgageStatementView { PguId = "2" }.CustomPguId);
         }
 
-        // The parts go to the parser in the order index, region, district, region district,
-        // city, city area, village, street, house, building, apartment; blank parts are left out.
         [Fact]
         public void TimeResolutionIssue_SerializesToJsonWithoutJuridicalFields()
         {
@@ -78,6 +76,8 @@ namespace IS.DaldeNia.Core.Data.Tests.Epgu
             Assert.DoesNotContain("JuridicalInn", view + statement);
         }
 
+        // The parts go to the parser in the order index, region, district, region district,
+        // city, city area, village, street, house, building, apartment; blank parts are left out.
         [Fact]
         public void PhysicalAddressString_JoinsPartsInOrder()
         {
